@@ -1,0 +1,603 @@
+namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class CustomData : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DecMod_List_CusRow : global::System.Data.DataRow {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsAffirmIdNull() {
+                return this.IsNull(this.eQZd3uB6x5.AffirmIdColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetAffirmIdNull() {
+                this[this.eQZd3uB6x5.AffirmIdColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsListTypeNull() {
+                return this.IsNull(this.eQZd3uB6x5.ListTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetListTypeNull() {
+                this[this.eQZd3uB6x5.ListTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsGnoNull() {
+                return this.IsNull(this.eQZd3uB6x5.GnoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetGnoNull() {
+                this[this.eQZd3uB6x5.GnoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsFieldCodeNull() {
+                return this.IsNull(this.eQZd3uB6x5.FieldCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetFieldCodeNull() {
+                this[this.eQZd3uB6x5.FieldCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsFieldNameNull() {
+                return this.IsNull(this.eQZd3uB6x5.FieldNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetFieldNameNull() {
+                this[this.eQZd3uB6x5.FieldNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsOldValueNull() {
+                return this.IsNull(this.eQZd3uB6x5.OldValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetOldValueNull() {
+                this[this.eQZd3uB6x5.OldValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsNewValueNull() {
+                return this.IsNull(this.eQZd3uB6x5.NewValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetNewValueNull() {
+                this[this.eQZd3uB6x5.NewValueColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class DecMod_List_CusRowChangeEvent : global::System.EventArgs {
+            private DecMod_List_CusRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public DecMod_List_CusRowChangeEvent(DecMod_List_CusRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMod_List_CusRow Row {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class DecMod_Result_CusDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnFormCode;
+
+            private global::System.Data.DataColumn columnEntryId;
+
+            private global::System.Data.DataColumn columnAckResults;
+
+            private global::System.Data.DataColumn columnAckTime;
+
+            private global::System.Data.DataColumn columnNote_S;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FormCodeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnFormCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn EntryIdColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnEntryId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn AckResultsColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnAckResults;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn AckTimeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnAckTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn Note_SColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnNote_S;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMod_Result_CusRow this[int index] {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((DecMod_Result_CusRow)(this.Rows[index]));
+                }
+            }
+            
+            public event DecMod_Result_CusRowChangeEventHandler DecMod_Result_CusRowChanged;
+            
+            public event DecMod_Result_CusRowChangeEventHandler DecMod_Result_CusRowChanging;
+            
+            public event DecMod_Result_CusRowChangeEventHandler DecMod_Result_CusRowDeleted;
+            
+            public event DecMod_Result_CusRowChangeEventHandler DecMod_Result_CusRowDeleting;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void AddDecMod_Result_CusRow(DecMod_Result_CusRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public DecMod_Result_CusRow AddDecMod_Result_CusRow(string FormCode, string EntryId, string AckResults, string AckTime, string Note_S) {
+                DecMod_Result_CusRow rowDecMod_Result_CusRow = ((DecMod_Result_CusRow)(this.NewRow()));
+                rowDecMod_Result_CusRow.ItemArray = new object[] {
+                        FormCode,
+                        EntryId,
+                        AckResults,
+                        AckTime,
+                        Note_S};
+                this.Rows.Add(rowDecMod_Result_CusRow);
+                return rowDecMod_Result_CusRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                DecMod_Result_CusDataTable cln = ((DecMod_Result_CusDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DecMod_Result_CusDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal void InitVars() {
+                this.columnFormCode = base.Columns["FormCode"];
+                this.columnEntryId = base.Columns["EntryId"];
+                this.columnAckResults = base.Columns["AckResults"];
+                this.columnAckTime = base.Columns["AckTime"];
+                this.columnNote_S = base.Columns["Note_S"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitClass() {
+                this.columnFormCode = new global::System.Data.DataColumn("FormCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFormCode);
+                this.columnEntryId = new global::System.Data.DataColumn("EntryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEntryId);
+                this.columnAckResults = new global::System.Data.DataColumn("AckResults", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAckResults);
+                this.columnAckTime = new global::System.Data.DataColumn("AckTime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAckTime);
+                this.columnNote_S = new global::System.Data.DataColumn("Note_S", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote_S);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnFormCode,
+                                this.columnEntryId,
+                                this.columnAckResults,
+                                this.columnAckTime}, false));
+                this.columnFormCode.AllowDBNull = false;
+                this.columnEntryId.AllowDBNull = false;
+                this.columnAckResults.AllowDBNull = false;
+                this.columnAckTime.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public DecMod_Result_CusRow NewDecMod_Result_CusRow() {
+                return ((DecMod_Result_CusRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DecMod_Result_CusRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Type GetRowType() {
+                return typeof(DecMod_Result_CusRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DecMod_Result_CusRowChanged != null)) {
+                    this.DecMod_Result_CusRowChanged(this, new DecMod_Result_CusRowChangeEvent(((DecMod_Result_CusRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DecMod_Result_CusRowChanging != null)) {
+                    this.DecMod_Result_CusRowChanging(this, new DecMod_Result_CusRowChangeEvent(((DecMod_Result_CusRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DecMod_Result_CusRowDeleted != null)) {
+                    this.DecMod_Result_CusRowDeleted(this, new DecMod_Result_CusRowChangeEvent(((DecMod_Result_CusRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DecMod_Result_CusRowDeleting != null)) {
+                    this.DecMod_Result_CusRowDeleting(this, new DecMod_Result_CusRowChangeEvent(((DecMod_Result_CusRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void RemoveDecMod_Result_CusRow(DecMod_Result_CusRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class DecMod_Result_CusRow : global::System.Data.DataRow {
+            private DecMod_Result_CusDataTable tableDecMod_Result_Cus;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal DecMod_Result_CusRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDecMod_Result_Cus = ((DecMod_Result_CusDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FormCode {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((string)(this[this.tableDecMod_Result_Cus.FormCodeColumn]));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableDecMod_Result_Cus.FormCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EntryId {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((string)(this[this.tableDecMod_Result_Cus.EntryIdColumn]));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableDecMod_Result_Cus.EntryIdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AckResults {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((string)(this[this.tableDecMod_Result_Cus.AckResultsColumn]));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableDecMod_Result_Cus.AckResultsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AckTime {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((string)(this[this.tableDecMod_Result_Cus.AckTimeColumn]));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableDecMod_Result_Cus.AckTimeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Note_S {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Result_Cus.Note_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Note_SNull", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableDecMod_Result_Cus.Note_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsNote_SNull() {
+                return this.IsNull(this.tableDecMod_Result_Cus.Note_SColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetNote_SNull() {
+                this[this.tableDecMod_Result_Cus.Note_SColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class DecMod_Result_CusRowChangeEvent : global::System.EventArgs {
+            private DecMod_Result_CusRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public DecMod_Result_CusRowChangeEvent(DecMod_Result_CusRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMod_Result_CusRow Row {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public partial class EDI_ListDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnEDI_NO;
+
+            private global::System.Data.DataColumn columnCustom_Co;
+
+            private global::System.Data.DataColumn columnCustom_Type;
+
+            private global::System.Data.DataColumn columnCustom_User;
+
+            private global::System.Data.DataColumn columnCreate_Time;
+
+            private global::System.Data.DataColumn columnis_used;
+
+            private global::System.Data.DataColumn columnAgent_Code;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn EDI_NOColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnEDI_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn Custom_CoColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnCustom_Co;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn Custom_TypeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnCustom_Type;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn Custom_UserColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnCustom_User;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn Create_TimeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnCreate_Time;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn is_usedColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnis_used;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn Agent_CodeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnAgent_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EDI_ListRow this[int index] {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((EDI_ListRow)(this.Rows[index]));
+                }
+            }
+            
+            public event EDI_ListRowChangeEventHandler EDI_ListRowChanged;
+            
+            public event EDI_ListRowChangeEventHandler EDI_ListRowChanging;
+            
+            public event EDI_ListRowChangeEventHandler EDI_ListRowDeleted;
+            
+            public event EDI_ListRowChangeEventHandler EDI_ListRowDeleting;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void AddEDI_ListRow(EDI_ListRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public EDI_ListRow AddEDI_ListRow(string EDI_NO, string Custom_Co, string Custom_Type, string Custom_User, string Create_Time, string is_used, string Agent_Code) {
+                EDI_ListRow rowEDI_ListRow = ((EDI_ListRow)(this.NewRow()));
+                rowEDI_ListRow.ItemArray = new object[] {
+                        EDI_NO,
+                        Custom_Co,
+                        Custom_Type,
+                        Custom_User,
+                        Create_Time,
+                        is_used,
+                        Agent_Code};
+                this.Rows.Add(rowEDI_ListRow);
+                return rowEDI_ListRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                EDI_ListDataTable cln = ((EDI_ListDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

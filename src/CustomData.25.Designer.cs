@@ -1,0 +1,576 @@
+namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
+    using System;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class CustomData : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class Agent_ResultDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            internal global::System.Data.DataColumn ResponseNotesColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.YFBGdZWx2Z;
+                }
+            }
+            
+            internal global::System.Data.DataColumn data_ResultColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.qTsGbaiPG9;
+                }
+            }
+
+            public Agent_ResultRow this[int index] {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((Agent_ResultRow)(this.Rows[index]));
+                }
+            }
+            
+            public event Agent_ResultRowChangeEventHandler Agent_ResultRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.qZAGKchNG3 = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.qZAGKchNG3, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.qZAGKchNG3 = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.qZAGKchNG3, value)));
+                }
+            }
+            
+            public event Agent_ResultRowChangeEventHandler Agent_ResultRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.UqwGYxtUKL = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.UqwGYxtUKL, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.UqwGYxtUKL = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.UqwGYxtUKL, value)));
+                }
+            }
+            
+            public event Agent_ResultRowChangeEventHandler Agent_ResultRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.opQGueQD4O = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.opQGueQD4O, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.opQGueQD4O = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.opQGueQD4O, value)));
+                }
+            }
+            
+            public event Agent_ResultRowChangeEventHandler Agent_ResultRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.pviGo9Mhrc = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.pviGo9Mhrc, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.pviGo9Mhrc = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.pviGo9Mhrc, value)));
+                }
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void AddAgent_ResultRow(Agent_ResultRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public Agent_ResultRow AddAgent_ResultRow(string EDI_NO, string ConSignNo, string ResponseCode, string ResponseNotes, string data_Result) {
+                Agent_ResultRow rowAgent_ResultRow = ((Agent_ResultRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        EDI_NO,
+                        ConSignNo,
+                        ResponseCode,
+                        ResponseNotes,
+                        data_Result};
+                rowAgent_ResultRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowAgent_ResultRow);
+                return rowAgent_ResultRow;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                Agent_ResultDataTable cln = ((Agent_ResultDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Agent_ResultDataTable();
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal void InitVars() {
+                this.qsiGWrGZw9 = base.Columns["EDI_NO"];
+                this.o4cGIeoWHc = base.Columns["ConSignNo"];
+                this.BTuGSl5TGf = base.Columns["ResponseCode"];
+                this.YFBGdZWx2Z = base.Columns["ResponseNotes"];
+                this.qTsGbaiPG9 = base.Columns["data_Result"];
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            private void InitClass() {
+                this.qsiGWrGZw9 = new global::System.Data.DataColumn("EDI_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.qsiGWrGZw9);
+                this.o4cGIeoWHc = new global::System.Data.DataColumn("ConSignNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.o4cGIeoWHc);
+                this.BTuGSl5TGf = new global::System.Data.DataColumn("ResponseCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.BTuGSl5TGf);
+                this.YFBGdZWx2Z = new global::System.Data.DataColumn("ResponseNotes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.YFBGdZWx2Z);
+                this.qTsGbaiPG9 = new global::System.Data.DataColumn("data_Result", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.qTsGbaiPG9);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public Agent_ResultRow NewAgent_ResultRow() {
+                return ((Agent_ResultRow)(this.NewRow()));
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Agent_ResultRow(builder);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Type GetRowType() {
+                return typeof(Agent_ResultRow);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.qZAGKchNG3 != null)) {
+                    this.qZAGKchNG3(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.UqwGYxtUKL != null)) {
+                    this.UqwGYxtUKL(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.opQGueQD4O != null)) {
+                    this.opQGueQD4O(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.pviGo9Mhrc != null)) {
+                    this.pviGo9Mhrc(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void RemoveAgent_ResultRow(Agent_ResultRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class Agent_ResultRow : global::System.Data.DataRow {
+            
+            private Agent_ResultDataTable tableAgent_Result;
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal Agent_ResultRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgent_Result = ((Agent_ResultDataTable)(this.Table));
+            }
+            
+            public string EDI_NO {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.tableAgent_Result.EDI_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("错误代码[1]：表中字段“申报单标识号”的值为空！", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableAgent_Result.EDI_NOColumn] = value;
+                }
+            }
+            
+            public string ConSignNo {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.tableAgent_Result.ConSignNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("错误代码[3]： 表中字段“传输运单号”的值为空！", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableAgent_Result.ConSignNoColumn] = value;
+                }
+            }
+            
+            public string ResponseCode {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.tableAgent_Result.ResponseCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("错误代码[5]： 表中字段“回执标识码”的值为空！", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableAgent_Result.ResponseCodeColumn] = value;
+                }
+            }
+            
+            public string ResponseNotes {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.tableAgent_Result.ResponseNotesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("错误代码[6]：表中字段“回执附言”的值为空！", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableAgent_Result.ResponseNotesColumn] = value;
+                }
+            }
+            
+            public string data_Result {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.tableAgent_Result.data_ResultColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("错误代码15：表中字段“关键数据”的值为空！", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.tableAgent_Result.data_ResultColumn] = value;
+                }
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsEDI_NONull() {
+                return this.IsNull(this.tableAgent_Result.EDI_NOColumn);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetEDI_NONull() {
+                this[this.tableAgent_Result.EDI_NOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsConSignNoNull() {
+                return this.IsNull(this.tableAgent_Result.ConSignNoColumn);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetConSignNoNull() {
+                this[this.tableAgent_Result.ConSignNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsResponseCodeNull() {
+                return this.IsNull(this.tableAgent_Result.ResponseCodeColumn);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetResponseCodeNull() {
+                this[this.tableAgent_Result.ResponseCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool IsResponseNotesNull() {
+                return this.IsNull(this.tableAgent_Result.ResponseNotesColumn);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void SetResponseNotesNull() {
+                this[this.tableAgent_Result.ResponseNotesColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public bool Isdata_ResultNull() {
+                return this.IsNull(this.tableAgent_Result.data_ResultColumn);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void Setdata_ResultNull() {
+                this[this.tableAgent_Result.data_ResultColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class Agent_ResultRowChangeEvent : global::System.EventArgs {
+            
+            private Agent_ResultRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public Agent_ResultRowChangeEvent(Agent_ResultRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            public Agent_ResultRow Row {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            public global::System.Data.DataRowAction Action {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public partial class DecGoodsLimitDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnPreEntryId;
+            
+            private global::System.Data.DataColumn columnFormListGuid;
+            
+            private global::System.Data.DataColumn columnOrderNo;
+            
+            private global::System.Data.DataColumn columnLimitGuid;
+            
+            private global::System.Data.DataColumn columnGoodsNo;
+            
+            private global::System.Data.DataColumn columnLicTypeCode;
+            
+            private global::System.Data.DataColumn columnLicenceNo;
+            
+            private global::System.Data.DataColumn columnLicWrtofDetailNo;
+            
+            private global::System.Data.DataColumn columnLicWrtofQty;
+            
+            private DecGoodsLimitRowChangeEventHandler decGoodsLimitRowChanging;
+            
+            private DecGoodsLimitRowChangeEventHandler decGoodsLimitRowChanged;
+            
+            private DecGoodsLimitRowChangeEventHandler decGoodsLimitRowDeleting;
+            
+            private DecGoodsLimitRowChangeEventHandler decGoodsLimitRowDeleted;
+            
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            internal global::System.Data.DataColumn PreEntryIdColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnPreEntryId;
+                }
+            }
+            
+            internal global::System.Data.DataColumn FormListGuidColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnFormListGuid;
+                }
+            }
+            
+            internal global::System.Data.DataColumn OrderNoColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnOrderNo;
+                }
+            }
+            
+            internal global::System.Data.DataColumn LimitGuidColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnLimitGuid;
+                }
+            }
+            
+            internal global::System.Data.DataColumn GoodsNoColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnGoodsNo;
+                }
+            }
+            
+            internal global::System.Data.DataColumn LicTypeCodeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnLicTypeCode;
+                }
+            }
+            
+            internal global::System.Data.DataColumn LicenceNoColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnLicenceNo;
+                }
+            }
+            
+            internal global::System.Data.DataColumn LicWrtofDetailNoColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnLicWrtofDetailNo;
+                }
+            }
+            
+            internal global::System.Data.DataColumn LicWrtofQtyColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnLicWrtofQty;
+                }
+            }
+            
+            public DecGoodsLimitRow this[int index] {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((DecGoodsLimitRow)(this.Rows[index]));
+                }
+            }
+            
+            public event DecGoodsLimitRowChangeEventHandler DecGoodsLimitRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.decGoodsLimitRowChanged = ((DecGoodsLimitRowChangeEventHandler)(global::System.Delegate.Combine(this.decGoodsLimitRowChanged, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.decGoodsLimitRowChanged = ((DecGoodsLimitRowChangeEventHandler)(global::System.Delegate.Remove(this.decGoodsLimitRowChanged, value)));
+                }
+            }
+            
+            public event DecGoodsLimitRowChangeEventHandler DecGoodsLimitRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.decGoodsLimitRowChanging = ((DecGoodsLimitRowChangeEventHandler)(global::System.Delegate.Combine(this.decGoodsLimitRowChanging, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.decGoodsLimitRowChanging = ((DecGoodsLimitRowChangeEventHandler)(global::System.Delegate.Remove(this.decGoodsLimitRowChanging, value)));
+                }
+            }
+            
+            public event DecGoodsLimitRowChangeEventHandler DecGoodsLimitRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.decGoodsLimitRowDeleted = ((DecGoodsLimitRowChangeEventHandler)(global::System.Delegate.Combine(this.decGoodsLimitRowDeleted, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.decGoodsLimitRowDeleted = ((DecGoodsLimitRowChangeEventHandler)(global::System.Delegate.Remove(this.decGoodsLimitRowDeleted, value)));
+                }
+            }
+            
+            public event DecGoodsLimitRowChangeEventHandler DecGoodsLimitRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.decGoodsLimitRowDeleting = ((DecGoodsLimitRowChangeEventHandler)(global::System.Delegate.Combine(this.decGoodsLimitRowDeleting, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.decGoodsLimitRowDeleting = ((DecGoodsLimitRowChangeEventHandler)(global::System.Delegate.Remove(this.decGoodsLimitRowDeleting, value)));
+                }
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public void AddDecGoodsLimitRow(DecGoodsLimitRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public DecGoodsLimitRow AddDecGoodsLimitRow(string PreEntryId, string FormListGuid, string OrderNo, string LimitGuid, string GoodsNo, string LicTypeCode, string LicenceNo, string LicWrtofDetailNo, string LicWrtofQty) {
+                DecGoodsLimitRow rowDecGoodsLimitRow = ((DecGoodsLimitRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        PreEntryId,
+                        FormListGuid,
+                        OrderNo,
+                        LimitGuid,
+                        GoodsNo,
+                        LicTypeCode,
+                        LicenceNo,
+                        LicWrtofDetailNo,
+                        LicWrtofQty};
+                rowDecGoodsLimitRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDecGoodsLimitRow);
+                return rowDecGoodsLimitRow;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                DecGoodsLimitDataTable cln = ((DecGoodsLimitDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DecGoodsLimitDataTable();
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal void InitVars() {
+                this.columnPreEntryId = base.Columns["PreEntryId"];
+                this.columnFormListGuid = base.Columns["FormListGuid"];
+                this.columnOrderNo = base.Columns["OrderNo"];
+                this.columnLimitGuid = base.Columns["LimitGuid"];
+                this.columnGoodsNo = base.Columns["GoodsNo"];
+                this.columnLicTypeCode = base.Columns["LicTypeCode"];
+                this.columnLicenceNo = base.Columns["LicenceNo"];
+                this.columnLicWrtofDetailNo = base.Columns["LicWrtofDetailNo"];
+                this.columnLicWrtofQty = base.Columns["LicWrtofQty"];
+            }
+        }
+    }
+}

@@ -1,0 +1,620 @@
+using System;
+using System.Data;
+using System.Xml.Serialization;
+using com.obvolor.CALVORIX.BRIREVO.InterfaceDef;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
+	/// <summary>
+	///Represents a strongly typed in-memory cache of data.
+	///</summary>
+	public partial class CustomData : global::System.Data.DataSet
+	{
+		/// <summary>
+		///Represents strongly named DataRow class.
+		///</summary>
+		public partial class Form_HeadRow : global::System.Data.DataRow
+		{
+			
+			/// <summary>
+			/// Every property below follows the same pattern. The getter reads the cell through the
+			/// column object that nYL0ET0juA returns and casts it to string. The setter writes the
+			/// value back through the same column. All columns here are strings, so this class
+			/// never converts numbers, dates or flags. Any parsing is left to the caller.
+			/// </summary>
+			public System.String RaDeclNo {
+				// NoInlining stops the JIT from folding the accessor into its caller. Each getter
+				// and setter therefore stays its own frame and shows by name in stack traces.
+				// Every accessor in this row carries the attribute, getters and setters alike.
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // A cell that was never set or was cleared holds DBNull.Value. Casting
+                    // DBNull.Value to string throws InvalidCastException, so reading an empty
+                    // field raises StrongTypingException instead of returning null or an empty
+                    // string. This holds for every getter in this row. A caller that may meet an
+                    // unset field has to check the cell for DBNull before it reads the property.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetRaDeclNoColumn()])); }
+					catch (System.InvalidCastException e) {
+                        // The caught InvalidCastException becomes the inner exception, so the
+                        // failed cast stays visible to whoever catches the StrongTypingException.
+                        // The message comes from LVsfJN5KMh. The integer passed to it differs for
+                        // each property shown here.
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33060), e);
+					}
+				}
+                // The setter has no try/catch, so an error from the row does not become
+                // StrongTypingException. If the column refuses the value, the DataRow's own
+                // exception reaches the caller unchanged. Examples are a read-only column, text
+                // over the column's maximum length, or DBNull where the column disallows nulls.
+                // Writing also raises the table's ColumnChanging and ColumnChanged events, so
+                // handlers on the table run inside this assignment.
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetRaDeclNoColumn()] = value; }
+			}
+
+            public System.String RaManualNo
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetRaManualNoColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33100), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetRaManualNoColumn()] = value; }
+			}
+
+            public System.String StoreNo
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetStoreNoColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33140), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetStoreNoColumn()] = value; }
+			}
+
+            public System.String PrdtID
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // The identifier is returned exactly as stored. Two values that differ only in
+                    // case or trailing spaces read back as different strings.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetPrdtIDColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33180), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetPrdtIDColumn()] = value; }
+			}
+
+            public System.String i_e_port
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.Geti_e_portColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33220), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.Geti_e_portColumn()] = value; }
+			}
+
+            public System.String print_date
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // The date is stored as text. The getter neither parses nor checks the format,
+                    // so any string the column holds comes back unchanged. A malformed date only
+                    // fails when a caller tries to parse it.
+                    try { return ((System.String)(this[this.nYL0ET0juA.Getprint_dateColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33260), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.Getprint_dateColumn()] = value; }
+			}
+
+            public System.String note_s
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.Getnote_sColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33300), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.Getnote_sColumn()] = value; }
+			}
+
+            public System.String SUP_FLAG
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // The flag is held as text, not bool. Any test a caller makes depends on the
+                    // exact stored string, including case and surrounding spaces. Nothing here
+                    // normalizes the value on read or write.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetSUP_FLAGColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33340), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetSUP_FLAGColumn()] = value; }
+			}
+
+            public System.String CollectTax
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // Like SUP_FLAG, this flag is a plain string. A write stores the value exactly
+                    // as given, with no check against a set of allowed values.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetCollectTaxColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33380), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetCollectTaxColumn()] = value; }
+			}
+
+            public System.String Two_Audit
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTwo_AuditColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33420), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTwo_AuditColumn()] = value; }
+			}
+
+            public System.String chk_surety
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.Getchk_suretyColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33460), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.Getchk_suretyColumn()] = value; }
+			}
+
+            public System.String BILL_TYPE
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetBILL_TYPEColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33500), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetBILL_TYPEColumn()] = value; }
+			}
+
+            public System.String PaperLessTax
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // This is a text flag like CollectTax. It is read and written without
+                    // validation.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetPaperLessTaxColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33540), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetPaperLessTaxColumn()] = value; }
+			}
+
+            public System.String Tax_Amount
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // The amount is stored as text and returned as is. No numeric parsing,
+                    // rounding or culture handling happens here. An empty string is a normal value
+                    // for this property, unlike DBNull, which makes the getter throw.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTax_AmountColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33580), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTax_AmountColumn()] = value; }
+			}
+
+            public System.String is_status_old
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // This status flag is text too. The getter returns it without trimming or
+                    // changing its case.
+                    try { return ((System.String)(this[this.nYL0ET0juA.Getis_status_oldColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33620), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.Getis_status_oldColumn()] = value; }
+			}
+
+            public System.String Tax_No
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTax_NoColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33660), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTax_NoColumn()] = value; }
+			}
+
+            public System.String CBE
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetCBEColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33700), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetCBEColumn()] = value; }
+			}
+
+            public System.String TRADE_CO_SCC
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTRADE_CO_SCCColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33740), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTRADE_CO_SCCColumn()] = value; }
+			}
+
+            public System.String AGENT_CODE_SCC
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetAGENT_CODE_SCCColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33780), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetAGENT_CODE_SCCColumn()] = value; }
+			}
+
+            public System.String OWNER_CODE_SCC
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetOWNER_CODE_SCCColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33820), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetOWNER_CODE_SCCColumn()] = value; }
+			}
+
+            public System.String PROMISE_ITMES
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetPROMISE_ITMESColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33860), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetPROMISE_ITMESColumn()] = value; }
+			}
+
+            public System.String TRADE_AREA_CODE
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTRADE_AREA_CODEColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33900), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTRADE_AREA_CODEColumn()] = value; }
+			}
+
+            public System.String EDI_REMARK_2
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetEDI_REMARK_2Column()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33940), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetEDI_REMARK_2Column()] = value; }
+			}
+
+            public System.String EDI_NO
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetEDI_NOColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(33980), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetEDI_NOColumn()] = value; }
+			}
+
+            public System.String COP_NO
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetCOP_NOColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34020), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetCOP_NOColumn()] = value; }
+			}
+
+            public System.String DECL_PORT
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetDECL_PORTColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34060), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetDECL_PORTColumn()] = value; }
+			}
+
+            public System.String Intermodality
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // The value is returned as stored text. Any mapping of this field to codes
+                    // happens outside this row.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetIntermodalityColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34100), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetIntermodalityColumn()] = value; }
+			}
+
+            public System.String CheckFlow
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetCheckFlowColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34140), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetCheckFlowColumn()] = value; }
+			}
+
+            public System.String is_tel
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // This flag and the tel value below are independent columns. Setting one does
+                    // not clear or check the other.
+                    try { return ((System.String)(this[this.nYL0ET0juA.Getis_telColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34180), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.Getis_telColumn()] = value; }
+			}
+
+            public System.String tel
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // Keeping the number as text preserves leading zeros, spaces and symbols that
+                    // a numeric column would lose. No format check is made on write.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GettelColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34220), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GettelColumn()] = value; }
+			}
+
+            public System.String CUS_CIQ_NO
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetCUS_CIQ_NOColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34260), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetCUS_CIQ_NOColumn()] = value; }
+			}
+
+            public System.String TRADE_CONTACT
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTRADE_CONTACTColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34300), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTRADE_CONTACTColumn()] = value; }
+			}
+
+            public System.String TRADE_ADDRESS
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTRADE_ADDRESSColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34340), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTRADE_ADDRESSColumn()] = value; }
+			}
+
+            public System.String CHANNEL_TYPE
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetCHANNEL_TYPEColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34380), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetCHANNEL_TYPEColumn()] = value; }
+			}
+
+            public System.String version
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // The version is a string, so comparing two versions compares text, not
+                    // numbers. For example, "10" sorts before "9" because '1' comes before '9'.
+                    // Code that orders or compares versions has to parse them first.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetversionColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34420), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetversionColumn()] = value; }
+			}
+
+            public System.String TaxAaminMark
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTaxAaminMarkColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34460), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTaxAaminMarkColumn()] = value; }
+			}
+
+            public System.String TradeCountryStd
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    // This and the other Std properties hold code values as text. The row does not
+                    // check them against any code list, so an unknown code is stored and returned
+                    // unchanged.
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTradeCountryStdColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34500), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTradeCountryStdColumn()] = value; }
+			}
+
+            public System.String TradeAreaCodeStd
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTradeAreaCodeStdColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34540), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTradeAreaCodeStdColumn()] = value; }
+			}
+
+            public System.String DistinatePortStd
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetDistinatePortStdColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34580), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetDistinatePortStdColumn()] = value; }
+			}
+
+            public System.String TrafModeStd
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTrafModeStdColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34620), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTrafModeStdColumn()] = value; }
+			}
+
+            public System.String TradeModeStd
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetTradeModeStdColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34660), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetTradeModeStdColumn()] = value; }
+			}
+
+            public System.String WrapTypeStd
+			{
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				get {
+                    try { return ((System.String)(this[this.nYL0ET0juA.GetWrapTypeStdColumn()])); }
+					catch (System.InvalidCastException e) {
+                        throw new StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(34700), e);
+					}
+				}
+                [MethodImpl(MethodImplOptions.NoInlining)]
+				set { this[this.nYL0ET0juA.GetWrapTypeStdColumn()] = value; }
+			}
+			
+		}
+	}
+}
