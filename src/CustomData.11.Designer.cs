@@ -2,13 +2,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
     using System;
     
     
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Diagnostics.DebuggerStepThrough()]
     public partial class CustomData : global::System.Data.DataSet {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class CLASSIFY_SUPRow : global::System.Data.DataRow {

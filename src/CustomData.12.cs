@@ -276,6 +276,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void RemoveORIGINAL_SUPRow(ORIGINAL_SUPRow row) {
                 this.Rows.Remove(row);
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
         }
 
         /// <summary>

@@ -3,13 +3,6 @@
 namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
     
     
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Diagnostics.DebuggerStepThrough()]
     public partial class CustomData : global::System.Data.DataSet {
         
         /// <summary>

@@ -253,10 +253,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 base.OnRowChanged(e);
                 // The typed event is raised only if a handler is attached. With no subscribers, a
                 // change raises only the base events.
-                if ((this.PRICE_SUPRowChanged != null)) {
+                if ((this.PRICE_SUPRowChangedEvent != null)) {
                     // The cast relies on every row coming from NewRowFromBuilder. e.Action carries
                     // the change kind, such as Add, Change or Commit, unaltered.
-                    this.PRICE_SUPRowChanged(this, new PRICE_SUPRowChangeEvent(((PRICE_SUPRow)(e.Row)), e.Action));
+                    this.PRICE_SUPRowChangedEvent(this, new PRICE_SUPRowChangeEvent(((PRICE_SUPRow)(e.Row)), e.Action));
                 }
             }
 
@@ -265,8 +265,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 base.OnRowChanging(e);
                 // Same pattern as OnRowChanged. The typed event fires after the base event and
                 // only when a handler is attached.
-                if ((this.PRICE_SUPRowChanging != null)) {
-                    this.PRICE_SUPRowChanging(this, new PRICE_SUPRowChangeEvent(((PRICE_SUPRow)(e.Row)), e.Action));
+                if ((this.PRICE_SUPRowChangingEvent != null)) {
+                    this.PRICE_SUPRowChangingEvent(this, new PRICE_SUPRowChangeEvent(((PRICE_SUPRow)(e.Row)), e.Action));
                 }
             }
 
@@ -274,8 +274,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 // The base event runs before the typed one, as with the other overrides.
                 base.OnRowDeleted(e);
-                if ((this.PRICE_SUPRowDeleted != null)) {
-                    this.PRICE_SUPRowDeleted(this, new PRICE_SUPRowChangeEvent(((PRICE_SUPRow)(e.Row)), e.Action));
+                if ((this.PRICE_SUPRowDeletedEvent != null)) {
+                    this.PRICE_SUPRowDeletedEvent(this, new PRICE_SUPRowChangeEvent(((PRICE_SUPRow)(e.Row)), e.Action));
                 }
             }
 
@@ -284,8 +284,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 base.OnRowDeleting(e);
                 // The typed event fires only when a handler is attached, after the base
                 // OnRowDeleting has run.
-                if ((this.PRICE_SUPRowDeleting != null)) {
-                    this.PRICE_SUPRowDeleting(this, new PRICE_SUPRowChangeEvent(((PRICE_SUPRow)(e.Row)), e.Action));
+                if ((this.PRICE_SUPRowDeletingEvent != null)) {
+                    this.PRICE_SUPRowDeletingEvent(this, new PRICE_SUPRowChangeEvent(((PRICE_SUPRow)(e.Row)), e.Action));
                 }
             }
 

@@ -16,7 +16,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [DebuggerStepThrough]
         public partial class PRICE_SUPRow : DataRow
         {
             /// <summary>

@@ -29,7 +29,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnFORM_LIST_GUID;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal global::System.Data.DataColumn PRE_ENTRY_IDColumn {
                 get {
                     return this.columnPRE_ENTRY_ID;
@@ -37,7 +36,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal global::System.Data.DataColumn CERT_TYPEColumn {
                 get {
                     return this.columnCERT_TYPE;
@@ -45,7 +43,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal global::System.Data.DataColumn ECO_CERT_NOColumn {
                 get {
                     return this.columnECO_CERT_NO;
@@ -53,7 +50,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal global::System.Data.DataColumn DEC_G_NOColumn {
                 get {
                     return this.columnDEC_G_NO;
@@ -61,7 +57,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal global::System.Data.DataColumn ECO_G_NOColumn {
                 get {
                     return this.columnECO_G_NO;
@@ -69,7 +64,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal global::System.Data.DataColumn EXTEND_FILEDColumn {
                 get {
                     return this.columnEXTEND_FILED;
@@ -77,7 +71,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal global::System.Data.DataColumn FORM_LIST_GUIDColumn {
                 get {
                     return this.columnFORM_LIST_GUID;
@@ -85,7 +78,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public FORM_ECORow this[int index] {
                 get {
                     return ((FORM_ECORow)(this.Rows[index]));
@@ -94,23 +86,18 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public int Count {
                 get {
                     return this.Rows.Count;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event FORM_ECORowChangeEventHandler FORM_ECORowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event FORM_ECORowChangeEventHandler FORM_ECORowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event FORM_ECORowChangeEventHandler FORM_ECORowDeleted;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event FORM_ECORowChangeEventHandler FORM_ECORowDeleting;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -807,13 +807,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 
             private global::System.Data.DataColumn columnperformerCategory;
 
-            private CIC_ResultRowChangeEventHandler CIC_ResultRowChanging;
+            public event CIC_ResultRowChangeEventHandler CIC_ResultRowChanging;
 
-            private CIC_ResultRowChangeEventHandler CIC_ResultRowChanged;
+            public event CIC_ResultRowChangeEventHandler CIC_ResultRowChanged;
 
-            private CIC_ResultRowChangeEventHandler CIC_ResultRowDeleting;
+            public event CIC_ResultRowChangeEventHandler CIC_ResultRowDeleting;
 
-            private CIC_ResultRowChangeEventHandler CIC_ResultRowDeleted;
+            public event CIC_ResultRowChangeEventHandler CIC_ResultRowDeleted;
 
             [global::System.ComponentModel.Browsable(false)]
             public int Count
@@ -831,6 +831,412 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 get
                 {
                     return this.columnxmlstr;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CIC_ResultDataTable() {
+                this.TableName = "CIC_Result";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CIC_ResultDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn sequenceColumn {
+                get {
+                    return this.columnsequence;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ErrorMsgColumn {
+                get {
+                    return this.columnErrorMsg;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn headerColumn {
+                get {
+                    return this.columnheader;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn repListColumn {
+                get {
+                    return this.columnrepList;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn signFlagColumn {
+                get {
+                    return this.columnsignFlag;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn performerCategoryColumn {
+                get {
+                    return this.columnperformerCategory;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CIC_ResultRow this[int index] {
+                get {
+                    return ((CIC_ResultRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddCIC_ResultRow(CIC_ResultRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CIC_ResultRow AddCIC_ResultRow(string xmlstr, string sequence, string ErrorMsg, string header, string repList, string signFlag, string performerCategory) {
+                CIC_ResultRow rowCIC_ResultRow = ((CIC_ResultRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        xmlstr,
+                        sequence,
+                        ErrorMsg,
+                        header,
+                        repList,
+                        signFlag,
+                        performerCategory};
+                rowCIC_ResultRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCIC_ResultRow);
+                return rowCIC_ResultRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CIC_ResultDataTable cln = ((CIC_ResultDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new CIC_ResultDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnxmlstr = base.Columns["xmlstr"];
+                this.columnsequence = base.Columns["sequence"];
+                this.columnErrorMsg = base.Columns["ErrorMsg"];
+                this.columnheader = base.Columns["header"];
+                this.columnrepList = base.Columns["repList"];
+                this.columnsignFlag = base.Columns["signFlag"];
+                this.columnperformerCategory = base.Columns["performerCategory"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnxmlstr = new global::System.Data.DataColumn("xmlstr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxmlstr);
+                this.columnsequence = new global::System.Data.DataColumn("sequence", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsequence);
+                this.columnErrorMsg = new global::System.Data.DataColumn("ErrorMsg", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnErrorMsg);
+                this.columnheader = new global::System.Data.DataColumn("header", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnheader);
+                this.columnrepList = new global::System.Data.DataColumn("repList", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrepList);
+                this.columnsignFlag = new global::System.Data.DataColumn("signFlag", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsignFlag);
+                this.columnperformerCategory = new global::System.Data.DataColumn("performerCategory", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnperformerCategory);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CIC_ResultRow NewCIC_ResultRow() {
+                return ((CIC_ResultRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CIC_ResultRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CIC_ResultRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.CIC_ResultRowChanged != null)) {
+                    this.CIC_ResultRowChanged(this, new CIC_ResultRowChangeEvent(((CIC_ResultRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.CIC_ResultRowChanging != null)) {
+                    this.CIC_ResultRowChanging(this, new CIC_ResultRowChangeEvent(((CIC_ResultRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.CIC_ResultRowDeleted != null)) {
+                    this.CIC_ResultRowDeleted(this, new CIC_ResultRowChangeEvent(((CIC_ResultRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.CIC_ResultRowDeleting != null)) {
+                    this.CIC_ResultRowDeleting(this, new CIC_ResultRowChangeEvent(((CIC_ResultRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveCIC_ResultRow(CIC_ResultRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public partial class CIC_ResultRow : global::System.Data.DataRow {
+            private CIC_ResultDataTable tableCIC_Result;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CIC_ResultRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCIC_Result = ((CIC_ResultDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string xmlstr {
+                get {
+                    try {
+                        return ((string)(this[this.tableCIC_Result.xmlstrColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'xmlstr\' in table \'CIC_Result\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCIC_Result.xmlstrColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sequence {
+                get {
+                    try {
+                        return ((string)(this[this.tableCIC_Result.sequenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sequence\' in table \'CIC_Result\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCIC_Result.sequenceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ErrorMsg {
+                get {
+                    try {
+                        return ((string)(this[this.tableCIC_Result.ErrorMsgColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ErrorMsg\' in table \'CIC_Result\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCIC_Result.ErrorMsgColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string header {
+                get {
+                    try {
+                        return ((string)(this[this.tableCIC_Result.headerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'header\' in table \'CIC_Result\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCIC_Result.headerColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string repList {
+                get {
+                    try {
+                        return ((string)(this[this.tableCIC_Result.repListColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'repList\' in table \'CIC_Result\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCIC_Result.repListColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string signFlag {
+                get {
+                    try {
+                        return ((string)(this[this.tableCIC_Result.signFlagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'signFlag\' in table \'CIC_Result\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCIC_Result.signFlagColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string performerCategory {
+                get {
+                    try {
+                        return ((string)(this[this.tableCIC_Result.performerCategoryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'performerCategory\' in table \'CIC_Result\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCIC_Result.performerCategoryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsxmlstrNull() {
+                return this.IsNull(this.tableCIC_Result.xmlstrColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetxmlstrNull() {
+                this[this.tableCIC_Result.xmlstrColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssequenceNull() {
+                return this.IsNull(this.tableCIC_Result.sequenceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsequenceNull() {
+                this[this.tableCIC_Result.sequenceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsErrorMsgNull() {
+                return this.IsNull(this.tableCIC_Result.ErrorMsgColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetErrorMsgNull() {
+                this[this.tableCIC_Result.ErrorMsgColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsheaderNull() {
+                return this.IsNull(this.tableCIC_Result.headerColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetheaderNull() {
+                this[this.tableCIC_Result.headerColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsrepListNull() {
+                return this.IsNull(this.tableCIC_Result.repListColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetrepListNull() {
+                this[this.tableCIC_Result.repListColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssignFlagNull() {
+                return this.IsNull(this.tableCIC_Result.signFlagColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsignFlagNull() {
+                this[this.tableCIC_Result.signFlagColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsperformerCategoryNull() {
+                return this.IsNull(this.tableCIC_Result.performerCategoryColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetperformerCategoryNull() {
+                this[this.tableCIC_Result.performerCategoryColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class CIC_ResultRowChangeEvent : global::System.EventArgs {
+            private CIC_ResultRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CIC_ResultRowChangeEvent(CIC_ResultRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CIC_ResultRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

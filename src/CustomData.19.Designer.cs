@@ -596,6 +596,330 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 cln.InitVars();
                 return cln;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EDI_ListDataTable() {
+                this.TableName = "EDI_List";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal EDI_ListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new EDI_ListDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEDI_NO = base.Columns["EDI_NO"];
+                this.columnCustom_Co = base.Columns["Custom_Co"];
+                this.columnCustom_Type = base.Columns["Custom_Type"];
+                this.columnCustom_User = base.Columns["Custom_User"];
+                this.columnCreate_Time = base.Columns["Create_Time"];
+                this.columnis_used = base.Columns["is_used"];
+                this.columnAgent_Code = base.Columns["Agent_Code"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnEDI_NO = new global::System.Data.DataColumn("EDI_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEDI_NO);
+                this.columnCustom_Co = new global::System.Data.DataColumn("Custom_Co", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustom_Co);
+                this.columnCustom_Type = new global::System.Data.DataColumn("Custom_Type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustom_Type);
+                this.columnCustom_User = new global::System.Data.DataColumn("Custom_User", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustom_User);
+                this.columnCreate_Time = new global::System.Data.DataColumn("Create_Time", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreate_Time);
+                this.columnis_used = new global::System.Data.DataColumn("is_used", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnis_used);
+                this.columnAgent_Code = new global::System.Data.DataColumn("Agent_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgent_Code);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EDI_ListRow NewEDI_ListRow() {
+                return ((EDI_ListRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new EDI_ListRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(EDI_ListRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.EDI_ListRowChanged != null)) {
+                    this.EDI_ListRowChanged(this, new EDI_ListRowChangeEvent(((EDI_ListRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.EDI_ListRowChanging != null)) {
+                    this.EDI_ListRowChanging(this, new EDI_ListRowChangeEvent(((EDI_ListRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.EDI_ListRowDeleted != null)) {
+                    this.EDI_ListRowDeleted(this, new EDI_ListRowChangeEvent(((EDI_ListRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.EDI_ListRowDeleting != null)) {
+                    this.EDI_ListRowDeleting(this, new EDI_ListRowChangeEvent(((EDI_ListRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveEDI_ListRow(EDI_ListRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public partial class EDI_ListRow : global::System.Data.DataRow {
+            private EDI_ListDataTable tableEDI_List;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal EDI_ListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableEDI_List = ((EDI_ListDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EDI_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableEDI_List.EDI_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EDI_NO\' in table \'EDI_List\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEDI_List.EDI_NOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom_Co {
+                get {
+                    try {
+                        return ((string)(this[this.tableEDI_List.Custom_CoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom_Co\' in table \'EDI_List\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEDI_List.Custom_CoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom_Type {
+                get {
+                    try {
+                        return ((string)(this[this.tableEDI_List.Custom_TypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom_Type\' in table \'EDI_List\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEDI_List.Custom_TypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Custom_User {
+                get {
+                    try {
+                        return ((string)(this[this.tableEDI_List.Custom_UserColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Custom_User\' in table \'EDI_List\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEDI_List.Custom_UserColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Create_Time {
+                get {
+                    try {
+                        return ((string)(this[this.tableEDI_List.Create_TimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Create_Time\' in table \'EDI_List\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEDI_List.Create_TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string is_used {
+                get {
+                    try {
+                        return ((string)(this[this.tableEDI_List.is_usedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'is_used\' in table \'EDI_List\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEDI_List.is_usedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Agent_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableEDI_List.Agent_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Agent_Code\' in table \'EDI_List\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableEDI_List.Agent_CodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEDI_NONull() {
+                return this.IsNull(this.tableEDI_List.EDI_NOColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEDI_NONull() {
+                this[this.tableEDI_List.EDI_NOColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom_CoNull() {
+                return this.IsNull(this.tableEDI_List.Custom_CoColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom_CoNull() {
+                this[this.tableEDI_List.Custom_CoColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom_TypeNull() {
+                return this.IsNull(this.tableEDI_List.Custom_TypeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom_TypeNull() {
+                this[this.tableEDI_List.Custom_TypeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustom_UserNull() {
+                return this.IsNull(this.tableEDI_List.Custom_UserColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustom_UserNull() {
+                this[this.tableEDI_List.Custom_UserColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCreate_TimeNull() {
+                return this.IsNull(this.tableEDI_List.Create_TimeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCreate_TimeNull() {
+                this[this.tableEDI_List.Create_TimeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isis_usedNull() {
+                return this.IsNull(this.tableEDI_List.is_usedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setis_usedNull() {
+                this[this.tableEDI_List.is_usedColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgent_CodeNull() {
+                return this.IsNull(this.tableEDI_List.Agent_CodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgent_CodeNull() {
+                this[this.tableEDI_List.Agent_CodeColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class EDI_ListRowChangeEvent : global::System.EventArgs {
+            private EDI_ListRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EDI_ListRowChangeEvent(EDI_ListRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EDI_ListRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }

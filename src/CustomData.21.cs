@@ -309,42 +309,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
         }
         
-        /// <summary>
-        ///表示一个类型化的行的更改事件（在 EPCompareDataTable 中事件已改变）。
-        ///</summary>
-        [global::System.Diagnostics.DebuggerStepThrough()]
-        public class EPCompareRowChangeEvent : global::System.EventArgs {
-            
-            /// <summary>
-            /// The row and the action are set once in the constructor and exposed read-only, so
-            /// handlers all see the same pair.
-            /// </summary>
-            private CustomData.EPCompareRow eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public EPCompareRowChangeEvent(CustomData.EPCompareRow row, global::System.Data.DataRowAction action) {
-                // The row is stored as given and not checked for null. Handlers should not assume
-                // Row is non-null if this type is constructed outside the table's event methods.
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            public CustomData.EPCompareRow Row {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            public global::System.Data.DataRowAction Action {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
         
         /// <summary>
         /// This is a typed table for declaration-change replies. Its columns are created in

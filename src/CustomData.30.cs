@@ -14,10 +14,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnFileType;
             private global::System.Data.DataColumn columnDecMarkLobBody;
             #endregion
-            private DecMarkLobRowChangeEventHandler DecMarkLobRowChanged;
-            private DecMarkLobRowChangeEventHandler DecMarkLobRowChanging;
-            private DecMarkLobRowChangeEventHandler DecMarkLobRowDeleted;
-            private DecMarkLobRowChangeEventHandler DecMarkLobRowDeleting;
+            public event DecMarkLobRowChangeEventHandler DecMarkLobRowChanged;
+            public event DecMarkLobRowChangeEventHandler DecMarkLobRowChanging;
+            public event DecMarkLobRowChangeEventHandler DecMarkLobRowDeleted;
+            public event DecMarkLobRowChangeEventHandler DecMarkLobRowDeleting;
 
             #region Count属性
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -39,6 +39,340 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
             }
             #endregion
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMarkLobDataTable() {
+                this.TableName = "DecMarkLob";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecMarkLobDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OrderNoColumn {
+                get {
+                    return this.columnOrderNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SnNoColumn {
+                get {
+                    return this.columnSnNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FileTypeColumn {
+                get {
+                    return this.columnFileType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DecMarkLobBodyColumn {
+                get {
+                    return this.columnDecMarkLobBody;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMarkLobRow this[int index] {
+                get {
+                    return ((DecMarkLobRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDecMarkLobRow(DecMarkLobRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMarkLobRow AddDecMarkLobRow(string PreEntryId, string OrderNo, string SnNo, string FileType, string DecMarkLobBody) {
+                DecMarkLobRow rowDecMarkLobRow = ((DecMarkLobRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        PreEntryId,
+                        OrderNo,
+                        SnNo,
+                        FileType,
+                        DecMarkLobBody};
+                rowDecMarkLobRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDecMarkLobRow);
+                return rowDecMarkLobRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DecMarkLobDataTable cln = ((DecMarkLobDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DecMarkLobDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPreEntryId = base.Columns["PreEntryId"];
+                this.columnOrderNo = base.Columns["OrderNo"];
+                this.columnSnNo = base.Columns["SnNo"];
+                this.columnFileType = base.Columns["FileType"];
+                this.columnDecMarkLobBody = base.Columns["DecMarkLobBody"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPreEntryId = new global::System.Data.DataColumn("PreEntryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPreEntryId);
+                this.columnOrderNo = new global::System.Data.DataColumn("OrderNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderNo);
+                this.columnSnNo = new global::System.Data.DataColumn("SnNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSnNo);
+                this.columnFileType = new global::System.Data.DataColumn("FileType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileType);
+                this.columnDecMarkLobBody = new global::System.Data.DataColumn("DecMarkLobBody", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDecMarkLobBody);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMarkLobRow NewDecMarkLobRow() {
+                return ((DecMarkLobRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DecMarkLobRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DecMarkLobRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DecMarkLobRowChanged != null)) {
+                    this.DecMarkLobRowChanged(this, new DecMarkLobRowChangeEvent(((DecMarkLobRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DecMarkLobRowChanging != null)) {
+                    this.DecMarkLobRowChanging(this, new DecMarkLobRowChangeEvent(((DecMarkLobRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DecMarkLobRowDeleted != null)) {
+                    this.DecMarkLobRowDeleted(this, new DecMarkLobRowChangeEvent(((DecMarkLobRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DecMarkLobRowDeleting != null)) {
+                    this.DecMarkLobRowDeleting(this, new DecMarkLobRowChangeEvent(((DecMarkLobRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveDecMarkLobRow(DecMarkLobRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public partial class DecMarkLobRow : global::System.Data.DataRow {
+            private DecMarkLobDataTable tableDecMarkLob;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecMarkLobRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDecMarkLob = ((DecMarkLobDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PreEntryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMarkLob.PreEntryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PreEntryId\' in table \'DecMarkLob\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMarkLob.PreEntryIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMarkLob.OrderNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderNo\' in table \'DecMarkLob\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMarkLob.OrderNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SnNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMarkLob.SnNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SnNo\' in table \'DecMarkLob\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMarkLob.SnNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FileType {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMarkLob.FileTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FileType\' in table \'DecMarkLob\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMarkLob.FileTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DecMarkLobBody {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMarkLob.DecMarkLobBodyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DecMarkLobBody\' in table \'DecMarkLob\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMarkLob.DecMarkLobBodyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPreEntryIdNull() {
+                return this.IsNull(this.tableDecMarkLob.PreEntryIdColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPreEntryIdNull() {
+                this[this.tableDecMarkLob.PreEntryIdColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderNoNull() {
+                return this.IsNull(this.tableDecMarkLob.OrderNoColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderNoNull() {
+                this[this.tableDecMarkLob.OrderNoColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSnNoNull() {
+                return this.IsNull(this.tableDecMarkLob.SnNoColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSnNoNull() {
+                this[this.tableDecMarkLob.SnNoColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFileTypeNull() {
+                return this.IsNull(this.tableDecMarkLob.FileTypeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFileTypeNull() {
+                this[this.tableDecMarkLob.FileTypeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDecMarkLobBodyNull() {
+                return this.IsNull(this.tableDecMarkLob.DecMarkLobBodyColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDecMarkLobBodyNull() {
+                this[this.tableDecMarkLob.DecMarkLobBodyColumn] = global::System.Convert.DBNull;
+            }
+
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class DecMarkLobRowChangeEvent : global::System.EventArgs {
+            private DecMarkLobRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMarkLobRowChangeEvent(DecMarkLobRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMarkLobRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
 
         [global::System.Diagnostics.DebuggerStepThrough()]

@@ -42,6 +42,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void RemoveIs_CheckResultRow(Is_CheckResultRow row) {
                 this.Rows.Remove(row);
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
         }
         
         /// <summary>

@@ -113,13 +113,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// fields. A null field means no handler is subscribed, so any code raising these must
             /// allow for that.
             /// </summary>
-            private PRICE_SUPRowChangeEventHandler PRICE_SUPRowChanging;
+            private PRICE_SUPRowChangeEventHandler PRICE_SUPRowChangingEvent;
             
-            private PRICE_SUPRowChangeEventHandler PRICE_SUPRowChanged;
+            private PRICE_SUPRowChangeEventHandler PRICE_SUPRowChangedEvent;
             
-            private PRICE_SUPRowChangeEventHandler PRICE_SUPRowDeleting;
+            private PRICE_SUPRowChangeEventHandler PRICE_SUPRowDeletingEvent;
             
-            private PRICE_SUPRowChangeEventHandler PRICE_SUPRowDeleted;
+            private PRICE_SUPRowChangeEventHandler PRICE_SUPRowDeletedEvent;
             
             /// <summary>
             /// The Browsable(false) attribute keeps this property out of designer and property-grid

@@ -964,13 +964,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             /// are meant to fire before an edit or removal takes effect, and Changed and Deleted
             /// after it.
             /// </summary>
-            private Agent_ResultRowChangeEventHandler Agent_ResultRowChanging;
+            private Agent_ResultRowChangeEventHandler UqwGYxtUKL;
 
-            private Agent_ResultRowChangeEventHandler Agent_ResultRowChanged;
+            private Agent_ResultRowChangeEventHandler qZAGKchNG3;
 
-            private Agent_ResultRowChangeEventHandler Agent_ResultRowDeleting;
+            private Agent_ResultRowChangeEventHandler pviGo9Mhrc;
 
-            private Agent_ResultRowChangeEventHandler Agent_ResultRowDeleted;
+            private Agent_ResultRowChangeEventHandler opQGueQD4O;
 
             /// <summary>
             /// Browsable(false) keeps this count out of the property grid in designers.

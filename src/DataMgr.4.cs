@@ -6,7 +6,7 @@ using com.obvolor.CALVORIX.BRIREVO.InterfaceDef;
 
 namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 {
-    public class DataMgr
+    public partial class DataMgr
     {
         private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapter1;
 
