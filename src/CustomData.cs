@@ -19,7 +19,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public FORM_ECODataTable FORM_ECO {
 			get {
-				return this.TdMpzEleaC;
+				return this.tableFORM_ECO;
 			}
 		}
         
@@ -27,7 +27,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public FTYPE_ListDataTable FTYPE_List {
 			get {
-				return this.wYK5l7yskr;
+				return this.tableFTYPE_List;
 			}
 		}
         
@@ -35,7 +35,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public CIC_DataDataTable CIC_Data {
 			get {
-				return this.SXv5pt6t9Z;
+				return this.tableCIC_Data;
 			}
 		}
         
@@ -43,7 +43,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public CIC_ResultDataTable CIC_Result {
 			get {
-				return this.Ahb55R0Q92;
+				return this.tableCIC_Result;
 			}
 		}
         
@@ -51,7 +51,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecMod_Head_CusDataTable DecMod_Head_Cus {
 			get {
-				return this.GCy5DAFreG;
+				return this.tableDecMod_Head_Cus;
 			}
 		}
         
@@ -59,7 +59,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecMod_List_CusDataTable DecMod_List_Cus {
 			get {
-				return this.B505v9ch1H;
+				return this.tableDecMod_List_Cus;
 			}
 		}
         
@@ -67,7 +67,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecMod_Result_CusDataTable DecMod_Result_Cus {
 			get {
-				return this.Jhd5ZGO6PJ;
+				return this.tableDecMod_Result_Cus;
 			}
 		}
         
@@ -75,7 +75,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public EDI_ListDataTable EDI_List {
 			get {
-				return this.R9M53q4jCQ;
+				return this.tableEDI_List;
 			}
 		}
         
@@ -83,7 +83,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public SDD_TAX_HEADDataTable SDD_TAX_HEAD {
 			get {
-				return this.IFV5mF3iKP;
+				return this.tableSDD_TAX_HEAD;
 			}
 		}
         
@@ -91,7 +91,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public SDD_TAX_LISTSDataTable SDD_TAX_LISTS {
 			get {
-				return this.UP45CPGkpx;
+				return this.tableSDD_TAX_LISTS;
 			}
 		}
         
@@ -99,7 +99,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public SDD_TAX_DETAILSDataTable SDD_TAX_DETAILS {
 			get {
-				return this.HHG5iAKcBR;
+				return this.tableSDD_TAX_DETAILS;
 			}
 		}
         
@@ -107,7 +107,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public Agent_ListDataTable Agent_List {
 			get {
-				return this.oFR5XARhS6;
+				return this.tableAgent_List;
 			}
 		}
         
@@ -115,7 +115,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public Agent_ResultDataTable Agent_Result {
 			get {
-				return this.Oxk5L4L6gN;
+				return this.tableAgent_Result;
 			}
 		}
         
@@ -123,7 +123,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecGoodsLimitDataTable DecGoodsLimit {
 			get {
-				return this.p0E59ZDD7K;
+				return this.tableDecGoodsLimit;
 			}
 		}
         
@@ -131,7 +131,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecGoodsLimitVinDataTable DecGoodsLimitVin {
 			get {
-				return this.yKQ5jJ5GBJ;
+				return this.tableDecGoodsLimitVin;
 			}
 		}
         
@@ -139,7 +139,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecOtherPackDataTable DecOtherPack {
 			get {
-				return this.P115rUAnMK;
+				return this.tableDecOtherPack;
 			}
 		}
         
@@ -147,7 +147,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecCopLimitDataTable DecCopLimit {
 			get {
-				return this.FLW57XTrsR;
+				return this.tableDecCopLimit;
 			}
 		}
         
@@ -155,7 +155,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecUserDataTable DecUser {
 			get {
-				return this.hxe50PMV7F;
+				return this.tableDecUser;
 			}
 		}
         
@@ -163,7 +163,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecMarkLobDataTable DecMarkLob {
 			get {
-				return this.kcP5But6fR;
+				return this.tableDecMarkLob;
 			}
 		}
         
@@ -171,7 +171,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecRequestCertDataTable DecRequestCert {
 			get {
-				return this.i7i5w6KUKf;
+				return this.tableDecRequestCert;
 			}
 		}
         
@@ -179,7 +179,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		[global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
 		public DecCopPromiseDataTable DecCopPromise {
 			get {
-				return this.l4e5Tmm8XJ;
+				return this.tableDecCopPromise;
 			}
 		}
         
