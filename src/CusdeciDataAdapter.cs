@@ -327,7 +327,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             CheckSetting();
             try
             {
-                dataMgr.SaveDeclData(DeclData);
+                dataMgr.SaveCustomData(DeclData);
                 needSettingCheck = false;
             }
             catch (Exception ex)
@@ -352,7 +352,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             CheckSetting();
             try
             {
-                string text = dataMgr.LoadDeclData(PreEntryID);
+                string text = dataMgr.XCUSCDRCGetXMLByWhere_New(PreEntryID);
                 bool flag = false;
                 try
                 {
@@ -447,7 +447,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                     directoryInfo.Create();
                 }
 
-                string[] array = dataMgr.LoadDeclDataList(Condition);
+                string[] array = dataMgr.GetIDeclarations(Condition);
                 int num = 0;
                 string[] array2 = array;
                 foreach (string text in array2)
@@ -490,7 +490,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                     directoryInfo.Create();
                 }
 
-                string[] array = dataMgr.LoadDeclDataList(Condition);
+                string[] array = dataMgr.GetIDeclarations(Condition);
                 int num = 0;
                 string[] array2 = array;
                 foreach (string text in array2)
@@ -603,7 +603,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             }
 
             CheckSetting();
-            return dataMgr.GetUsrsInfo();
+            return dataMgr.CheckUserInfo();
         }
 
         /// <summary>
@@ -625,7 +625,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             }
 
             CheckSetting();
-            return dataMgr.GetFormHead(Condition);
+            return dataMgr.LoadDataByWhere(Condition);
         }
 
         /// <summary>
@@ -643,7 +643,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             }
 
             CheckSetting();
-            return dataMgr.GetFormHeadEx(Condition, DownloadType, DownloadFlag);
+            return dataMgr.LoadDataByWhere(Condition, DownloadType, DownloadFlag);
         }
 
         /// <summary>
@@ -661,7 +661,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             }
 
             CheckSetting();
-            return dataMgr.GetCusDataNewEx(Condition, DownloadType, DownloadFlag);
+            return dataMgr.LoadDataByWhere_New(Condition, DownloadType, DownloadFlag);
         }
 
         /// <summary>
@@ -679,7 +679,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             }
 
             CheckSetting();
-            return dataMgr.GetCusData(Condition);
+            return dataMgr.LoadDataByWhere_Head(Condition);
         }
 
         /// <summary>
@@ -697,7 +697,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             }
 
             CheckSetting();
-            return dataMgr.GetCusDataNew(Condition);
+            return dataMgr.LoadAllDataByWhere(Condition);
         }
 
         /// <summary>
@@ -715,7 +715,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             }
 
             CheckSetting();
-            return dataMgr.GetCusList(begintime, endtime, status);
+            return dataMgr.GetIEDeclarationHead(begintime, endtime, status);
         }
     }
 
@@ -841,11 +841,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
         private static string ResolveConnectionString(string src)
         {
             string text = src;
-            // A string that lacks the marker text is replaced by DefaultConnection's string. A
+            // A string that lacks the marker text is replaced by the default connection string. A
             // null string throws here, because IndexOf is called on it.
             if (text.IndexOf(StringTable.Get(6014)) < 0)
             {
-                text = DefaultConnection.GetConnectionString();
+                text = IKjKtPEmmpRCPtKYiO.FSycua6p59gLQqNvEw.GetDefaultConnectionString();
             }
 
             return text;

@@ -121,78 +121,78 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 if(!conditionBuilder.TableHead)
                 {
                     //Form_List 表
-                    conditionBuilder.Table = DataTable.List;
+                    conditionBuilder.Table = "Form_List";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_List " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecGno,DecGdsSeqNo";
                     adapter.Fill(ds.Form_List);
 
                     //集装箱号表
-                    conditionBuilder.Table = DataTable.Container_number;
+                    conditionBuilder.Table = "Container_number";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_Container " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecConNo";
                     adapter.Fill(ds.Container_number);
 
                     //许可证件表
-                    conditionBuilder.Table = DataTable.Cert_List;
+                    conditionBuilder.Table = "Cert_List";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_Cert " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecCerSeqNo";
                     adapter.Fill(ds.Cert_List);
                     //海关批注表
-                    conditionBuilder.Table = DataTable.Customs_Result;
+                    conditionBuilder.Table = "Customs_Result";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_Result " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecNoteVauCode";
                     adapter.Fill(ds.Customs_Result);
 
                     //报关单证明表
-                    conditionBuilder.Table = DataTable.Form_Cert;
+                    conditionBuilder.Table = "Form_Cert";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_DecCert " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecCertSeqNo";
                     adapter.Fill(ds.Form_Cert);
 
                     //生态单
-                    conditionBuilder.Table = DataTable.FORM_ECO;
+                    conditionBuilder.Table = "FORM_ECO";
                     cmdselect.CommandText = "SELECT Distinct * FROM Cusdeci_DecLedger " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecLedSeqNo";
                     adapter.Fill(ds.FORM_ECO);
 
                     // 税款担保放行备案号列表
 
-                    conditionBuilder.Table = DataTable.DecRequestCert;
+                    conditionBuilder.Table = "DecRequestCert";
                     cmdselect.CommandText = "SELECT Distinct * FROM Cusdeci_DecRequestCert " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecReqSeqNo";
                     adapter.Fill(ds.DecRequestCert);
 
                     //增值税货物限定使用单位表
-                    conditionBuilder.Table = DataTable.DecGoodsLimit;
+                    conditionBuilder.Table = "DecGoodsLimit";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_GoodsLimit " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecGdsGno";
                     adapter.Fill(ds.DecGoodsLimit);
 
                     //增值税货物限定使用资产类别表
-                    conditionBuilder.Table = DataTable.DecGoodsLimitVin;
+                    conditionBuilder.Table = "DecGoodsLimitVin";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_GoodsLimitVin " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecGdsLstGno";
                     adapter.Fill(ds.DecGoodsLimitVin);
 
                     //其他包装情况
-                    conditionBuilder.Table = DataTable.DecOtherPack;
+                    conditionBuilder.Table = "DecOtherPack";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_OtherPack " + conditionBuilder.ToSqlString()
                         + " ORDER BY DecPackSeqNo";
                     adapter.Fill(ds.DecOtherPack);
                     
                     //进出口报关和打印差异信息
-                    conditionBuilder.Table = DataTable.DecCopLimit;
+                    conditionBuilder.Table = "DecCopLimit";
                     cmdselect.CommandText = "  SELECT DISTINCT * FROM Cusdeci_Cop  " + conditionBuilder.ToSqlString() + " ORDER BY DecGno";
                     adapter.Fill(ds.DecCopLimit);
                     
                     
                     //报关单录入用户列表
-                    conditionBuilder.Table = DataTable.DecUser;
+                    conditionBuilder.Table = "DecUser";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_User " + conditionBuilder.ToSqlString();
                     adapter.Fill(ds.DecUser);
 
                     //报关单委托书信息
-                    conditionBuilder.Table = DataTable.DecCopPromise;
+                    conditionBuilder.Table = "DecCopPromise";
                     cmdselect.CommandText = "SELECT DISTINCT * FROM Cusdeci_Promise " + conditionBuilder.ToSqlString();
                     adapter.Fill(ds.DecCopPromise);
                       
@@ -202,7 +202,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 //获取数据是否加密
                 try
                 {
-                    isDesrypt = bool.Parse(WoefVjkill.GetValue("DATA_TRANSFER_METHOD"));
+                    isDesrypt = bool.Parse(_systemPara.GetValue("DATA_TRANSFER_METHOD"));
                 }
                 catch
                 { }
@@ -227,7 +227,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 else if (ds.Form_Head.Rows.Count > 1)
                 {
                     //多条数据时对报关单表头数据进行拆分
-                    ArrayList xmlist = DataSetToObjectList(ds);
+                    ArrayList xmlist = AddData(ds);
                     string[] str = new string[ds.Form_Head.Rows.Count];
 
                     int i = 0;

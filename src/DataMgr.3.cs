@@ -9,8 +9,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 {
     public partial class DataMgr
     {
+        // What "&amp;" becomes before the message is parsed. XmDataObjects decodes every value
+        // with XmlConvert.DecodeName, which turns it back into "&".
+        private string m_strAmpCode = System.Xml.XmlConvert.EncodeName("&");
+
         [MethodImpl(MethodImplOptions.NoInlining)]
-		internal bool SaveCustomData(string strXML)
+		internal bool SaveCustomData(string strXML, bool replace = false)
 		{
             CustomData oData = new CustomData();
 
@@ -38,10 +42,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             // are ignored.
             string strHead = (string)oHeads[0];
 
-            // Fields are split on '|' and added by position, so the field order in the string must
-            // match the column order of Form_Head. A value that itself contains '|' shifts every
-            // later field by one, and more values than columns makes Rows.Add throw.
-            object[] oBodyItems = ConvertToObjects(strHead.Split('|'));
+            // Fields are split on "||", the separator GetCustomHeader joins them with, and added by
+            // position, so the field order in the string must match the column order of Form_Head.
+            // A value that itself contains "||" shifts every later field by one, and more values
+            // than columns makes Rows.Add throw.
+            object[] oBodyItems = ConvertToObjects(strHead.Split(new string[] { "||" }, StringSplitOptions.None));
             // Rows added this way have RowState Added, which is what lets the adapter's Update
             // call send them through InsertCommand.
             oData.Form_Head.Rows.Add(oBodyItems);
@@ -95,7 +100,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             {
                  // bool.Parse accepts only "true" or "false" in any letter case. Null or any other
                  // text throws, the empty catch swallows it, and the default of true is kept.
-                 bIsEncrypt = bool.Parse(Setting.GetValue("isEncrypt"));
+                 bIsEncrypt = bool.Parse(_systemPara.GetValue("isEncrypt"));
             }
             catch
             { }
@@ -148,8 +153,9 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 + ",?,?,?,?" + ",?,?,?,?" + ",?,?,?,?"
                 + ",?,?,?,?" + ",?,?)";
 
-                // The last argument is the source column. The adapter reads each row's value from
-                // the DataTable column of that name when it runs the insert.
+                // The last argument is the source column. These names are not Form_Head's, so
+                // BindToColumns points each parameter at the column in its position before the
+                // insert runs.
                 cmd.Parameters.Add(new OleDbParameter("EnterSuccessStatus", OleDbType.VarChar, 1, "EnterSuccessStatus"));
                 cmd.Parameters.Add(new OleDbParameter("OperID", OleDbType.VarChar, 50, "OperID"));
                 cmd.Parameters.Add(new OleDbParameter("BindingNo", OleDbType.VarChar, 50, "BindingNo"));
@@ -271,6 +277,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // Update runs InsertCommand once per Added row, then accepts the changes on those
                 // rows. The header is written first, before the goods lines, containers and
                 // certificates.
+                BindToColumns(cmd, oData.Form_Head, replace ? "[CUSTOM]" : null);
                 da.Update(oData.Form_Head);
 
                 //表体表
@@ -352,6 +359,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 						new DataColumnMapping("ListField23", "ListField23"),
 						new DataColumnMapping("ListField24", "ListField24")})});
                 da.InsertCommand = cmd;
+                BindToColumns(cmd, oData.Form_List, replace ? "[CUSTOM_LIST]" : null);
                 da.Update(oData.Form_List);
 
                 //集装箱表
@@ -384,6 +392,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 						new DataColumnMapping("ContainerNumber", "ContainerNumber"),
 						new DataColumnMapping("ContainerField5", "ContainerField5")})});
                 da.InsertCommand = cmd;
+                BindToColumns(cmd, oData.Container_number, replace ? "[CONTAINER_NUMBER]" : null);
                 da.Update(oData.Container_number);
 
                 //证书表
@@ -414,6 +423,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 						new DataColumnMapping("CCERT", "CCERT")})});
 
                 da.InsertCommand = cmd;
+                BindToColumns(cmd, oData.Cert_List, replace ? "[CERT_LIST]" : null);
                 da.Update(oData.Cert_List);
 
                 // The commit happens only after all four tables are written. Any exception before
@@ -435,6 +445,45 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 conn.Close();
             }
 		}
+
+        /// <summary>
+        /// Updates a stored declaration from its message: the rows stored under the message's
+        /// CopNo values are replaced by the message's rows, in one transaction.
+        /// </summary>
+        internal void UpdateDeclData(string strXML)
+        {
+            SaveCustomData(strXML, true);
+        }
+
+        private static object[] ConvertToObjects(string[] values)
+        {
+            return Array.ConvertAll(values, value => (object)value);
+        }
+
+        // The insert's parameters take the row's values by position, the order the fields were
+        // added in. With a target table, the stored rows that have the same CopNo as a row here
+        // are deleted first, in the command's transaction.
+        private static void BindToColumns(OleDbCommand cmd, DataTable table, string replaceIn)
+        {
+            for (int i = 0; i < cmd.Parameters.Count; i++)
+            {
+                cmd.Parameters[i].SourceColumn = table.Columns[i].ColumnName;
+            }
+
+            if (replaceIn == null)
+            {
+                return;
+            }
+
+            int key = cmd.Parameters.IndexOf("CopNo");
+            foreach (DataRow row in table.Rows)
+            {
+                OleDbCommand delete = new OleDbCommand("DELETE FROM " + replaceIn + " WHERE CopNo = ?", cmd.Connection);
+                delete.Transaction = cmd.Transaction;
+                delete.Parameters.AddWithValue("CopNo", row[key]);
+                delete.ExecuteNonQuery();
+            }
+        }
 
 	}
 }

@@ -137,6 +137,50 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
         #endregion
 
         #region
+        //报关单中心：预录入编号对应的海关编号和状态
+        // Both read the declaration as saved to [CUSTOM]; "" when there is none.
+        internal string GetCustown_No_BySysCusDecClass(string preEntryId)
+        {
+            return GetCustomValue("EntryId", preEntryId);
+        }
+
+        internal string GetStatus_BypreEntryId(string preEntryId)
+        {
+            return GetCustomValue("EnterSuccessStatus", preEntryId);
+        }
+
+        private string GetCustomValue(string column, string preEntryId)
+        {
+            System.Data.OleDb.OleDbConnection Conn = ConnPool.GetConnection();
+            if (Conn == null)
+                return "";
+            try
+            {
+                Conn.Open();
+                System.Data.OleDb.OleDbCommand Comm = new System.Data.OleDb.OleDbCommand("select " + column + " from [CUSTOM] where PreEntryId = ?", Conn);
+                Comm.Parameters.AddWithValue("@PreEntryId", (object)preEntryId ?? DBNull.Value);
+                System.Data.OleDb.OleDbDataReader odr = Comm.ExecuteReader();
+                string value = "";
+                while (odr.Read())
+                {
+                    value = (string)odr.GetValue(0);
+                }
+
+                odr.Close();
+                return value;
+            }
+            catch (Exception)
+            {
+                return "";
+            }
+            finally
+            {
+                Conn.Close();
+            }
+        }
+        #endregion
+
+        #region
         //BS_TScusdec
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private System.Collections.ArrayList AddData(CustomData data)

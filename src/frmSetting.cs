@@ -141,7 +141,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
         {
             this.para = Para;
 
-            this.txt_dblink.Text = this.para.GetValue("wsdbLink");
+            this.txt_dblink.Text = this.para.GetValue("dblink");
             this.dbLinker.Init(para);
         }
 
