@@ -4,6 +4,761 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         public partial class Form_HeadRow : global::System.Data.DataRow
         {
             #region 类成员和属性
+            private Form_HeadDataTable nYL0ET0juA;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Form_HeadRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.nYL0ET0juA = ((Form_HeadDataTable)(this.Table));
+            }
+
+            public string ie_flag {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.ie_flagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“ie_flag”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.ie_flagColumn] = value;
+                }
+            }
+
+            public string pre_entry_id {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return ((string)(this[this.nYL0ET0juA.pre_entry_idColumn]));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.pre_entry_idColumn] = value;
+                }
+            }
+
+            public string customs_id {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.customs_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“customs_id”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.customs_idColumn] = value;
+                }
+            }
+
+            public string manual_no {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.manual_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“manual_no”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.manual_noColumn] = value;
+                }
+            }
+
+            public string contr_no {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.contr_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“contr_no”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.contr_noColumn] = value;
+                }
+            }
+
+            public string i_e_date {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.i_e_dateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“i_e_date”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.i_e_dateColumn] = value;
+                }
+            }
+
+            public string d_date {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.d_dateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“d_date”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.d_dateColumn] = value;
+                }
+            }
+
+            public string trade_co {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.trade_coColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“trade_co”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.trade_coColumn] = value;
+                }
+            }
+
+            public string trade_name {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.trade_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“trade_name”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.trade_nameColumn] = value;
+                }
+            }
+
+            public string owner_code {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.owner_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“owner_code”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.owner_codeColumn] = value;
+                }
+            }
+
+            public string owner_name {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.owner_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“owner_name”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.owner_nameColumn] = value;
+                }
+            }
+
+            public string agent_code {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.agent_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“agent_code”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.agent_codeColumn] = value;
+                }
+            }
+
+            public string agent_name {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.agent_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“agent_name”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.agent_nameColumn] = value;
+                }
+            }
+
+            public string traf_mode {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.traf_modeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“traf_mode”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.traf_modeColumn] = value;
+                }
+            }
+
+            public string traf_name {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.traf_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“traf_name”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.traf_nameColumn] = value;
+                }
+            }
+
+            public string voyage_no {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.voyage_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“voyage_no”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.voyage_noColumn] = value;
+                }
+            }
+
+            public string bill_no {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.bill_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“bill_no”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.bill_noColumn] = value;
+                }
+            }
+
+            public string trade_mode {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.trade_modeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“trade_mode”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.trade_modeColumn] = value;
+                }
+            }
+
+            public string cut_mode {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.cut_modeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“cut_mode”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.cut_modeColumn] = value;
+                }
+            }
+
+            public string in_ratio {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.in_ratioColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“in_ratio”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.in_ratioColumn] = value;
+                }
+            }
+
+            public string pay_way {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.pay_wayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“pay_way”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.pay_wayColumn] = value;
+                }
+            }
+
+            public string lisence_no {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.lisence_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“lisence_no”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.lisence_noColumn] = value;
+                }
+            }
+
+            public string trade_country {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.trade_countryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“trade_country”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.trade_countryColumn] = value;
+                }
+            }
+
+            public string distinate_port {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.distinate_portColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“distinate_port”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.distinate_portColumn] = value;
+                }
+            }
+
+            public string district_code {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.district_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“district_code”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.district_codeColumn] = value;
+                }
+            }
+
+            public string appr_no {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.appr_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“appr_no”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.appr_noColumn] = value;
+                }
+            }
+
+            public string trans_mode {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.trans_modeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“trans_mode”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.trans_modeColumn] = value;
+                }
+            }
+
+            public string fee_mark {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.fee_markColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“fee_mark”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.fee_markColumn] = value;
+                }
+            }
+
+            public string fee_rate {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.fee_rateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“fee_rate”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.fee_rateColumn] = value;
+                }
+            }
+
+            public string fee_curr {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.fee_currColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“fee_curr”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.fee_currColumn] = value;
+                }
+            }
+
+            public string insur_mark {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.insur_markColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“insur_mark”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.insur_markColumn] = value;
+                }
+            }
+
+            public string insur_rate {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.insur_rateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“insur_rate”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.insur_rateColumn] = value;
+                }
+            }
+
+            public string insur_curr {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.insur_currColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“insur_curr”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.insur_currColumn] = value;
+                }
+            }
+
+            public string other_mark {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.other_markColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“other_mark”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.other_markColumn] = value;
+                }
+            }
+
+            public string other_rate {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.other_rateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“other_rate”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.other_rateColumn] = value;
+                }
+            }
+
+            public string other_curr {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.other_currColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“other_curr”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.other_currColumn] = value;
+                }
+            }
+
+            public string pack_no {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.pack_noColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“pack_no”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.pack_noColumn] = value;
+                }
+            }
+
+            public string wrap_type {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.wrap_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“wrap_type”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.wrap_typeColumn] = value;
+                }
+            }
+
+            public string gross_wt {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.gross_wtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“gross_wt”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.gross_wtColumn] = value;
+                }
+            }
+
+            public string net_wt {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.net_wtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“net_wt”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.net_wtColumn] = value;
+                }
+            }
+
+            public string ex_source {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.ex_sourceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“ex_source”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.ex_sourceColumn] = value;
+                }
+            }
+
+            public string type_er {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.type_erColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“type_er”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.type_erColumn] = value;
+                }
+            }
+
+            public string entry_group {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.entry_groupColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“entry_group”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.entry_groupColumn] = value;
+                }
+            }
+
+            public string is_status {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.is_statusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“is_status”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.is_statusColumn] = value;
+                }
+            }
+
+            public string username {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.usernameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“username”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.usernameColumn] = value;
+                }
+            }
+
+            public string create_date {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.create_dateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“create_date”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.create_dateColumn] = value;
+                }
+            }
+
+            public string del_flag {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    try {
+                        return ((string)(this[this.nYL0ET0juA.del_flagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("无法读取列“del_flag”的值。", e);
+                    }
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                set {
+                    this[this.nYL0ET0juA.del_flagColumn] = value;
+                }
+            }
+
             /// <summary>
             /// 标记唛码
             ///</summary>
@@ -16,7 +771,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // A DBNull in this column makes the string cast throw
                         // InvalidCastException, so an empty cell surfaces as the
                         // StrongTypingException below rather than as null or "".
-                        return ((string)(this[this.tableForm_Head.MarkNoColumn]));
+                        return ((string)(this[this.nYL0ET0juA.MarkNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The original cast exception is kept as the inner exception, so the
@@ -29,7 +784,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 set {
                     // The setter stores the value with no trimming, length check or format check;
                     // any constraint comes only from the column definition on the table.
-                    this[this.tableForm_Head.MarkNoColumn] = value;
+                    this[this.nYL0ET0juA.MarkNoColumn] = value;
                 }
             }
 
@@ -43,7 +798,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // Like the other string properties in this row, the getter has no null
                         // fallback; a row loaded without a value here throws on read instead of
                         // returning an empty code.
-                        return ((string)(this[this.tableForm_Head.DespPortCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.DespPortCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // Wraps the cast failure so every column reports the same exception type;
@@ -53,7 +808,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.DespPortCodeColumn] = value;
+                    this[this.nYL0ET0juA.DespPortCodeColumn] = value;
                 }
             }
 
@@ -65,7 +820,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset code throws; there is no default code.
-                        return ((string)(this[this.tableForm_Head.EntyPortCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.EntyPortCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“EntyPortCode”的值。", e);
@@ -73,7 +828,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.EntyPortCodeColumn] = value;
+                    this[this.nYL0ET0juA.EntyPortCodeColumn] = value;
                 }
             }
 
@@ -85,7 +840,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset value throws StrongTypingException.
-                        return ((string)(this[this.tableForm_Head.GoodsPlaceColumn]));
+                        return ((string)(this[this.nYL0ET0juA.GoodsPlaceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“GoodsPlace”的值。", e);
@@ -93,7 +848,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.GoodsPlaceColumn] = value;
+                    this[this.nYL0ET0juA.GoodsPlaceColumn] = value;
                 }
             }
 
@@ -106,7 +861,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // The value is returned exactly as stored; no normalisation is applied on
                         // read.
-                        return ((string)(this[this.tableForm_Head.BLNoColumn]));
+                        return ((string)(this[this.nYL0ET0juA.BLNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“BLNo”的值。", e);
@@ -114,7 +869,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.BLNoColumn] = value;
+                    this[this.nYL0ET0juA.BLNoColumn] = value;
                 }
             }
 
@@ -126,7 +881,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset code throws StrongTypingException.
-                        return ((string)(this[this.tableForm_Head.InspOrgCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.InspOrgCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“InspOrgCode”的值。", e);
@@ -134,7 +889,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.InspOrgCodeColumn] = value;
+                    this[this.nYL0ET0juA.InspOrgCodeColumn] = value;
                 }
             }
 
@@ -145,7 +900,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.SpecDeclFlagColumn]));
+                        return ((string)(this[this.nYL0ET0juA.SpecDeclFlagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“SpecDeclFlag”的值。", e);
@@ -153,7 +908,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.SpecDeclFlagColumn] = value;
+                    this[this.nYL0ET0juA.SpecDeclFlagColumn] = value;
                 }
             }
 
@@ -164,7 +919,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.PurpOrgCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.PurpOrgCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“PurpOrgCode”的值。", e);
@@ -172,7 +927,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.PurpOrgCodeColumn] = value;
+                    this[this.nYL0ET0juA.PurpOrgCodeColumn] = value;
                 }
             }
 
@@ -185,7 +940,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // The date is held as a string; no parsing or format check is done here,
                         // so any text the column accepts comes back unchanged.
-                        return ((string)(this[this.tableForm_Head.DespDateColumn]));
+                        return ((string)(this[this.nYL0ET0juA.DespDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“DespDate”的值。", e);
@@ -193,7 +948,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.DespDateColumn] = value;
+                    this[this.nYL0ET0juA.DespDateColumn] = value;
                 }
             }
 
@@ -205,7 +960,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Also held as a string and returned without date parsing or validation.
-                        return ((string)(this[this.tableForm_Head.CmplDschrgDtColumn]));
+                        return ((string)(this[this.nYL0ET0juA.CmplDschrgDtColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“CmplDschrgDt”的值。", e);
@@ -213,7 +968,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.CmplDschrgDtColumn] = value;
+                    this[this.nYL0ET0juA.CmplDschrgDtColumn] = value;
                 }
             }
 
@@ -225,7 +980,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset value throws StrongTypingException.
-                        return ((string)(this[this.tableForm_Head.CorrelationReasonFlagColumn]));
+                        return ((string)(this[this.nYL0ET0juA.CorrelationReasonFlagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“CorrelationReasonFlag”的值。", e);
@@ -233,7 +988,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.CorrelationReasonFlagColumn] = value;
+                    this[this.nYL0ET0juA.CorrelationReasonFlagColumn] = value;
                 }
             }
 
@@ -244,7 +999,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.VsaOrgCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.VsaOrgCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“VsaOrgCode”的值。", e);
@@ -252,7 +1007,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.VsaOrgCodeColumn] = value;
+                    this[this.nYL0ET0juA.VsaOrgCodeColumn] = value;
                 }
             }
 
@@ -263,7 +1018,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OrigBoxFlagColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OrigBoxFlagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OrigBoxFlag”的值。", e);
@@ -271,7 +1026,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OrigBoxFlagColumn] = value;
+                    this[this.nYL0ET0juA.OrigBoxFlagColumn] = value;
                 }
             }
 
@@ -283,7 +1038,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset value throws StrongTypingException.
-                        return ((string)(this[this.tableForm_Head.DeclareNameColumn]));
+                        return ((string)(this[this.nYL0ET0juA.DeclareNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“DeclareName”的值。", e);
@@ -291,7 +1046,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.DeclareNameColumn] = value;
+                    this[this.nYL0ET0juA.DeclareNameColumn] = value;
                 }
             }
 
@@ -303,7 +1058,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // The flag is a string, not a bool; callers compare its text themselves.
-                        return ((string)(this[this.tableForm_Head.NoOtherPackColumn]));
+                        return ((string)(this[this.nYL0ET0juA.NoOtherPackColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“NoOtherPack”的值。", e);
@@ -311,7 +1066,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.NoOtherPackColumn] = value;
+                    this[this.nYL0ET0juA.NoOtherPackColumn] = value;
                 }
             }
 
@@ -322,7 +1077,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OrgCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OrgCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OrgCode”的值。", e);
@@ -330,7 +1085,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OrgCodeColumn] = value;
+                    this[this.nYL0ET0juA.OrgCodeColumn] = value;
                 }
             }
 
@@ -341,7 +1096,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OverseasConsignorCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OverseasConsignorCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsignorCode”的值。", e);
@@ -349,7 +1104,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OverseasConsignorCodeColumn] = value;
+                    this[this.nYL0ET0juA.OverseasConsignorCodeColumn] = value;
                 }
             }
 
@@ -360,7 +1115,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OverseasConsignorCnameColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OverseasConsignorCnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsignorCname”的值。", e);
@@ -368,7 +1123,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OverseasConsignorCnameColumn] = value;
+                    this[this.nYL0ET0juA.OverseasConsignorCnameColumn] = value;
                 }
             }
 
@@ -379,7 +1134,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OverseasConsignorEnameColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OverseasConsignorEnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsignorEname”的值。", e);
@@ -387,7 +1142,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OverseasConsignorEnameColumn] = value;
+                    this[this.nYL0ET0juA.OverseasConsignorEnameColumn] = value;
                 }
             }
 
@@ -398,7 +1153,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OverseasConsignorAddrColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OverseasConsignorAddrColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsignorAddr”的值。", e);
@@ -406,7 +1161,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OverseasConsignorAddrColumn] = value;
+                    this[this.nYL0ET0juA.OverseasConsignorAddrColumn] = value;
                 }
             }
 
@@ -417,7 +1172,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OverseasConsigneeCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OverseasConsigneeCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsigneeCode”的值。", e);
@@ -425,7 +1180,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OverseasConsigneeCodeColumn] = value;
+                    this[this.nYL0ET0juA.OverseasConsigneeCodeColumn] = value;
                 }
             }
 
@@ -436,7 +1191,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OverseasConsigneeEnameColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OverseasConsigneeEnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsigneeEname”的值。", e);
@@ -444,7 +1199,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OverseasConsigneeEnameColumn] = value;
+                    this[this.nYL0ET0juA.OverseasConsigneeEnameColumn] = value;
                 }
             }
 
@@ -455,7 +1210,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.DomesticConsigneeEnameColumn]));
+                        return ((string)(this[this.nYL0ET0juA.DomesticConsigneeEnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“DomesticConsigneeEname”的值。", e);
@@ -463,7 +1218,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.DomesticConsigneeEnameColumn] = value;
+                    this[this.nYL0ET0juA.DomesticConsigneeEnameColumn] = value;
                 }
             }
 
@@ -474,7 +1229,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.CorrelationNoColumn]));
+                        return ((string)(this[this.nYL0ET0juA.CorrelationNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“CorrelationNo”的值。", e);
@@ -482,7 +1237,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.CorrelationNoColumn] = value;
+                    this[this.nYL0ET0juA.CorrelationNoColumn] = value;
                 }
             }
 
@@ -494,7 +1249,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // The currency is stored as a string code and returned without validation.
-                        return ((string)(this[this.tableForm_Head.FeeCurrStdColumn]));
+                        return ((string)(this[this.nYL0ET0juA.FeeCurrStdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“FeeCurrStd”的值。", e);
@@ -502,7 +1257,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.FeeCurrStdColumn] = value;
+                    this[this.nYL0ET0juA.FeeCurrStdColumn] = value;
                 }
             }
 
@@ -514,7 +1269,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // The currency is stored as a string code and returned without validation.
-                        return ((string)(this[this.tableForm_Head.InsurCurrStdColumn]));
+                        return ((string)(this[this.nYL0ET0juA.InsurCurrStdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“InsurCurrStd”的值。", e);
@@ -522,7 +1277,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.InsurCurrStdColumn] = value;
+                    this[this.nYL0ET0juA.InsurCurrStdColumn] = value;
                 }
             }
 
@@ -534,7 +1289,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // The currency is stored as a string code and returned without validation.
-                        return ((string)(this[this.tableForm_Head.OtherCurrStdColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OtherCurrStdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OtherCurrStd”的值。", e);
@@ -542,7 +1297,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OtherCurrStdColumn] = value;
+                    this[this.nYL0ET0juA.OtherCurrStdColumn] = value;
                 }
             }
 
@@ -553,7 +1308,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.TradeCiqCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.TradeCiqCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“TradeCiqCode”的值。", e);
@@ -561,7 +1316,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.TradeCiqCodeColumn] = value;
+                    this[this.nYL0ET0juA.TradeCiqCodeColumn] = value;
                 }
             }
 
@@ -572,7 +1327,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.OwnerCiqCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.OwnerCiqCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OwnerCiqCode”的值。", e);
@@ -580,7 +1335,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.OwnerCiqCodeColumn] = value;
+                    this[this.nYL0ET0juA.OwnerCiqCodeColumn] = value;
                 }
             }
 
@@ -591,7 +1346,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableForm_Head.DeclCiqCodeColumn]));
+                        return ((string)(this[this.nYL0ET0juA.DeclCiqCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“DeclCiqCode”的值。", e);
@@ -599,7 +1354,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableForm_Head.DeclCiqCodeColumn] = value;
+                    this[this.nYL0ET0juA.DeclCiqCodeColumn] = value;
                 }
             }
             #endregion 类成员和属性
@@ -613,7 +1368,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Ismanual_noNull() {
                 // IsNull tests for DBNull in the column; call it before reading the matching typed
                 // property so an empty cell does not end in a StrongTypingException.
-                return this.IsNull(this.tableForm_Head.manual_noColumn) ;
+                return this.IsNull(this.nYL0ET0juA.manual_noColumn) ;
             }
 
             /// <summary>
@@ -624,7 +1379,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setmanual_noNull() {
                 // Clearing writes Convert.DBNull rather than null or "", so a later IsNull check
                 // on this column returns true and the typed read throws until a real value is set.
-                this[this.tableForm_Head.manual_noColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.manual_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -635,7 +1390,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Iscontr_noNull() {
                 // Returns true only for DBNull; an empty string stored in the column counts as not
                 // null.
-                return this.IsNull(this.tableForm_Head.contr_noColumn) ;
+                return this.IsNull(this.nYL0ET0juA.contr_noColumn) ;
             }
 
             /// <summary>
@@ -646,7 +1401,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setcontr_noNull() {
                 // Same clearing rule as the other Set...Null methods: the column holds DBNull
                 // afterwards, not an empty value.
-                this[this.tableForm_Head.contr_noColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.contr_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -657,7 +1412,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isi_e_dateNull() {
                 // Lets callers branch on an absent date before reading it, since reading a DBNull
                 // through the typed accessor throws.
-                return this.IsNull(this.tableForm_Head.i_e_dateColumn) ;
+                return this.IsNull(this.nYL0ET0juA.i_e_dateColumn) ;
             }
 
             /// <summary>
@@ -668,7 +1423,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Seti_e_dateNull() {
                 // Clearing the date writes DBNull; code that formats this field must check
                 // Isi_e_dateNull first.
-                this[this.tableForm_Head.i_e_dateColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.i_e_dateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -678,7 +1433,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isd_dateNull() {
                 // True only when the column holds DBNull.
-                return this.IsNull(this.tableForm_Head.d_dateColumn) ;
+                return this.IsNull(this.nYL0ET0juA.d_dateColumn) ;
             }
 
             /// <summary>
@@ -688,7 +1443,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setd_dateNull() {
                 // After this call Isd_dateNull returns true until the column is assigned again.
-                this[this.tableForm_Head.d_dateColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.d_dateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -699,7 +1454,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isvoyage_noNull() {
                 // Check this before reading the column through its typed accessor, which cannot
                 // return DBNull.
-                return this.IsNull(this.tableForm_Head.voyage_noColumn) ;
+                return this.IsNull(this.nYL0ET0juA.voyage_noColumn) ;
             }
 
             /// <summary>
@@ -710,7 +1465,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setvoyage_noNull() {
                 // Writes DBNull, the table's marker for a missing value, rather than an empty
                 // string.
-                this[this.tableForm_Head.voyage_noColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.voyage_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -721,7 +1476,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isin_ratioNull() {
                 // Distinguishes a missing ratio from one that is present; a present value of zero
                 // still returns false here.
-                return this.IsNull(this.tableForm_Head.in_ratioColumn) ;
+                return this.IsNull(this.nYL0ET0juA.in_ratioColumn) ;
             }
 
             /// <summary>
@@ -732,7 +1487,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setin_ratioNull() {
                 // Clearing leaves the ratio as DBNull, so a stored zero and a cleared value stay
                 // distinguishable.
-                this[this.tableForm_Head.in_ratioColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.in_ratioColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -742,7 +1497,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Ispay_wayNull() {
                 // True only for DBNull; any stored code, even an empty one, returns false.
-                return this.IsNull(this.tableForm_Head.pay_wayColumn) ;
+                return this.IsNull(this.nYL0ET0juA.pay_wayColumn) ;
             }
 
             /// <summary>
@@ -752,7 +1507,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setpay_wayNull() {
                 // After clearing, Ispay_wayNull returns true.
-                this[this.tableForm_Head.pay_wayColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.pay_wayColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -763,7 +1518,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Islisence_noNull() {
                 // Check this before reading the column through its typed accessor, which throws on
                 // DBNull.
-                return this.IsNull(this.tableForm_Head.lisence_noColumn) ;
+                return this.IsNull(this.nYL0ET0juA.lisence_noColumn) ;
             }
 
             /// <summary>
@@ -773,7 +1528,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setlisence_noNull() {
                 // Writes DBNull so the column reads as absent to IsNull checks.
-                this[this.tableForm_Head.lisence_noColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.lisence_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -783,7 +1538,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isappr_noNull() {
                 // Returns whether the column holds DBNull.
-                return this.IsNull(this.tableForm_Head.appr_noColumn) ;
+                return this.IsNull(this.nYL0ET0juA.appr_noColumn) ;
             }
 
             /// <summary>
@@ -793,7 +1548,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setappr_noNull() {
                 // Clearing writes DBNull; a later typed read throws until a value is assigned.
-                this[this.tableForm_Head.appr_noColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.appr_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -804,7 +1559,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isfee_markNull() {
                 // Check the mark and the matching rate and currency columns separately; each may
                 // be null on its own.
-                return this.IsNull(this.tableForm_Head.fee_markColumn) ;
+                return this.IsNull(this.nYL0ET0juA.fee_markColumn) ;
             }
 
             /// <summary>
@@ -815,7 +1570,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setfee_markNull() {
                 // Clears only this column; fee_rate and fee_curr keep their values unless they are
                 // cleared too.
-                this[this.tableForm_Head.fee_markColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.fee_markColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -825,7 +1580,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isfee_rateNull() {
                 // A rate of zero is a stored value and returns false; only DBNull returns true.
-                return this.IsNull(this.tableForm_Head.fee_rateColumn) ;
+                return this.IsNull(this.nYL0ET0juA.fee_rateColumn) ;
             }
 
             /// <summary>
@@ -835,7 +1590,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setfee_rateNull() {
                 // Writes DBNull so an absent rate can be told apart from a zero rate.
-                this[this.tableForm_Head.fee_rateColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.fee_rateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -845,7 +1600,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isfee_currNull() {
                 // True only when the column holds DBNull.
-                return this.IsNull(this.tableForm_Head.fee_currColumn) ;
+                return this.IsNull(this.nYL0ET0juA.fee_currColumn) ;
             }
 
             /// <summary>
@@ -855,7 +1610,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setfee_currNull() {
                 // Clearing the currency leaves the fee mark and rate columns unchanged.
-                this[this.tableForm_Head.fee_currColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.fee_currColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -866,7 +1621,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isinsur_markNull() {
                 // Check the mark and the matching rate and currency columns separately; each may
                 // be null on its own.
-                return this.IsNull(this.tableForm_Head.insur_markColumn) ;
+                return this.IsNull(this.nYL0ET0juA.insur_markColumn) ;
             }
 
             /// <summary>
@@ -877,7 +1632,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setinsur_markNull() {
                 // Clears only this column; insur_rate and insur_curr keep their values unless they
                 // are cleared too.
-                this[this.tableForm_Head.insur_markColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.insur_markColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -887,7 +1642,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isinsur_rateNull() {
                 // A rate of zero is a stored value and returns false; only DBNull returns true.
-                return this.IsNull(this.tableForm_Head.insur_rateColumn) ;
+                return this.IsNull(this.nYL0ET0juA.insur_rateColumn) ;
             }
 
             /// <summary>
@@ -897,7 +1652,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setinsur_rateNull() {
                 // Writes DBNull so an absent rate can be told apart from a zero rate.
-                this[this.tableForm_Head.insur_rateColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.insur_rateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -907,7 +1662,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isinsur_currNull() {
                 // True only when the column holds DBNull.
-                return this.IsNull(this.tableForm_Head.insur_currColumn) ;
+                return this.IsNull(this.nYL0ET0juA.insur_currColumn) ;
             }
 
             /// <summary>
@@ -917,7 +1672,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setinsur_currNull() {
                 // Clearing the currency leaves the insurance mark and rate columns unchanged.
-                this[this.tableForm_Head.insur_currColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.insur_currColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -928,7 +1683,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isother_markNull() {
                 // Check the mark and the matching rate and currency columns separately; each may
                 // be null on its own.
-                return this.IsNull(this.tableForm_Head.other_markColumn) ;
+                return this.IsNull(this.nYL0ET0juA.other_markColumn) ;
             }
 
             /// <summary>
@@ -939,7 +1694,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setother_markNull() {
                 // Clears only this column; other_rate and other_curr keep their values unless they
                 // are cleared too.
-                this[this.tableForm_Head.other_markColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.other_markColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -949,7 +1704,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isother_rateNull() {
                 // A rate of zero is a stored value and returns false; only DBNull returns true.
-                return this.IsNull(this.tableForm_Head.other_rateColumn) ;
+                return this.IsNull(this.nYL0ET0juA.other_rateColumn) ;
             }
 
             /// <summary>
@@ -959,7 +1714,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setother_rateNull() {
                 // Writes DBNull so an absent rate can be told apart from a zero rate.
-                this[this.tableForm_Head.other_rateColumn] = global::System.Convert.DBNull;
+                this[this.nYL0ET0juA.other_rateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -969,7 +1724,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isother_currNull() {
                 // True only when the column holds DBNull.
-                return this.IsNull(this.tableForm_Head.other_currColumn) ;
+                return this.IsNull(this.nYL0ET0juA.other_currColumn) ;
             }
             #endregion 成员方法
         }
