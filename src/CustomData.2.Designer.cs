@@ -571,12 +571,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 		[DebuggerStepThrough]
 		public partial class CO_TYPEDataTable : DataTable, IEnumerable
 		{
-			private DataColumn firstColumn;
-			private DataColumn secondColumn;
-			private CO_TYPERowChangeEventHandler rowChangingHandler;
-			private CO_TYPERowChangeEventHandler rowChangedHandler;
-			private CO_TYPERowChangeEventHandler rowDeletingHandler;
-			private CO_TYPERowChangeEventHandler rowDeletedHandler;
+			private DataColumn sWe5xa8o0Q;
+			private DataColumn K695qGIMQ9;
+			private CO_TYPERowChangeEventHandler OmQ5JK3TXM;
+			private CO_TYPERowChangeEventHandler hLh5E80cQ9;
+			private CO_TYPERowChangeEventHandler aps5t3WttL;
+			private CO_TYPERowChangeEventHandler aDQ5FIyRWM;
 			[Browsable(false)]
 			public int Count
 			{
@@ -587,21 +587,21 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				}
 			}
 
-			internal DataColumn FirstColumn
+			internal DataColumn CO_OWNERColumn
 			{
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
-					return firstColumn;
+					return sWe5xa8o0Q;
 				}
 			}
 
-			internal DataColumn SecondColumn
+			internal DataColumn CO_OWNERSHColumn
 			{
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
-					return secondColumn;
+					return K695qGIMQ9;
 				}
 			}
 

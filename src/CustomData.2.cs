@@ -11,6 +11,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class CO_TYPEDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CO_TYPEDataTable() {
+                this.TableName = "CO_TYPE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CO_TYPEDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             public event CO_TYPERowChangeEventHandler CO_TYPERowChanged {
                 // Synchronized locks the table instance, so adding and removing handlers from
                 // several threads cannot lose a subscription to a race on the delegate field.
@@ -259,6 +283,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn _docu_codeColumn;
             
             private global::System.Data.DataColumn _cert_codeColumn;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Cert_ListDataTable() {
+                this.TableName = "Cert_List";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Cert_ListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             public event Cert_ListRowChangeEventHandler Cert_ListRowChanged;
             
@@ -546,36 +594,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class Container_numberDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn _order_noColumn;
-            
-            private global::System.Data.DataColumn _item_noColumn;
-            
-            private global::System.Data.DataColumn _g_noColumn;
-            
-            private global::System.Data.DataColumn _container_idColumn;
-            
-            private global::System.Data.DataColumn _container_models_codeColumn;
-            
-            private global::System.Data.DataColumn _container_models_nameColumn;
-            
-            private global::System.Data.DataColumn _packsColumn;
-            
-            private global::System.Data.DataColumn _package_codeColumn;
-            
-            private global::System.Data.DataColumn _package_nameColumn;
-            
-            /// <summary>
-            /// Explicit backing fields for the typed row events of this table, one for each of the
-            /// four change notifications.
-            /// </summary>
-            private Container_numberRowChangeEventHandler _Container_numberRowChanged;
-            
-            private Container_numberRowChangeEventHandler _Container_numberRowChanging;
-            
-            private Container_numberRowChangeEventHandler _Container_numberRowDeleted;
-            
-            private Container_numberRowChangeEventHandler _Container_numberRowDeleting;
-            
             /// <summary>
             /// Hidden from the property browser. This is the live number of rows, including rows
             /// marked deleted that are not yet accepted.
@@ -584,48 +602,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public int Count {
                 get {
                     return this.Rows.Count;
-                }
-            }
-            
-            internal global::System.Data.DataColumn order_noColumn {
-                get {
-                    return this._order_noColumn;
-                }
-            }
-            
-            internal global::System.Data.DataColumn item_noColumn {
-                get {
-                    return this._item_noColumn;
-                }
-            }
-            
-            internal global::System.Data.DataColumn g_noColumn {
-                get {
-                    return this._g_noColumn;
-                }
-            }
-            
-            internal global::System.Data.DataColumn container_idColumn {
-                get {
-                    return this._container_idColumn;
-                }
-            }
-            
-            internal global::System.Data.DataColumn container_models_codeColumn {
-                get {
-                    return this._container_models_codeColumn;
-                }
-            }
-            
-            internal global::System.Data.DataColumn container_models_nameColumn {
-                get {
-                    return this._container_models_nameColumn;
-                }
-            }
-            
-            internal global::System.Data.DataColumn packsColumn {
-                get {
-                    return this._packsColumn;
                 }
             }
         }

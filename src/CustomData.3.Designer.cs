@@ -8,6 +8,91 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 
         public partial class Container_numberDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn rJ3DrxhWRj;
+
+            private global::System.Data.DataColumn n4nD7y5GoV;
+
+            private global::System.Data.DataColumn Gq6D0yjWcZ;
+
+            private global::System.Data.DataColumn KIQDBybwSs;
+
+            private global::System.Data.DataColumn ainDwp6Bxf;
+
+            private global::System.Data.DataColumn aYbDTnmCUn;
+
+            private global::System.Data.DataColumn w9SDe8HV7A;
+
+            private global::System.Data.DataColumn LvuDNYJmjN;
+
+            private global::System.Data.DataColumn D3DDgu1PAa;
+
+            private Container_numberRowChangeEventHandler lSdD6Stf3k;
+
+            private Container_numberRowChangeEventHandler VpxDQO5N16;
+
+            private Container_numberRowChangeEventHandler VwEDVCiVnP;
+
+            private Container_numberRowChangeEventHandler aufDx4baUe;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Container_numberDataTable() {
+                this.TableName = "Container_number";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Container_numberDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal global::System.Data.DataColumn ujR5MnoF6d() {
+                return this.rJ3DrxhWRj;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal global::System.Data.DataColumn zuR51KwjbT() {
+                return this.n4nD7y5GoV;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal global::System.Data.DataColumn ix5DlfRDC8() {
+                return this.Gq6D0yjWcZ;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal global::System.Data.DataColumn FJtD5dsmCT() {
+                return this.KIQDBybwSs;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal global::System.Data.DataColumn xlFDvguAJI() {
+                return this.ainDwp6Bxf;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal global::System.Data.DataColumn SV9D3C9Qe8() {
+                return this.aYbDTnmCUn;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal global::System.Data.DataColumn ghrDCER8Bd() {
+                return this.w9SDe8HV7A;
+            }
+
             internal global::System.Data.DataColumn LclFlagColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
