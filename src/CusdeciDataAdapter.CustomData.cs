@@ -16,6 +16,149 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class Customs_ResultRow : DataRow {
             
+            private Customs_ResultDataTable suRv27ZU05;
+            
+            internal Customs_ResultRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.suRv27ZU05 = ((Customs_ResultDataTable)(this.Table));
+            }
+            
+            ///<summary>
+            ///获取或设置 Entry_ID 列的值。
+            ///</summary>
+            public string Entry_ID {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Entry_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Entry_ID”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Entry_IDColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Note 列的值。
+            ///</summary>
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Note”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.NoteColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Decl_Port 列的值。
+            ///</summary>
+            public string Decl_Port {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Decl_PortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Decl_Port”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Decl_PortColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Agent_Name 列的值。
+            ///</summary>
+            public string Agent_Name {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Agent_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Agent_Name”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Agent_NameColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Declare_No 列的值。
+            ///</summary>
+            public string Declare_No {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Declare_NoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Declare_No”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Declare_NoColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Trade_Co 列的值。
+            ///</summary>
+            public string Trade_Co {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Trade_CoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Trade_Co”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Trade_CoColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Customs_Field 列的值。
+            ///</summary>
+            public string Customs_Field {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Customs_FieldColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Customs_Field”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Customs_FieldColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Bonded_No 列的值。
+            ///</summary>
+            public string Bonded_No {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Bonded_NoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Bonded_No”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Bonded_NoColumn] = value;
+                }
+            }
+            
             ///<summary>
             ///获取或设置 I_E_Date 列的值。
             ///</summary>
@@ -245,11 +388,27 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             ///<summary>
+            ///获取或设置 Notice_Date 列的值。
+            ///</summary>
+            public string Notice_Date {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Notice_DateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Notice_Date”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Notice_DateColumn] = value;
+                }
+            }
+            
+            ///<summary>
             ///获取一个值，该值指示“Entry_ID”列中是否存在空值。
             ///</summary>
             public bool IsEntry_IDNull() {
-                // This is the only way to test Entry_ID for DBNull without risking an exception.
-                // No typed getter for Entry_ID appears in this file.
+                // This is the way to test Entry_ID for DBNull without risking an exception.
                 return this.IsNull(this.suRv27ZU05.Entry_IDColumn);
             }
             
