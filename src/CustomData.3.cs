@@ -13,7 +13,601 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         public partial class Form_ListDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
 
-         
+            private global::System.Data.DataColumn BBF3KluESo;
+
+            private global::System.Data.DataColumn w7n3Yt3pSY;
+
+            private global::System.Data.DataColumn a5A3uA0jEP;
+
+            private global::System.Data.DataColumn ml23o5rrEw;
+
+            private global::System.Data.DataColumn SMo3G9SdXV;
+
+            private global::System.Data.DataColumn OX632GxaFq;
+
+            private global::System.Data.DataColumn l753RWOdeg;
+
+            private global::System.Data.DataColumn G3V34eyaO8;
+
+            private global::System.Data.DataColumn owq3hyRdC6;
+
+            private global::System.Data.DataColumn In63fgV1MF;
+
+            private global::System.Data.DataColumn AiZ3HEVekI;
+
+            private global::System.Data.DataColumn Xvh38gqyCe;
+
+            private global::System.Data.DataColumn fyX3cheCyI;
+
+            private global::System.Data.DataColumn N0D3kiPoGC;
+
+            private global::System.Data.DataColumn HqH3A8TNuB;
+
+            private global::System.Data.DataColumn JwY3np5NEW;
+
+            private global::System.Data.DataColumn U2C3UQsHEr;
+
+            private global::System.Data.DataColumn vYj3yLGTTw;
+
+            private global::System.Data.DataColumn qx53Pr3VR2;
+
+            private global::System.Data.DataColumn G6l3s7Ywtf;
+
+            private global::System.Data.DataColumn SnL3M7F9jG;
+
+            private global::System.Data.DataColumn xEp3O5JQxt;
+
+            private global::System.Data.DataColumn PAE312eaCI;
+
+            private global::System.Data.DataColumn NpT3zsIsH7;
+
+            private global::System.Data.DataColumn xMwmlwHQV0;
+
+            private global::System.Data.DataColumn Ckompe7GIs;
+
+            private global::System.Data.DataColumn mMAm5axClj;
+
+            private global::System.Data.DataColumn oMRmDPBYf2;
+
+            private global::System.Data.DataColumn VpImvJ2Zww;
+
+            private global::System.Data.DataColumn E9fmZrsquP;
+
+            private global::System.Data.DataColumn aMFm3pwdSa;
+
+            private global::System.Data.DataColumn kSqmm8bgxe;
+
+            private global::System.Data.DataColumn NFRmCLveNP;
+
+            private global::System.Data.DataColumn mM7miByODb;
+
+            private global::System.Data.DataColumn JnamXUbr19;
+
+            private global::System.Data.DataColumn jYImLApMWV;
+
+            private global::System.Data.DataColumn E8rm9optR3;
+
+            private global::System.Data.DataColumn EMZmjjRc49;
+
+            private global::System.Data.DataColumn xtGmr6aUjh;
+
+            private global::System.Data.DataColumn XISm7qs5WT;
+
+            private global::System.Data.DataColumn xu3m0JaZpd;
+
+            private global::System.Data.DataColumn qeFmBRUq8W;
+
+            private global::System.Data.DataColumn pHdmwHsmkv;
+
+            private global::System.Data.DataColumn l7LmTmAitU;
+
+            private global::System.Data.DataColumn hWpmecNQTp;
+
+            private global::System.Data.DataColumn XOomNX3Y2x;
+
+            private global::System.Data.DataColumn IYnmgCVVYI;
+
+            private global::System.Data.DataColumn lHsm6JRRCU;
+
+            private global::System.Data.DataColumn FuumQ1j9u2;
+
+            private global::System.Data.DataColumn heDmVrZoWP;
+
+            private global::System.Data.DataColumn zCcmxOiWZT;
+
+            private global::System.Data.DataColumn cCJmqI1g2H;
+
+            private global::System.Data.DataColumn SAAmE4d0TN;
+
+            private global::System.Data.DataColumn hXNmJwjuUp;
+
+            private global::System.Data.DataColumn dewmF9cFub;
+
+            private global::System.Data.DataColumn nAgmtvLL29;
+
+            private global::System.Data.DataColumn Hmdmag9gOq;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Form_ListDataTable() {
+                this.TableName = "Form_List";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Form_ListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn HaNvHNAoXS() {
+                return this.BBF3KluESo;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn qJcvcRuBdJ() {
+                return this.w7n3Yt3pSY;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn pf2vAanNfh() {
+                return this.a5A3uA0jEP;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn code_sColumn {
+                get {
+                    return this.ml23o5rrEw;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn fYTvP7pNMa() {
+                return this.SMo3G9SdXV;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn g_modelColumn {
+                get {
+                    return this.OX632GxaFq;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn xwwv1UaHBK() {
+                return this.l753RWOdeg;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn cjZZlBq1tf() {
+                return this.G3V34eyaO8;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn fCVZ5x24Gr() {
+                return this.owq3hyRdC6;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn RIfZvdELGa() {
+                return this.In63fgV1MF;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn zSMZ3MS1CR() {
+                return this.AiZ3HEVekI;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn tg2ZCbeibi() {
+                return this.Xvh38gqyCe;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn xAFZXrnSZ1() {
+                return this.fyX3cheCyI;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ver_noColumn {
+                get {
+                    return this.N0D3kiPoGC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn prdt_noColumn {
+                get {
+                    return this.HqH3A8TNuB;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DR3Z0ZLBn4() {
+                return this.JwY3np5NEW;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn movZwSux54() {
+                return this.U2C3UQsHEr;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn contr_itemColumn {
+                get {
+                    return this.vYj3yLGTTw;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn qty_2Column {
+                get {
+                    return this.qx53Pr3VR2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn unit_2Column {
+                get {
+                    return this.G6l3s7Ywtf;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn duty_modeColumn {
+                get {
+                    return this.SnL3M7F9jG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn work_usdColumn {
+                get {
+                    return this.xEp3O5JQxt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn create_dateColumn {
+                get {
+                    return this.PAE312eaCI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn entry_groupColumn {
+                get {
+                    return this.NpT3zsIsH7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FORM_LIST_GUIDColumn {
+                get {
+                    return this.xMwmlwHQV0;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SUP_TYPEColumn {
+                get {
+                    return this.Ckompe7GIs;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DESTINATION_COUNTRYColumn {
+                get {
+                    return this.mMAm5axClj;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OriginCountryStdColumn {
+                get {
+                    return this.oMRmDPBYf2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DestinationCountryStdColumn {
+                get {
+                    return this.VpImvJ2Zww;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn TradeCurrStdColumn {
+                get {
+                    return this.E9fmZrsquP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn GUnitStdColumn {
+                get {
+                    return this.aMFm3pwdSa;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FirstUnitStdColumn {
+                get {
+                    return this.kSqmm8bgxe;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SecondUnitStdColumn {
+                get {
+                    return this.NFRmCLveNP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn CiqCodeColumn {
+                get {
+                    return this.mM7miByODb;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DeclGoodsEnameColumn {
+                get {
+                    return this.JnamXUbr19;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OrigPlaceCodeColumn {
+                get {
+                    return this.jYImLApMWV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn PurposeColumn {
+                get {
+                    return this.E8rm9optR3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ProdValidDtColumn {
+                get {
+                    return this.EMZmjjRc49;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ProdQgpColumn {
+                get {
+                    return this.xtGmr6aUjh;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn GoodsAttrColumn {
+                get {
+                    return this.XISm7qs5WT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn StuffColumn {
+                get {
+                    return this.xu3m0JaZpd;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn UnCodeColumn {
+                get {
+                    return this.qeFmBRUq8W;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DangNameColumn {
+                get {
+                    return this.pHdmwHsmkv;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DangPackTypeColumn {
+                get {
+                    return this.l7LmTmAitU;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DangPackSpecColumn {
+                get {
+                    return this.hWpmecNQTp;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn EngManEntCnmColumn {
+                get {
+                    return this.XOomNX3Y2x;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn NoDangFlagColumn {
+                get {
+                    return this.IYnmgCVVYI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DestCodeColumn {
+                get {
+                    return this.lHsm6JRRCU;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn GoodsSpecColumn {
+                get {
+                    return this.FuumQ1j9u2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn GoodsModelColumn {
+                get {
+                    return this.heDmVrZoWP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn GoodsBrandColumn {
+                get {
+                    return this.zCcmxOiWZT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ProduceDateColumn {
+                get {
+                    return this.cCJmqI1g2H;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ProdBatchNoColumn {
+                get {
+                    return this.SAAmE4d0TN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DistrictCodeColumn {
+                get {
+                    return this.hXNmJwjuUp;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn CiqNameColumn {
+                get {
+                    return this.dewmF9cFub;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn MnufctrRegNoColumn {
+                get {
+                    return this.nAgmtvLL29;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn MnufctrRegNameColumn {
+                get {
+                    return this.Hmdmag9gOq;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Form_ListRow this[int index] {
+                get {
+                    return ((Form_ListRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddForm_ListRow(Form_ListRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Form_ListDataTable cln = ((Form_ListDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Form_ListDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.BBF3KluESo = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19086)];
+                this.w7n3Yt3pSY = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19114)];
+                this.a5A3uA0jEP = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19126)];
+                this.ml23o5rrEw = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19142)];
+                this.SMo3G9SdXV = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19158)];
+                this.OX632GxaFq = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19174)];
+                this.l753RWOdeg = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19192)];
+                this.G3V34eyaO8 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19206)];
+                this.owq3hyRdC6 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19222)];
+                this.In63fgV1MF = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19246)];
+                this.AiZ3HEVekI = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19272)];
+                this.Xvh38gqyCe = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19296)];
+                this.fyX3cheCyI = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19316)];
+                this.N0D3kiPoGC = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19332)];
+                this.HqH3A8TNuB = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19348)];
+                this.JwY3np5NEW = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19366)];
+                this.U2C3UQsHEr = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19382)];
+                this.vYj3yLGTTw = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19414)];
+                this.qx53Pr3VR2 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19438)];
+                this.G6l3s7Ywtf = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19452)];
+                this.SnL3M7F9jG = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19468)];
+                this.xEp3O5JQxt = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19490)];
+                this.PAE312eaCI = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19510)];
+                this.NpT3zsIsH7 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19536)];
+                this.xMwmlwHQV0 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19562)];
+                this.Ckompe7GIs = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19594)];
+                this.mMAm5axClj = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19614)];
+                this.oMRmDPBYf2 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19656)];
+                this.VpImvJ2Zww = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19692)];
+                this.E9fmZrsquP = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19738)];
+                this.aMFm3pwdSa = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19766)];
+                this.kSqmm8bgxe = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19786)];
+                this.NFRmCLveNP = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19814)];
+                this.mM7miByODb = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19844)];
+                this.JnamXUbr19 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19862)];
+                this.jYImLApMWV = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19894)];
+                this.E8rm9optR3 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19924)];
+                this.EMZmjjRc49 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19942)];
+                this.xtGmr6aUjh = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19968)];
+                this.XISm7qs5WT = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19986)];
+                this.xu3m0JaZpd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20008)];
+                this.qeFmBRUq8W = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20022)];
+                this.pHdmwHsmkv = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20038)];
+                this.l7LmTmAitU = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20058)];
+                this.hWpmecNQTp = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20086)];
+                this.XOomNX3Y2x = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20114)];
+                this.IYnmgCVVYI = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20142)];
+                this.lHsm6JRRCU = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20166)];
+                this.FuumQ1j9u2 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20186)];
+                this.heDmVrZoWP = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20208)];
+                this.zCcmxOiWZT = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20232)];
+                this.cCJmqI1g2H = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20256)];
+                this.SAAmE4d0TN = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20282)];
+                this.hXNmJwjuUp = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20308)];
+                this.dewmF9cFub = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20336)];
+                this.nAgmtvLL29 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20354)];
+                this.Hmdmag9gOq = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20382)];
+            }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass()
@@ -293,7 +887,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// The owning table is cached once as its typed class. Each accessor can then reach its
             /// column without casting Table on every call.
             /// </summary>
-            private Form_ListDataTable tableForm_List;
+            private Form_ListDataTable atLmbA6UfU;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal Form_ListRow(global::System.Data.DataRowBuilder rb) : 
@@ -301,7 +895,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             {
                 // The cast cannot fail here, because only Form_ListDataTable.NewRowFromBuilder
                 // calls this constructor.
-                this.tableForm_List = ((Form_ListDataTable)(this.Table));
+                this.atLmbA6UfU = ((Form_ListDataTable)(this.Table));
             }
 
             public string pre_entry_id
@@ -312,14 +906,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // This is a plain cast with no try/catch. If the cell holds DBNull,
                     // InvalidCastException reaches the caller directly instead of
                     // StrongTypingException.
-                    return ((string)(this[this.tableForm_List.HaNvHNAoXS()]));
+                    return ((string)(this[this.atLmbA6UfU.HaNvHNAoXS()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
                     // Assigning null stores DBNull. For a column declared non-null, this throws
                     // once the row is in the table.
-                    this[this.tableForm_List.HaNvHNAoXS()] = value;
+                    this[this.atLmbA6UfU.HaNvHNAoXS()] = value;
                 }
             }
             
@@ -328,12 +922,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.qJcvcRuBdJ()]));
+                    return ((string)(this[this.atLmbA6UfU.qJcvcRuBdJ()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.qJcvcRuBdJ()] = value;
+                    this[this.atLmbA6UfU.qJcvcRuBdJ()] = value;
                 }
             }
             
@@ -342,12 +936,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.pf2vAanNfh()]));
+                    return ((string)(this[this.atLmbA6UfU.pf2vAanNfh()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.pf2vAanNfh()] = value;
+                    this[this.atLmbA6UfU.pf2vAanNfh()] = value;
                 }
             }
             
@@ -362,7 +956,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // DBNull before reading.
                     try
                     {
-                        return ((string)(this[this.tableForm_List.qRkvUJoRj3()]));
+                        return ((string)(this[this.atLmbA6UfU.code_sColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -372,7 +966,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.qRkvUJoRj3()] = value;
+                    this[this.atLmbA6UfU.code_sColumn] = value;
                 }
             }
             
@@ -381,12 +975,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.fYTvP7pNMa()]));
+                    return ((string)(this[this.atLmbA6UfU.fYTvP7pNMa()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.fYTvP7pNMa()] = value;
+                    this[this.atLmbA6UfU.fYTvP7pNMa()] = value;
                 }
             }
             
@@ -399,7 +993,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // surfaces as StrongTypingException.
                     try
                     {
-                        return ((string)(this[this.tableForm_List.R4ZvMvAmjh()]));
+                        return ((string)(this[this.atLmbA6UfU.g_modelColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -409,7 +1003,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.R4ZvMvAmjh()] = value;
+                    this[this.atLmbA6UfU.g_modelColumn] = value;
                 }
             }
             
@@ -420,12 +1014,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 {
                     // This getter has no wrapping. A DBNull cell throws a bare
                     // InvalidCastException, unlike the accessors that catch it.
-                    return ((string)(this[this.tableForm_List.xwwv1UaHBK()]));
+                    return ((string)(this[this.atLmbA6UfU.xwwv1UaHBK()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.xwwv1UaHBK()] = value;
+                    this[this.atLmbA6UfU.xwwv1UaHBK()] = value;
                 }
             }
             
@@ -434,12 +1028,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.cjZZlBq1tf()]));
+                    return ((string)(this[this.atLmbA6UfU.cjZZlBq1tf()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.cjZZlBq1tf()] = value;
+                    this[this.atLmbA6UfU.cjZZlBq1tf()] = value;
                 }
             }
             
@@ -448,12 +1042,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.fCVZ5x24Gr()]));
+                    return ((string)(this[this.atLmbA6UfU.fCVZ5x24Gr()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.fCVZ5x24Gr()] = value;
+                    this[this.atLmbA6UfU.fCVZ5x24Gr()] = value;
                 }
             }
             
@@ -462,12 +1056,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.RIfZvdELGa()]));
+                    return ((string)(this[this.atLmbA6UfU.RIfZvdELGa()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.RIfZvdELGa()] = value;
+                    this[this.atLmbA6UfU.RIfZvdELGa()] = value;
                 }
             }
             
@@ -476,12 +1070,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.zSMZ3MS1CR()]));
+                    return ((string)(this[this.atLmbA6UfU.zSMZ3MS1CR()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.zSMZ3MS1CR()] = value;
+                    this[this.atLmbA6UfU.zSMZ3MS1CR()] = value;
                 }
             }
             
@@ -490,12 +1084,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.tg2ZCbeibi()]));
+                    return ((string)(this[this.atLmbA6UfU.tg2ZCbeibi()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.tg2ZCbeibi()] = value;
+                    this[this.atLmbA6UfU.tg2ZCbeibi()] = value;
                 }
             }
             
@@ -504,12 +1098,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.tableForm_List.xAFZXrnSZ1()]));
+                    return ((string)(this[this.atLmbA6UfU.xAFZXrnSZ1()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.xAFZXrnSZ1()] = value;
+                    this[this.atLmbA6UfU.xAFZXrnSZ1()] = value;
                 }
             }
             
@@ -522,7 +1116,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // rather than InvalidCastException.
                     try
                     {
-                        return ((string)(this[this.tableForm_List.SFHZ9kW2OA()]));
+                        return ((string)(this[this.atLmbA6UfU.ver_noColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -532,7 +1126,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.SFHZ9kW2OA()] = value;
+                    this[this.atLmbA6UfU.ver_noColumn] = value;
                 }
             }
             
@@ -545,7 +1139,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // the original exception as the inner one.
                     try
                     {
-                        return ((string)(this[this.tableForm_List.eHKZrvPKee()]));
+                        return ((string)(this[this.atLmbA6UfU.prdt_noColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -555,7 +1149,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.eHKZrvPKee()] = value;
+                    this[this.atLmbA6UfU.prdt_noColumn] = value;
                 }
             }
             
@@ -568,7 +1162,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // what the cell holds, not on whether the row has been added to the table.
                     try
                     {
-                        return ((string)(this[this.tableForm_List.DR3Z0ZLBn4()]));
+                        return ((string)(this[this.atLmbA6UfU.DR3Z0ZLBn4()]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -578,7 +1172,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.DR3Z0ZLBn4()] = value;
+                    this[this.atLmbA6UfU.DR3Z0ZLBn4()] = value;
                 }
             }
             
@@ -589,12 +1183,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 {
                     // This getter also has no try/catch, so a DBNull value surfaces as
                     // InvalidCastException.
-                    return ((string)(this[this.tableForm_List.movZwSux54()]));
+                    return ((string)(this[this.atLmbA6UfU.movZwSux54()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.tableForm_List.movZwSux54()] = value;
+                    this[this.atLmbA6UfU.movZwSux54()] = value;
                 }
             }
         }
