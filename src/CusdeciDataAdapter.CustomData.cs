@@ -16,6 +16,149 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class Customs_ResultRow : DataRow {
             
+            private Customs_ResultDataTable suRv27ZU05;
+            
+            internal Customs_ResultRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.suRv27ZU05 = ((Customs_ResultDataTable)(this.Table));
+            }
+            
+            ///<summary>
+            ///获取或设置 Entry_ID 列的值。
+            ///</summary>
+            public string Entry_ID {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Entry_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Entry_ID”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Entry_IDColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Note 列的值。
+            ///</summary>
+            public string Note {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.NoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Note”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.NoteColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Decl_Port 列的值。
+            ///</summary>
+            public string Decl_Port {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Decl_PortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Decl_Port”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Decl_PortColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Agent_Name 列的值。
+            ///</summary>
+            public string Agent_Name {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Agent_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Agent_Name”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Agent_NameColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Declare_No 列的值。
+            ///</summary>
+            public string Declare_No {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Declare_NoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Declare_No”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Declare_NoColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Trade_Co 列的值。
+            ///</summary>
+            public string Trade_Co {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Trade_CoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Trade_Co”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Trade_CoColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Customs_Field 列的值。
+            ///</summary>
+            public string Customs_Field {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Customs_FieldColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Customs_Field”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Customs_FieldColumn] = value;
+                }
+            }
+            
+            ///<summary>
+            ///获取或设置 Bonded_No 列的值。
+            ///</summary>
+            public string Bonded_No {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Bonded_NoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Bonded_No”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Bonded_NoColumn] = value;
+                }
+            }
+            
             ///<summary>
             ///获取或设置 I_E_Date 列的值。
             ///</summary>
@@ -245,11 +388,27 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
             
             ///<summary>
+            ///获取或设置 Notice_Date 列的值。
+            ///</summary>
+            public string Notice_Date {
+                get {
+                    try {
+                        return ((string)(this[this.suRv27ZU05.Notice_DateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("“Notice_Date”列中的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.suRv27ZU05.Notice_DateColumn] = value;
+                }
+            }
+            
+            ///<summary>
             ///获取一个值，该值指示“Entry_ID”列中是否存在空值。
             ///</summary>
             public bool IsEntry_IDNull() {
-                // This is the only way to test Entry_ID for DBNull without risking an exception.
-                // No typed getter for Entry_ID appears in this file.
+                // This is the way to test Entry_ID for DBNull without risking an exception.
                 return this.IsNull(this.suRv27ZU05.Entry_IDColumn);
             }
             
@@ -599,131 +758,17 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class Form_ListDataTable : DataTable, IEnumerable {
             
-            private DataColumn columnuuid;
-            
-            private DataColumn columnComplete_Addr;
-            
-            private DataColumn columnCID_Type;
-            
-            private DataColumn columnCID_No;
-            
-            private DataColumn columnGoobs_Sec;
-            
-            private DataColumn columnCus_Order;
-            
-            private DataColumn columnDecl_Name;
-            
-            private DataColumn columnTraf_Name;
-            
-            private DataColumn columnI_E_Date;
-            
-            private DataColumn columnPack_No;
-            
-            private DataColumn columnBill_No;
-            
-            private DataColumn columnTraf_Mode;
-            
-            private DataColumn columnVoyage_No;
-            
-            private DataColumn columnPassport_Type;
-            
-            private DataColumn columnI_E_Port;
-            
-            private DataColumn columnDP_DISTRICT;
-            
-            private DataColumn columnCop_No;
-            
-            private DataColumn columnF_CURR;
-            
-            private DataColumn columnF_PRICE;
-            
-            private DataColumn columnF_CurrName;
-            
-            private DataColumn columnCop_Co;
-            
-            private DataColumn columnCop_Name;
-            
-            private DataColumn columnContact;
-            
-            private DataColumn columnP_Put_Mark;
-            
-            private DataColumn columnBit_Flag;
-            
-            private DataColumn columnImp_Pres;
-            
-            private DataColumn columnPrint_Flags;
-            
-            private DataColumn columnSupervise_Notes;
-            
-            private DataColumn columnData_Flag;
-            
-            private DataColumn columnLegal_Flag;
-            
-            private DataColumn columnAGENT_CODE;
-            
-            private DataColumn columnDec_Sort;
-            
-            private DataColumn columnData_Status;
-            
-            private DataColumn columnNotChage;
-            
-            private DataColumn columnEntry_ID;
-            
-            private DataColumn columnPre_Entry_ID;
-            
-            private DataColumn columnDecl_Port;
-            
-            private DataColumn columnAgent_Name;
-            
-            private DataColumn columnDeclare_No;
-            
-            private DataColumn columnTrade_Co;
-            
-            private DataColumn columnTrade_Name;
-            
-            private DataColumn columnOwner_Code;
-            
-            private DataColumn columnOwner_Name;
-            
-            private DataColumn columnCustoms_Field;
-            
-            private DataColumn columnBonded_No;
-            
-            private DataColumn columnContr_No;
-            
-            private DataColumn columnTrade_Mode;
-            
-            private DataColumn columnCut_Mode;
-            
-            private DataColumn columnTrade_Country;
-            
-            private DataColumn columnDistinate_Port;
-            
-            private DataColumn columnWrap_Type;
-            
-            private DataColumn columnNet_WT;
-            
-            private DataColumn columnGross_WT;
-            
-            private DataColumn columnNote;
-            
-            private DataColumn columnLicense_No;
-            
-            private DataColumn columnAppr_No;
-            
-            private DataColumn columnD_Date;
-            
             /// <summary>
-            /// Handlers for the typed row events of this table. These fields are private, so
-            /// subscribers cannot invoke them directly.
+            /// The typed row events of this table. Outside this class they can only be subscribed
+            /// to or unsubscribed from, not invoked.
             /// </summary>
-            private Form_ListRowChangeEventHandler Form_ListRowChanging;
+            public event Form_ListRowChangeEventHandler Form_ListRowChanging;
 
-            private Form_ListRowChangeEventHandler Form_ListRowChanged;
+            public event Form_ListRowChangeEventHandler Form_ListRowChanged;
             
-            private Form_ListRowChangeEventHandler Form_ListRowDeleting;
+            public event Form_ListRowChangeEventHandler Form_ListRowDeleting;
             
-            private Form_ListRowChangeEventHandler Form_ListRowDeleted;
+            public event Form_ListRowChangeEventHandler Form_ListRowDeleted;
             
             ///<summary>
             ///获取此集合中的行数。
@@ -733,158 +778,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     // Returns 0 for an empty table and never throws on an empty table.
                     return this.Rows.Count;
-                }
-            }
-
-            /// <summary>
-            /// Internal so that typed rows in this assembly can index by column object rather than
-            /// by name. These accessors return whatever the backing field holds and do no lookup.
-            /// </summary>
-            internal DataColumn uuidColumn {
-                get {
-                    return this.columnuuid;
-                }
-            }
-            
-            internal DataColumn Complete_AddrColumn {
-                get {
-                    return this.columnComplete_Addr;
-                }
-            }
-            
-            internal DataColumn CID_TypeColumn {
-                get {
-                    return this.columnCID_Type;
-                }
-            }
-            
-            internal DataColumn CID_NoColumn {
-                get {
-                    return this.columnCID_No;
-                }
-            }
-            
-            internal DataColumn Goobs_SecColumn {
-                get {
-                    return this.columnGoobs_Sec;
-                }
-            }
-            
-            internal DataColumn Cus_OrderColumn {
-                get {
-                    return this.columnCus_Order;
-                }
-            }
-            
-            internal DataColumn Decl_NameColumn {
-                get {
-                    return this.columnDecl_Name;
-                }
-            }
-            
-            internal DataColumn Traf_NameColumn {
-                get {
-                    return this.columnTraf_Name;
-                }
-            }
-            
-            /// <summary>
-            /// The result table has a column with the same name. This accessor returns this table's
-            /// own column object, which is a different object from that one.
-            /// </summary>
-            internal DataColumn I_E_DateColumn {
-                get {
-                    return this.columnI_E_Date;
-                }
-            }
-            
-            internal DataColumn Pack_NoColumn {
-                get {
-                    return this.columnPack_No;
-                }
-            }
-            
-            internal DataColumn Bill_NoColumn {
-                get {
-                    return this.columnBill_No;
-                }
-            }
-            
-            internal DataColumn Traf_ModeColumn {
-                get {
-                    return this.columnTraf_Mode;
-                }
-            }
-            
-            internal DataColumn Voyage_NoColumn {
-                get {
-                    return this.columnVoyage_No;
-                }
-            }
-            
-            internal DataColumn Passport_TypeColumn {
-                get {
-                    return this.columnPassport_Type;
-                }
-            }
-            
-            internal DataColumn I_E_PortColumn {
-                get {
-                    return this.columnI_E_Port;
-                }
-            }
-            
-            internal DataColumn DP_DISTRICTColumn {
-                get {
-                    return this.columnDP_DISTRICT;
-                }
-            }
-            
-            internal DataColumn Cop_NoColumn {
-                get {
-                    return this.columnCop_No;
-                }
-            }
-            
-            internal DataColumn F_CURRColumn {
-                get {
-                    return this.columnF_CURR;
-                }
-            }
-            
-            internal DataColumn F_PRICEColumn {
-                get {
-                    return this.columnF_PRICE;
-                }
-            }
-            
-            internal DataColumn F_CurrNameColumn {
-                get {
-                    return this.columnF_CurrName;
-                }
-            }
-            
-            internal DataColumn Cop_CoColumn {
-                get {
-                    return this.columnCop_Co;
-                }
-            }
-            
-            internal DataColumn Cop_NameColumn {
-                get {
-                    return this.columnCop_Name;
-                }
-            }
-            
-            internal DataColumn ContactColumn {
-                get {
-                    return this.columnContact;
-                }
-            }
-            
-            internal DataColumn P_Put_MarkColumn {
-                get {
-                    return this.columnP_Put_Mark;
                 }
             }
         }
