@@ -376,40 +376,65 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class SUP_RESULTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             /// <summary>
-            /// There is one backing column per result field, Field1 through Field11. The matching
+            /// There is one backing column per result field, ID through FORM_LIST_GUID. The matching
             /// internal accessors below return these fields unchanged, so they stay null until the
             /// table has created its columns.
             /// </summary>
-            private global::System.Data.DataColumn columnField1;
-            private global::System.Data.DataColumn columnField2;
-            private global::System.Data.DataColumn columnField3;
-            private global::System.Data.DataColumn columnField4;
-            private global::System.Data.DataColumn columnField5;
-            private global::System.Data.DataColumn columnField6;
-            private global::System.Data.DataColumn columnField7;
-            private global::System.Data.DataColumn columnField8;
-            private global::System.Data.DataColumn columnField9;
-            private global::System.Data.DataColumn columnField10;
-            private global::System.Data.DataColumn columnField11;
+            private global::System.Data.DataColumn LR8x6FUlv7;
+            private global::System.Data.DataColumn Cx4xQEtNHN;
+            private global::System.Data.DataColumn uuixVlyLUM;
+            private global::System.Data.DataColumn K18xxuWaIq;
+            private global::System.Data.DataColumn JrjxqBexiN;
+            private global::System.Data.DataColumn zhRxEIl8Lh;
+            private global::System.Data.DataColumn OvSxJMeINc;
+            private global::System.Data.DataColumn cn2xF6DnBL;
+            private global::System.Data.DataColumn Yi1xt8E0wj;
+            private global::System.Data.DataColumn zRqxaZV9X1;
+            private global::System.Data.DataColumn nmNxWwH3gJ;
             /// <summary>
             /// Each event keeps its own delegate chain. Handlers added to the Changed event are
             /// never called for Changing, Deleting or Deleted.
             /// </summary>
-            private SUP_RESULTRowChangeEventHandler rowChangedHandler;
-            private SUP_RESULTRowChangeEventHandler rowChangingHandler;
-            private SUP_RESULTRowChangeEventHandler rowDeletedHandler;
-            private SUP_RESULTRowChangeEventHandler rowDeletingHandler;
+            private SUP_RESULTRowChangeEventHandler QIOxIk3Hhd;
+            private SUP_RESULTRowChangeEventHandler V3XxS2MRd5;
+            private SUP_RESULTRowChangeEventHandler Yr6xddHmgi;
+            private SUP_RESULTRowChangeEventHandler OYhxbPG9xs;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SUP_RESULTDataTable() {
+                this.TableName = "SUP_RESULT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SUP_RESULTDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             public event SUP_RESULTRowChangeEventHandler SUP_RESULTRowChanged {
                 add {
                     // Delegate.Combine returns a new chain rather than changing the old one.
                     // Adding the same handler twice makes it run twice for each event.
-                    this.rowChangedHandler = (SUP_RESULTRowChangeEventHandler)global::System.Delegate.Combine(this.rowChangedHandler, value);
+                    this.QIOxIk3Hhd = (SUP_RESULTRowChangeEventHandler)global::System.Delegate.Combine(this.QIOxIk3Hhd, value);
                 }
                 remove {
                     // Delegate.Remove takes off the last matching copy only. Removing a handler
                     // that was never added leaves the chain as it was, and removing the last one
                     // leaves it null.
-                    this.rowChangedHandler = (SUP_RESULTRowChangeEventHandler)global::System.Delegate.Remove(this.rowChangedHandler, value);
+                    this.QIOxIk3Hhd = (SUP_RESULTRowChangeEventHandler)global::System.Delegate.Remove(this.QIOxIk3Hhd, value);
                 }
             }
             /// <summary>
@@ -429,69 +454,69 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// These accessors are internal, so only code in this assembly can reach the columns
             /// directly. Outside code must go through the typed row members.
             /// </summary>
-            internal global::System.Data.DataColumn Field1Column {
+            internal global::System.Data.DataColumn IDColumn {
                 get {
-                    return this.columnField1;
+                    return this.LR8x6FUlv7;
                 }
             }
             
-            internal global::System.Data.DataColumn Field2Column {
+            internal global::System.Data.DataColumn PRE_SUP_IDColumn {
                 get {
-                    return this.columnField2;
+                    return this.Cx4xQEtNHN;
                 }
             }
             
-            internal global::System.Data.DataColumn Field3Column {
+            internal global::System.Data.DataColumn SUP_IDColumn {
                 get {
-                    return this.columnField3;
+                    return this.uuixVlyLUM;
                 }
             }
             
-            internal global::System.Data.DataColumn Field4Column {
+            internal global::System.Data.DataColumn ENTRY_IDColumn {
                 get {
-                    return this.columnField4;
+                    return this.K18xxuWaIq;
                 }
             }
             
-            internal global::System.Data.DataColumn Field5Column {
+            internal global::System.Data.DataColumn G_NOColumn {
                 get {
-                    return this.columnField5;
+                    return this.JrjxqBexiN;
                 }
             }
             
-            internal global::System.Data.DataColumn Field6Column {
+            internal global::System.Data.DataColumn SUP_TYPEColumn {
                 get {
-                    return this.columnField6;
+                    return this.zhRxEIl8Lh;
                 }
             }
             
-            internal global::System.Data.DataColumn Field7Column {
+            internal global::System.Data.DataColumn NOTICE_DATEColumn {
                 get {
-                    return this.columnField7;
+                    return this.OvSxJMeINc;
                 }
             }
             
-            internal global::System.Data.DataColumn Field8Column {
+            internal global::System.Data.DataColumn CHANNELColumn {
                 get {
-                    return this.columnField8;
+                    return this.cn2xF6DnBL;
                 }
             }
             
-            internal global::System.Data.DataColumn Field9Column {
+            internal global::System.Data.DataColumn FINAL_DATEColumn {
                 get {
-                    return this.columnField9;
+                    return this.Yi1xt8E0wj;
                 }
             }
             
-            internal global::System.Data.DataColumn Field10Column {
+            internal global::System.Data.DataColumn NOTEColumn {
                 get {
-                    return this.columnField10;
+                    return this.zRqxaZV9X1;
                 }
             }
             
-            internal global::System.Data.DataColumn Field11Column {
+            internal global::System.Data.DataColumn FORM_LIST_GUIDColumn {
                 get {
-                    return this.columnField11;
+                    return this.nmNxWwH3gJ;
                 }
             }
             
