@@ -317,11 +317,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.CLASSIFY_SUPRowChanged != null)) {
+                if ((this.CLASSIFY_SUPRowChangedHandler != null)) {
                     // The base handler runs first, so any plain RowChanged subscribers get the
                     // notification before the typed event is raised. The typed event carries the
                     // same row and action, cast to CLASSIFY_SUPRow.
-                    this.CLASSIFY_SUPRowChanged(this, new CLASSIFY_SUPRowChangeEvent(((CLASSIFY_SUPRow)(e.Row)), e.Action));
+                    this.CLASSIFY_SUPRowChangedHandler(this, new CLASSIFY_SUPRowChangeEvent(((CLASSIFY_SUPRow)(e.Row)), e.Action));
                 }
             }
             
@@ -329,10 +329,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.CLASSIFY_SUPRowChanging != null)) {
+                if ((this.CLASSIFY_SUPRowChangingHandler != null)) {
                     // Raised before a change is committed. An exception thrown by a subscriber
                     // stops the change from taking effect.
-                    this.CLASSIFY_SUPRowChanging(this, new CLASSIFY_SUPRowChangeEvent(((CLASSIFY_SUPRow)(e.Row)), e.Action));
+                    this.CLASSIFY_SUPRowChangingHandler(this, new CLASSIFY_SUPRowChangeEvent(((CLASSIFY_SUPRow)(e.Row)), e.Action));
                 }
             }
             
@@ -340,10 +340,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.CLASSIFY_SUPRowDeleted != null)) {
+                if ((this.CLASSIFY_SUPRowDeletedHandler != null)) {
                     // The row is already in the Deleted state by this point. Reading its current
                     // values throws, so handlers can only use the original version of the row.
-                    this.CLASSIFY_SUPRowDeleted(this, new CLASSIFY_SUPRowChangeEvent(((CLASSIFY_SUPRow)(e.Row)), e.Action));
+                    this.CLASSIFY_SUPRowDeletedHandler(this, new CLASSIFY_SUPRowChangeEvent(((CLASSIFY_SUPRow)(e.Row)), e.Action));
                 }
             }
             
@@ -351,10 +351,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.CLASSIFY_SUPRowDeleting != null)) {
+                if ((this.CLASSIFY_SUPRowDeletingHandler != null)) {
                     // Raised while the row still holds its current values. This is the last point
                     // at which handlers can read them before the delete goes ahead.
-                    this.CLASSIFY_SUPRowDeleting(this, new CLASSIFY_SUPRowChangeEvent(((CLASSIFY_SUPRow)(e.Row)), e.Action));
+                    this.CLASSIFY_SUPRowDeletingHandler(this, new CLASSIFY_SUPRowChangeEvent(((CLASSIFY_SUPRow)(e.Row)), e.Action));
                 }
             }
             

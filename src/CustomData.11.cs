@@ -19,7 +19,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool IsSUP_IDNull() {
                 // Every IsXNull test asks the row about one column object from the owning table;
                 // it reports DBNull and does not treat an empty string as null.
-                return this.IsNull(this.jqRwUf3Ce8.kVI0SrBcX5());
+                return this.IsNull(this.tableCLASSIFY_SUP.SUP_IDColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,167 +27,167 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // Writing Convert.DBNull is the only way these setters mark a field as absent;
                 // through the indexer this counts as a normal column change and raises the usual
                 // row change events.
-                this[this.jqRwUf3Ce8.kVI0SrBcX5()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.SUP_IDColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsPRE_SUP_IDNull() {
-                return this.IsNull(this.jqRwUf3Ce8.vV90bq0Jd0());
+                return this.IsNull(this.tableCLASSIFY_SUP.PRE_SUP_IDColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetPRE_SUP_IDNull() {
-                this[this.jqRwUf3Ce8.vV90bq0Jd0()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.PRE_SUP_IDColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsENTRY_IDNull() {
-                return this.IsNull(this.jqRwUf3Ce8.qAV0Yyf6HP());
+                return this.IsNull(this.tableCLASSIFY_SUP.ENTRY_IDColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetENTRY_IDNull() {
-                this[this.jqRwUf3Ce8.qAV0Yyf6HP()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.ENTRY_IDColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsBRAND_CNNull() {
-                return this.IsNull(this.jqRwUf3Ce8.Yb70o1Y4Pn());
+                return this.IsNull(this.tableCLASSIFY_SUP.BRAND_CNColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetBRAND_CNNull() {
-                this[this.jqRwUf3Ce8.Yb70o1Y4Pn()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.BRAND_CNColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsBRAND_ENNull() {
-                return this.IsNull(this.jqRwUf3Ce8.Yr302jLQHS());
+                return this.IsNull(this.tableCLASSIFY_SUP.BRAND_ENColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetBRAND_ENNull() {
-                this[this.jqRwUf3Ce8.Yr302jLQHS()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.BRAND_ENColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsBUYERNull() {
-                return this.IsNull(this.jqRwUf3Ce8.FA904GmYk5());
+                return this.IsNull(this.tableCLASSIFY_SUP.BUYERColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetBUYERNull() {
-                this[this.jqRwUf3Ce8.FA904GmYk5()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.BUYERColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsBUYER_CONTACTNull() {
-                return this.IsNull(this.jqRwUf3Ce8.mHx0fKUD8n());
+                return this.IsNull(this.tableCLASSIFY_SUP.BUYER_CONTACTColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetBUYER_CONTACTNull() {
-                this[this.jqRwUf3Ce8.mHx0fKUD8n()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.BUYER_CONTACTColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsBUYER_ADDRNull() {
-                return this.IsNull(this.jqRwUf3Ce8.KDk08YYvAR());
+                return this.IsNull(this.tableCLASSIFY_SUP.BUYER_ADDRColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetBUYER_ADDRNull() {
-                this[this.jqRwUf3Ce8.KDk08YYvAR()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.BUYER_ADDRColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsBUYER_TELNull() {
-                return this.IsNull(this.jqRwUf3Ce8.gbK0kYgAnS());
+                return this.IsNull(this.tableCLASSIFY_SUP.BUYER_TELColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetBUYER_TELNull() {
-                this[this.jqRwUf3Ce8.gbK0kYgAnS()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.BUYER_TELColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsSELLERNull() {
-                return this.IsNull(this.jqRwUf3Ce8.w0N0n4ksec());
+                return this.IsNull(this.tableCLASSIFY_SUP.SELLERColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetSELLERNull() {
-                this[this.jqRwUf3Ce8.w0N0n4ksec()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.SELLERColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsSELLER_CONTACTNull() {
-                return this.IsNull(this.jqRwUf3Ce8.hiJ0yQic2Q());
+                return this.IsNull(this.tableCLASSIFY_SUP.SELLER_CONTACTColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetSELLER_CONTACTNull() {
-                this[this.jqRwUf3Ce8.hiJ0yQic2Q()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.SELLER_CONTACTColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsSELLER_ADDRNull() {
-                return this.IsNull(this.jqRwUf3Ce8.qZS0sSl5fi());
+                return this.IsNull(this.tableCLASSIFY_SUP.SELLER_ADDRColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetSELLER_ADDRNull() {
-                this[this.jqRwUf3Ce8.qZS0sSl5fi()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.SELLER_ADDRColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsSELLER_TELNull() {
-                return this.IsNull(this.jqRwUf3Ce8.v6p0OyWoZW());
+                return this.IsNull(this.tableCLASSIFY_SUP.SELLER_TELColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetSELLER_TELNull() {
-                this[this.jqRwUf3Ce8.v6p0OyWoZW()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.SELLER_TELColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsFACTORYNull() {
-                return this.IsNull(this.jqRwUf3Ce8.FLm0zIlDTZ());
+                return this.IsNull(this.tableCLASSIFY_SUP.FACTORYColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetFACTORYNull() {
-                this[this.jqRwUf3Ce8.FLm0zIlDTZ()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.FACTORYColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsFACTORY_CONTACTNull() {
-                return this.IsNull(this.jqRwUf3Ce8.jPqBpxrA3H());
+                return this.IsNull(this.tableCLASSIFY_SUP.FACTORY_CONTACTColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetFACTORY_CONTACTNull() {
-                this[this.jqRwUf3Ce8.jPqBpxrA3H()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.FACTORY_CONTACTColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsFACTORY_ADDRNull() {
-                return this.IsNull(this.jqRwUf3Ce8.tJnBDwbI3f());
+                return this.IsNull(this.tableCLASSIFY_SUP.FACTORY_ADDRColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetFACTORY_ADDRNull() {
-                this[this.jqRwUf3Ce8.tJnBDwbI3f()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.FACTORY_ADDRColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsFACTORY_TELNull() {
-                return this.IsNull(this.jqRwUf3Ce8.VL5BZvcP0Z());
+                return this.IsNull(this.tableCLASSIFY_SUP.FACTORY_TELColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetFACTORY_TELNull() {
-                this[this.jqRwUf3Ce8.VL5BZvcP0Z()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.FACTORY_TELColumn] = Convert.DBNull;
             }
             
             /// <summary>
@@ -196,227 +196,227 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsCONTR_DATENull() {
-                return this.IsNull(this.jqRwUf3Ce8.DMjBmVQTHv());
+                return this.IsNull(this.tableCLASSIFY_SUP.CONTR_DATEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetCONTR_DATENull() {
-                this[this.jqRwUf3Ce8.DMjBmVQTHv()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.CONTR_DATEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsINVOICE_NONull() {
-                return this.IsNull(this.jqRwUf3Ce8.CqDBi0HuU2());
+                return this.IsNull(this.tableCLASSIFY_SUP.INVOICE_NOColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetINVOICE_NONull() {
-                this[this.jqRwUf3Ce8.CqDBi0HuU2()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.INVOICE_NOColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsINVOICE_DATENull() {
-                return this.IsNull(this.jqRwUf3Ce8.TmfBLiuxRF());
+                return this.IsNull(this.tableCLASSIFY_SUP.INVOICE_DATEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetINVOICE_DATENull() {
-                this[this.jqRwUf3Ce8.TmfBLiuxRF()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.INVOICE_DATEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsG_NAME_OTHERNull() {
-                return this.IsNull(this.jqRwUf3Ce8.OGnBjMwf3n());
+                return this.IsNull(this.tableCLASSIFY_SUP.G_NAME_OTHERColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetG_NAME_OTHERNull() {
-                this[this.jqRwUf3Ce8.OGnBjMwf3n()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.G_NAME_OTHERColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsCODE_TS_OTHERNull() {
-                return this.IsNull(this.jqRwUf3Ce8.NARB7yPwEU());
+                return this.IsNull(this.tableCLASSIFY_SUP.CODE_TS_OTHERColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetCODE_TS_OTHERNull() {
-                this[this.jqRwUf3Ce8.NARB7yPwEU()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.CODE_TS_OTHERColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsIS_CLASS_DECISIONNull() {
                 // The decision flag can be unset, which is different from any stored value; check
                 // this before reading it.
-                return this.IsNull(this.jqRwUf3Ce8.f0wBBh4dwp());
+                return this.IsNull(this.tableCLASSIFY_SUP.IS_CLASS_DECISIONColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetIS_CLASS_DECISIONNull() {
-                this[this.jqRwUf3Ce8.f0wBBh4dwp()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.IS_CLASS_DECISIONColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDECISION_NONull() {
-                return this.IsNull(this.jqRwUf3Ce8.luIBTkHI2h());
+                return this.IsNull(this.tableCLASSIFY_SUP.DECISION_NOColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDECISION_NONull() {
-                this[this.jqRwUf3Ce8.luIBTkHI2h()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DECISION_NOColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsCODE_TS_DECISIONNull() {
-                return this.IsNull(this.jqRwUf3Ce8.vYLBN4FBIU());
+                return this.IsNull(this.tableCLASSIFY_SUP.CODE_TS_DECISIONColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetCODE_TS_DECISIONNull() {
-                this[this.jqRwUf3Ce8.vYLBN4FBIU()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.CODE_TS_DECISIONColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDECISION_CUSNull() {
-                return this.IsNull(this.jqRwUf3Ce8.xncB6SFv95());
+                return this.IsNull(this.tableCLASSIFY_SUP.DECISION_CUSColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDECISION_CUSNull() {
-                this[this.jqRwUf3Ce8.xncB6SFv95()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DECISION_CUSColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsIS_SAMPLE_TESTNull() {
                 // A sample test flag that is null means it was never set, so it should not be read
                 // as a no.
-                return this.IsNull(this.jqRwUf3Ce8.LAwBVfND97());
+                return this.IsNull(this.tableCLASSIFY_SUP.IS_SAMPLE_TESTColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetIS_SAMPLE_TESTNull() {
-                this[this.jqRwUf3Ce8.LAwBVfND97()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.IS_SAMPLE_TESTColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsG_OPTIONSNull() {
-                return this.IsNull(this.jqRwUf3Ce8.FXBBqQqA8F());
+                return this.IsNull(this.tableCLASSIFY_SUP.G_OPTIONSColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetG_OPTIONSNull() {
-                this[this.jqRwUf3Ce8.FXBBqQqA8F()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.G_OPTIONSColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsG_OPTIONS_NOTENull() {
-                return this.IsNull(this.jqRwUf3Ce8.JvhBJ9kqdS());
+                return this.IsNull(this.tableCLASSIFY_SUP.G_OPTIONS_NOTEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetG_OPTIONS_NOTENull() {
-                this[this.jqRwUf3Ce8.JvhBJ9kqdS()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.G_OPTIONS_NOTEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsOTHER_NOTENull() {
-                return this.IsNull(this.jqRwUf3Ce8.vdrBt0DYTn());
+                return this.IsNull(this.tableCLASSIFY_SUP.OTHER_NOTEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetOTHER_NOTENull() {
-                this[this.jqRwUf3Ce8.vdrBt0DYTn()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.OTHER_NOTEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsIS_SECRETNull() {
                 // As with the other flags, null here is a third state apart from any stored value.
-                return this.IsNull(this.jqRwUf3Ce8.CZfBWyMBL5());
+                return this.IsNull(this.tableCLASSIFY_SUP.IS_SECRETColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetIS_SECRETNull() {
-                this[this.jqRwUf3Ce8.CZfBWyMBL5()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.IS_SECRETColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDECL_NONull() {
-                return this.IsNull(this.jqRwUf3Ce8.mc6BSUD0dU());
+                return this.IsNull(this.tableCLASSIFY_SUP.DECL_NOColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDECL_NONull() {
-                this[this.jqRwUf3Ce8.mc6BSUD0dU()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DECL_NOColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDECL_DATENull() {
-                return this.IsNull(this.jqRwUf3Ce8.F9iBb9LDHv());
+                return this.IsNull(this.tableCLASSIFY_SUP.DECL_DATEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDECL_DATENull() {
-                this[this.jqRwUf3Ce8.F9iBb9LDHv()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DECL_DATEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDECL_ADDRNull() {
-                return this.IsNull(this.jqRwUf3Ce8.KYABYd6b8v());
+                return this.IsNull(this.tableCLASSIFY_SUP.DECL_ADDRColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDECL_ADDRNull() {
-                this[this.jqRwUf3Ce8.KYABYd6b8v()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DECL_ADDRColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsAGENT_NAMENull() {
-                return this.IsNull(this.jqRwUf3Ce8.cHNBo9VAdx());
+                return this.IsNull(this.tableCLASSIFY_SUP.AGENT_NAMEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetAGENT_NAMENull() {
-                this[this.jqRwUf3Ce8.cHNBo9VAdx()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.AGENT_NAMEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsAGENT_CODENull() {
-                return this.IsNull(this.jqRwUf3Ce8.XvsB2rrxnd());
+                return this.IsNull(this.tableCLASSIFY_SUP.AGENT_CODEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetAGENT_CODENull() {
-                this[this.jqRwUf3Ce8.XvsB2rrxnd()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.AGENT_CODEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDECL_POSTNull() {
-                return this.IsNull(this.jqRwUf3Ce8.VjgB45BZUE());
+                return this.IsNull(this.tableCLASSIFY_SUP.DECL_POSTColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDECL_POSTNull() {
-                this[this.jqRwUf3Ce8.VjgB45BZUE()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DECL_POSTColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDECL_TELNull() {
-                return this.IsNull(this.jqRwUf3Ce8.z37BfGBDxT());
+                return this.IsNull(this.tableCLASSIFY_SUP.DECL_TELColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDECL_TELNull() {
-                this[this.jqRwUf3Ce8.z37BfGBDxT()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DECL_TELColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsAGENT_TYPENull() {
-                return this.IsNull(this.jqRwUf3Ce8.XldB8jtlfS());
+                return this.IsNull(this.tableCLASSIFY_SUP.AGENT_TYPEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetAGENT_TYPENull() {
-                this[this.jqRwUf3Ce8.XldB8jtlfS()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.AGENT_TYPEColumn] = Convert.DBNull;
             }
             
             /// <summary>
@@ -424,12 +424,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsFLAGNull() {
-                return this.IsNull(this.jqRwUf3Ce8.z5GBkyS77n());
+                return this.IsNull(this.tableCLASSIFY_SUP.FLAGColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetFLAGNull() {
-                this[this.jqRwUf3Ce8.z5GBkyS77n()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.FLAGColumn] = Convert.DBNull;
             }
             
             /// <summary>
@@ -438,32 +438,32 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsSUP_OVER_DATENull() {
-                return this.IsNull(this.jqRwUf3Ce8.sGpBnfb0Oy());
+                return this.IsNull(this.tableCLASSIFY_SUP.SUP_OVER_DATEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetSUP_OVER_DATENull() {
-                this[this.jqRwUf3Ce8.sGpBnfb0Oy()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.SUP_OVER_DATEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsSUP_DEC_DATENull() {
-                return this.IsNull(this.jqRwUf3Ce8.ugDByj1o6f());
+                return this.IsNull(this.tableCLASSIFY_SUP.SUP_DEC_DATEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetSUP_DEC_DATENull() {
-                this[this.jqRwUf3Ce8.ugDByj1o6f()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.SUP_DEC_DATEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDEC_FLAGNull() {
-                return this.IsNull(this.jqRwUf3Ce8.EnaBs7H64r());
+                return this.IsNull(this.tableCLASSIFY_SUP.DEC_FLAGColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDEC_FLAGNull() {
-                this[this.jqRwUf3Ce8.EnaBs7H64r()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DEC_FLAGColumn] = Convert.DBNull;
             }
             
             /// <summary>
@@ -477,7 +477,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // The column is read through the table's column accessor rather than by
                         // name, so the row always follows whatever column object the owning table
                         // holds.
-                        return ((string)(this[this.jqRwUf3Ce8.sGpBnfb0Oy()]));
+                        return ((string)(this[this.tableCLASSIFY_SUP.SUP_OVER_DATEColumn]));
                     }
                     catch (InvalidCastException e) {
                         // Reading a column that holds DBNull fails the string cast and lands here,
@@ -491,7 +491,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // Assigning null rather than calling SetSUP_OVER_DATENull does not store
                     // DBNull through this setter; use the Set...Null method when the field should
                     // read back as null.
-                    this[this.jqRwUf3Ce8.sGpBnfb0Oy()] = value;
+                    this[this.tableCLASSIFY_SUP.SUP_OVER_DATEColumn] = value;
                 }
             }
 
@@ -503,7 +503,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.jqRwUf3Ce8.ugDByj1o6f()]));
+                        return ((string)(this[this.tableCLASSIFY_SUP.SUP_DEC_DATEColumn]));
                     }
                     catch (InvalidCastException e) {
                         // Thrown when the stored value is DBNull or not a string; check
@@ -513,7 +513,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set {
-                    this[this.jqRwUf3Ce8.ugDByj1o6f()] = value;
+                    this[this.tableCLASSIFY_SUP.SUP_DEC_DATEColumn] = value;
                 }
             }
 
@@ -525,7 +525,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.jqRwUf3Ce8.EnaBs7H64r()]));
+                        return ((string)(this[this.tableCLASSIFY_SUP.DEC_FLAGColumn]));
                     }
                     catch (InvalidCastException e) {
                         // Same failure rule as the other text getters: a null column raises
@@ -535,7 +535,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set {
-                    this[this.jqRwUf3Ce8.EnaBs7H64r()] = value;
+                    this[this.tableCLASSIFY_SUP.DEC_FLAGColumn] = value;
                 }
             }
 
@@ -544,32 +544,32 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsFORM_LIST_GUIDNull() {
-                return this.IsNull(this.jqRwUf3Ce8.tOeBOjfrHX());
+                return this.IsNull(this.tableCLASSIFY_SUP.FORM_LIST_GUIDColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetFORM_LIST_GUIDNull() {
-                this[this.jqRwUf3Ce8.tOeBOjfrHX()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.FORM_LIST_GUIDColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsNOTICE_DATENull() {
-                return this.IsNull(this.jqRwUf3Ce8.O1nBz2mAQT());
+                return this.IsNull(this.tableCLASSIFY_SUP.NOTICE_DATEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetNOTICE_DATENull() {
-                this[this.jqRwUf3Ce8.O1nBz2mAQT()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.NOTICE_DATEColumn] = Convert.DBNull;
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool IsDECL_NAMENull() {
-                return this.IsNull(this.jqRwUf3Ce8.kk3wpBaFNa());
+                return this.IsNull(this.tableCLASSIFY_SUP.DECL_NAMEColumn);
             }
             
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetDECL_NAMENull() {
-                this[this.jqRwUf3Ce8.kk3wpBaFNa()] = Convert.DBNull;
+                this[this.tableCLASSIFY_SUP.DECL_NAMEColumn] = Convert.DBNull;
             }
             
             /// <summary>
@@ -580,7 +580,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.jqRwUf3Ce8.tOeBOjfrHX()]));
+                        return ((string)(this[this.tableCLASSIFY_SUP.FORM_LIST_GUIDColumn]));
                     }
                     catch (InvalidCastException e) {
                         // Raised when the form list identifier is DBNull; IsFORM_LIST_GUIDNull
@@ -590,7 +590,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set {
-                    this[this.jqRwUf3Ce8.tOeBOjfrHX()] = value;
+                    this[this.tableCLASSIFY_SUP.FORM_LIST_GUIDColumn] = value;
                 }
             }
 
@@ -601,7 +601,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.jqRwUf3Ce8.O1nBz2mAQT()]));
+                        return ((string)(this[this.tableCLASSIFY_SUP.NOTICE_DATEColumn]));
                     }
                     catch (InvalidCastException e) {
                         // A DBNull notice date reaches here through the failed cast; test
@@ -611,7 +611,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set {
-                    this[this.jqRwUf3Ce8.O1nBz2mAQT()] = value;
+                    this[this.tableCLASSIFY_SUP.NOTICE_DATEColumn] = value;
                 }
             }
 
@@ -623,7 +623,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.jqRwUf3Ce8.kk3wpBaFNa()]));
+                        return ((string)(this[this.tableCLASSIFY_SUP.DECL_NAMEColumn]));
                     }
                     catch (InvalidCastException e) {
                         // Raised only when the cast fails, which covers a null declarant name
@@ -633,7 +633,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 set {
-                    this[this.jqRwUf3Ce8.kk3wpBaFNa()] = value;
+                    this[this.tableCLASSIFY_SUP.DECL_NAMEColumn] = value;
                 }
             }
         }

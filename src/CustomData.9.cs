@@ -308,99 +308,99 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// through an internal property below, so code in this assembly can index rows by
             /// DataColumn instead of by name.
             /// </summary>
-            private global::System.Data.DataColumn columnDec_Id;
+            private global::System.Data.DataColumn columnID;
             
-            private global::System.Data.DataColumn columnCiqCode;
+            private global::System.Data.DataColumn columnSUP_ID;
             
-            private global::System.Data.DataColumn columnGoodsCName;
+            private global::System.Data.DataColumn columnPRE_SUP_ID;
             
-            private global::System.Data.DataColumn columnErLevelGname;
+            private global::System.Data.DataColumn columnENTRY_ID;
             
-            private global::System.Data.DataColumn columnYcharge;
+            private global::System.Data.DataColumn columnBRAND_CN;
             
-            private global::System.Data.DataColumn columnQcharge;
+            private global::System.Data.DataColumn columnBRAND_EN;
             
-            private global::System.Data.DataColumn columnMaterial;
+            private global::System.Data.DataColumn columnBUYER;
             
-            private global::System.Data.DataColumn columnFunctionUse;
+            private global::System.Data.DataColumn columnBUYER_CONTACT;
             
-            private global::System.Data.DataColumn columnAssemblyInstructions;
+            private global::System.Data.DataColumn columnBUYER_ADDR;
             
-            private global::System.Data.DataColumn columnComponentContent;
+            private global::System.Data.DataColumn columnBUYER_TEL;
             
-            private global::System.Data.DataColumn columnCommodityUse;
+            private global::System.Data.DataColumn columnSELLER;
             
-            private global::System.Data.DataColumn columnAssemblyInstructionsImg;
+            private global::System.Data.DataColumn columnSELLER_CONTACT;
             
-            private global::System.Data.DataColumn columnCngOriginGoodsName;
+            private global::System.Data.DataColumn columnSELLER_ADDR;
             
-            private global::System.Data.DataColumn columnCngOriginPrice;
+            private global::System.Data.DataColumn columnSELLER_TEL;
             
-            private global::System.Data.DataColumn columnCngOriginUnit;
+            private global::System.Data.DataColumn columnFACTORY;
             
-            private global::System.Data.DataColumn columnCngOriginUnit1;
+            private global::System.Data.DataColumn columnFACTORY_CONTACT;
             
-            private global::System.Data.DataColumn columnCngOriginUnit2;
+            private global::System.Data.DataColumn columnFACTORY_ADDR;
             
-            private global::System.Data.DataColumn columnCngOriginComponent;
+            private global::System.Data.DataColumn columnFACTORY_TEL;
             
-            private global::System.Data.DataColumn columnCngOriginModel;
+            private global::System.Data.DataColumn columnCONTR_DATE;
             
-            private global::System.Data.DataColumn columnGoodsCNameCheck;
+            private global::System.Data.DataColumn columnINVOICE_NO;
             
-            private global::System.Data.DataColumn columnCngCheckComponent;
+            private global::System.Data.DataColumn columnINVOICE_DATE;
             
-            private global::System.Data.DataColumn columnCngCheckModel;
+            private global::System.Data.DataColumn columnG_NAME_OTHER;
             
-            private global::System.Data.DataColumn columnOalteRnativeGoodsName;
+            private global::System.Data.DataColumn columnCODE_TS_OTHER;
             
-            private global::System.Data.DataColumn columnAlteRnativePrice;
+            private global::System.Data.DataColumn columnIS_CLASS_DECISION;
             
-            private global::System.Data.DataColumn columnAlteRnativeUnit;
+            private global::System.Data.DataColumn columnDECISION_NO;
             
-            private global::System.Data.DataColumn columnAlteRnativeUnit1;
+            private global::System.Data.DataColumn columnCODE_TS_DECISION;
             
-            private global::System.Data.DataColumn columnAlteRnativeUnit2;
+            private global::System.Data.DataColumn columnDECISION_CUS;
             
-            private global::System.Data.DataColumn columnAlteRnativeComponent;
+            private global::System.Data.DataColumn columnIS_SAMPLE_TEST;
             
-            private global::System.Data.DataColumn columnAlteRnativeModel;
+            private global::System.Data.DataColumn columnG_OPTIONS;
             
-            private global::System.Data.DataColumn columnQua;
+            private global::System.Data.DataColumn columnG_OPTIONS_NOTE;
             
-            private global::System.Data.DataColumn columnQuaGradeName;
+            private global::System.Data.DataColumn columnOTHER_NOTE;
             
-            private global::System.Data.DataColumn columnGoodsQua;
+            private global::System.Data.DataColumn columnIS_SECRET;
             
-            private global::System.Data.DataColumn columnInspectCharge;
+            private global::System.Data.DataColumn columnDECL_NO;
             
-            private global::System.Data.DataColumn columnCCQAuxmmPath;
+            private global::System.Data.DataColumn columnDECL_DATE;
             
-            private global::System.Data.DataColumn columnCCQAuxmmTitle;
+            private global::System.Data.DataColumn columnDECL_ADDR;
             
-            private global::System.Data.DataColumn columnCCQAuxmmMemo;
+            private global::System.Data.DataColumn columnAGENT_NAME;
             
-            private global::System.Data.DataColumn columnGoodsModelRelat1;
+            private global::System.Data.DataColumn columnAGENT_CODE;
             
-            private global::System.Data.DataColumn columnGoodsModelRelat2;
+            private global::System.Data.DataColumn columnDECL_POST;
             
-            private global::System.Data.DataColumn columnExtra1;
+            private global::System.Data.DataColumn columnDECL_TEL;
             
-            private global::System.Data.DataColumn columnExtra2;
+            private global::System.Data.DataColumn columnAGENT_TYPE;
             
-            private global::System.Data.DataColumn columnExtra3;
+            private global::System.Data.DataColumn columnFLAG;
             
-            private global::System.Data.DataColumn columnExtra4;
+            private global::System.Data.DataColumn columnSUP_OVER_DATE;
             
-            private global::System.Data.DataColumn columnExtra5;
+            private global::System.Data.DataColumn columnSUP_DEC_DATE;
             
-            private global::System.Data.DataColumn columnExtra6;
+            private global::System.Data.DataColumn columnDEC_FLAG;
             
-            private global::System.Data.DataColumn columnExtra7;
+            private global::System.Data.DataColumn columnFORM_LIST_GUID;
             
-            private global::System.Data.DataColumn columnExtra8;
+            private global::System.Data.DataColumn columnNOTICE_DATE;
             
-            private global::System.Data.DataColumn columnExtra9;
+            private global::System.Data.DataColumn columnDECL_NAME;
 
             /// <summary>
             /// One multicast delegate per event. Each stays null until the first handler is added.
@@ -412,341 +412,357 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private CLASSIFY_SUPRowChangeEventHandler CLASSIFY_SUPRowDeletingHandler;
             
             private CLASSIFY_SUPRowChangeEventHandler CLASSIFY_SUPRowDeletedHandler;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CLASSIFY_SUPDataTable() {
+                this.TableName = "CLASSIFY_SUP";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CLASSIFY_SUPDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
 
-            /// <summary>
-            /// The property name drops the underscore used in the field name. Callers use
-            /// DecIdColumn.
-            /// </summary>
-            internal global::System.Data.DataColumn DecIdColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn IDColumn {
                 get {
-                    return this.columnDec_Id;
+                    return this.columnID;
                 }
             }
             
-            internal global::System.Data.DataColumn CiqCodeColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SUP_IDColumn {
                 get {
-                    return this.columnCiqCode;
+                    return this.columnSUP_ID;
                 }
             }
             
-            internal global::System.Data.DataColumn GoodsCNameColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn PRE_SUP_IDColumn {
                 get {
-                    return this.columnGoodsCName;
+                    return this.columnPRE_SUP_ID;
                 }
             }
             
-            internal global::System.Data.DataColumn ErLevelGnameColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ENTRY_IDColumn {
                 get {
-                    return this.columnErLevelGname;
+                    return this.columnENTRY_ID;
                 }
             }
             
-            internal global::System.Data.DataColumn YchargeColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn BRAND_CNColumn {
                 get {
-                    return this.columnYcharge;
+                    return this.columnBRAND_CN;
                 }
             }
             
-            internal global::System.Data.DataColumn QchargeColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn BRAND_ENColumn {
                 get {
-                    return this.columnQcharge;
+                    return this.columnBRAND_EN;
                 }
             }
             
-            internal global::System.Data.DataColumn MaterialColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn BUYERColumn {
                 get {
-                    return this.columnMaterial;
+                    return this.columnBUYER;
                 }
             }
             
-            internal global::System.Data.DataColumn FunctionUseColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn BUYER_CONTACTColumn {
                 get {
-                    return this.columnFunctionUse;
+                    return this.columnBUYER_CONTACT;
                 }
             }
             
-            internal global::System.Data.DataColumn AssemblyInstructionsColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn BUYER_ADDRColumn {
                 get {
-                    return this.columnAssemblyInstructions;
+                    return this.columnBUYER_ADDR;
                 }
             }
             
-            internal global::System.Data.DataColumn ComponentContentColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn BUYER_TELColumn {
                 get {
-                    return this.columnComponentContent;
+                    return this.columnBUYER_TEL;
                 }
             }
             
-            internal global::System.Data.DataColumn CommodityUseColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SELLERColumn {
                 get {
-                    return this.columnCommodityUse;
+                    return this.columnSELLER;
                 }
             }
             
-            internal global::System.Data.DataColumn AssemblyInstructionsImgColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SELLER_CONTACTColumn {
                 get {
-                    return this.columnAssemblyInstructionsImg;
+                    return this.columnSELLER_CONTACT;
                 }
             }
             
-            internal global::System.Data.DataColumn CngOriginGoodsNameColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SELLER_ADDRColumn {
                 get {
-                    return this.columnCngOriginGoodsName;
+                    return this.columnSELLER_ADDR;
                 }
             }
             
-            internal global::System.Data.DataColumn CngOriginPriceColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SELLER_TELColumn {
                 get {
-                    return this.columnCngOriginPrice;
+                    return this.columnSELLER_TEL;
                 }
             }
             
-            internal global::System.Data.DataColumn CngOriginUnitColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FACTORYColumn {
                 get {
-                    return this.columnCngOriginUnit;
+                    return this.columnFACTORY;
                 }
             }
             
-            internal global::System.Data.DataColumn CngOriginUnit1Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FACTORY_CONTACTColumn {
                 get {
-                    return this.columnCngOriginUnit1;
+                    return this.columnFACTORY_CONTACT;
                 }
             }
             
-            internal global::System.Data.DataColumn CngOriginUnit2Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FACTORY_ADDRColumn {
                 get {
-                    return this.columnCngOriginUnit2;
+                    return this.columnFACTORY_ADDR;
                 }
             }
             
-            internal global::System.Data.DataColumn CngOriginComponentColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FACTORY_TELColumn {
                 get {
-                    return this.columnCngOriginComponent;
+                    return this.columnFACTORY_TEL;
                 }
             }
             
-            internal global::System.Data.DataColumn CngOriginModelColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn CONTR_DATEColumn {
                 get {
-                    return this.columnCngOriginModel;
+                    return this.columnCONTR_DATE;
                 }
             }
             
-            internal global::System.Data.DataColumn GoodsCNameCheckColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn INVOICE_NOColumn {
                 get {
-                    return this.columnGoodsCNameCheck;
+                    return this.columnINVOICE_NO;
                 }
             }
             
-            internal global::System.Data.DataColumn CngCheckComponentColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn INVOICE_DATEColumn {
                 get {
-                    return this.columnCngCheckComponent;
+                    return this.columnINVOICE_DATE;
                 }
             }
             
-            internal global::System.Data.DataColumn CngCheckModelColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn G_NAME_OTHERColumn {
                 get {
-                    return this.columnCngCheckModel;
+                    return this.columnG_NAME_OTHER;
                 }
             }
             
-            /// <summary>
-            /// This property returns columnOalteRnativeGoodsName. Keep the property name and field
-            /// name paired as they stand when renaming either.
-            /// </summary>
-            internal global::System.Data.DataColumn AlteRnativeGoodsNameColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn CODE_TS_OTHERColumn {
                 get {
-                    return this.columnOalteRnativeGoodsName;
+                    return this.columnCODE_TS_OTHER;
                 }
             }
             
-            internal global::System.Data.DataColumn AlteRnativePriceColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn IS_CLASS_DECISIONColumn {
                 get {
-                    return this.columnAlteRnativePrice;
+                    return this.columnIS_CLASS_DECISION;
                 }
             }
             
-            internal global::System.Data.DataColumn AlteRnativeUnitColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECISION_NOColumn {
                 get {
-                    return this.columnAlteRnativeUnit;
+                    return this.columnDECISION_NO;
                 }
             }
             
-            internal global::System.Data.DataColumn AlteRnativeUnit1Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn CODE_TS_DECISIONColumn {
                 get {
-                    return this.columnAlteRnativeUnit1;
+                    return this.columnCODE_TS_DECISION;
                 }
             }
             
-            internal global::System.Data.DataColumn AlteRnativeUnit2Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECISION_CUSColumn {
                 get {
-                    return this.columnAlteRnativeUnit2;
+                    return this.columnDECISION_CUS;
                 }
             }
             
-            internal global::System.Data.DataColumn AlteRnativeComponentColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn IS_SAMPLE_TESTColumn {
                 get {
-                    return this.columnAlteRnativeComponent;
+                    return this.columnIS_SAMPLE_TEST;
                 }
             }
             
-            internal global::System.Data.DataColumn AlteRnativeModelColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn G_OPTIONSColumn {
                 get {
-                    return this.columnAlteRnativeModel;
+                    return this.columnG_OPTIONS;
                 }
             }
             
-            internal global::System.Data.DataColumn QuaColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn G_OPTIONS_NOTEColumn {
                 get {
-                    return this.columnQua;
+                    return this.columnG_OPTIONS_NOTE;
                 }
             }
             
-            internal global::System.Data.DataColumn QuaGradeNameColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OTHER_NOTEColumn {
                 get {
-                    return this.columnQuaGradeName;
+                    return this.columnOTHER_NOTE;
                 }
             }
             
-            internal global::System.Data.DataColumn GoodsQuaColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn IS_SECRETColumn {
                 get {
-                    return this.columnGoodsQua;
+                    return this.columnIS_SECRET;
                 }
             }
             
-            internal global::System.Data.DataColumn InspectChargeColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_NOColumn {
                 get {
-                    return this.columnInspectCharge;
+                    return this.columnDECL_NO;
                 }
             }
             
-            internal global::System.Data.DataColumn CCQAuxmmPathColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_DATEColumn {
                 get {
-                    return this.columnCCQAuxmmPath;
+                    return this.columnDECL_DATE;
                 }
             }
             
-            internal global::System.Data.DataColumn CCQAuxmmTitleColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_ADDRColumn {
                 get {
-                    return this.columnCCQAuxmmTitle;
+                    return this.columnDECL_ADDR;
                 }
             }
             
-            internal global::System.Data.DataColumn CCQAuxmmMemoColumn {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn AGENT_NAMEColumn {
                 get {
-                    return this.columnCCQAuxmmMemo;
+                    return this.columnAGENT_NAME;
                 }
             }
             
-            internal global::System.Data.DataColumn GoodsModelRelat1Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn AGENT_CODEColumn {
                 get {
-                    return this.columnGoodsModelRelat1;
+                    return this.columnAGENT_CODE;
                 }
             }
             
-            internal global::System.Data.DataColumn GoodsModelRelat2Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_POSTColumn {
                 get {
-                    return this.columnGoodsModelRelat2;
+                    return this.columnDECL_POST;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra1Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_TELColumn {
                 get {
-                    return this.columnExtra1;
+                    return this.columnDECL_TEL;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra2Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn AGENT_TYPEColumn {
                 get {
-                    return this.columnExtra2;
+                    return this.columnAGENT_TYPE;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra3Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FLAGColumn {
                 get {
-                    return this.columnExtra3;
+                    return this.columnFLAG;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra4Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SUP_OVER_DATEColumn {
                 get {
-                    return this.columnExtra4;
+                    return this.columnSUP_OVER_DATE;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra5Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SUP_DEC_DATEColumn {
                 get {
-                    return this.columnExtra5;
+                    return this.columnSUP_DEC_DATE;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra6Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DEC_FLAGColumn {
                 get {
-                    return this.columnExtra6;
+                    return this.columnDEC_FLAG;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra7Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FORM_LIST_GUIDColumn {
                 get {
-                    return this.columnExtra7;
+                    return this.columnFORM_LIST_GUID;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra8Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn NOTICE_DATEColumn {
                 get {
-                    return this.columnExtra8;
+                    return this.columnNOTICE_DATE;
                 }
             }
             
-            internal global::System.Data.DataColumn Extra9Column {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_NAMEColumn {
                 get {
-                    return this.columnExtra9;
+                    return this.columnDECL_NAME;
                 }
             }
 
