@@ -11,6 +11,739 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class PRICE_SUPDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnSUP_ID;
+            private global::System.Data.DataColumn columnPRE_SUP_ID;
+            private global::System.Data.DataColumn columnENTRY_ID;
+            private global::System.Data.DataColumn columnBRAND_CN;
+            private global::System.Data.DataColumn columnBRAND_EN;
+            private global::System.Data.DataColumn columnBUYER;
+            private global::System.Data.DataColumn columnBUYER_CONTACT;
+            private global::System.Data.DataColumn columnBUYER_ADDR;
+            private global::System.Data.DataColumn columnBUYER_TEL;
+            private global::System.Data.DataColumn columnSELLER;
+            private global::System.Data.DataColumn columnSELLER_CONTACT;
+            private global::System.Data.DataColumn columnSELLER_ADDR;
+            private global::System.Data.DataColumn columnSELLER_TEL;
+            private global::System.Data.DataColumn columnFACTORY;
+            private global::System.Data.DataColumn columnFACTORY_CONTACT;
+            private global::System.Data.DataColumn columnFACTORY_ADDR;
+            private global::System.Data.DataColumn columnFACTORY_TEL;
+            private global::System.Data.DataColumn columnCONTR_DATE;
+            private global::System.Data.DataColumn columnINVOICE_NO;
+            private global::System.Data.DataColumn columnINVOICE_DATE;
+            private global::System.Data.DataColumn columnI_BAB_REL;
+            private global::System.Data.DataColumn columnI_PRICE_EFFECT;
+            private global::System.Data.DataColumn columnI_PRICE_CLOSE;
+            private global::System.Data.DataColumn columnI_OTHER_LIMITED;
+            private global::System.Data.DataColumn columnI_OTHER_EFFECT;
+            private global::System.Data.DataColumn columnI_NOTE_1;
+            private global::System.Data.DataColumn columnI_IS_USEFEE;
+            private global::System.Data.DataColumn columnI_IS_PROFIT;
+            private global::System.Data.DataColumn columnI_NOTE_2;
+            private global::System.Data.DataColumn columnCURR;
+            private global::System.Data.DataColumn columnINVOICE_PRICE;
+            private global::System.Data.DataColumn columnINVOICE_AMOUNT;
+            private global::System.Data.DataColumn columnINVOICE_NOTE;
+            private global::System.Data.DataColumn columnGOODS_PRICE;
+            private global::System.Data.DataColumn columnGOODS_AMOUNT;
+            private global::System.Data.DataColumn columnGOODS_NOTE;
+            private global::System.Data.DataColumn columnI_COMMISSION_PRICE;
+            private global::System.Data.DataColumn columnI_COMMISSION_AMOUNT;
+            private global::System.Data.DataColumn columnI_COMMISSION_NOTE;
+            private global::System.Data.DataColumn columnI_CONTAINER_PRICE;
+            private global::System.Data.DataColumn columnI_CONTAINER_AMOUNT;
+            private global::System.Data.DataColumn columnI_CONTAINER_NOTE;
+            private global::System.Data.DataColumn columnI_PACK_PRICE;
+            private global::System.Data.DataColumn columnI_PACK_AMOUNT;
+            private global::System.Data.DataColumn columnI_PACK_NOTE;
+            private global::System.Data.DataColumn columnI_PART_PRICE;
+            private global::System.Data.DataColumn columnI_PART_AMOUNT;
+            private global::System.Data.DataColumn columnI_PART_NOTE;
+            private global::System.Data.DataColumn columnI_TOOL_PRICE;
+            private global::System.Data.DataColumn columnI_TOOL_AMOUNT;
+            private global::System.Data.DataColumn columnI_TOOL_NOTE;
+            private global::System.Data.DataColumn columnI_LOSS_PRICE;
+            private global::System.Data.DataColumn columnI_LOSS_AMOUNT;
+            private global::System.Data.DataColumn columnI_LOSS_NOTE;
+            private global::System.Data.DataColumn columnI_DESIGN_PRICE;
+            private global::System.Data.DataColumn columnI_DESIGN_AMOUNT;
+            private global::System.Data.DataColumn columnI_DESIGN_NOTE;
+            private global::System.Data.DataColumn columnI_USEFEE_PRICE;
+            private global::System.Data.DataColumn columnI_USEFEE_AMOUNT;
+            private global::System.Data.DataColumn columnI_USEFEE_NOTE;
+            private global::System.Data.DataColumn columnI_PROFIT_PRICE;
+            private global::System.Data.DataColumn columnI_PROFIT_AMOUNT;
+            private global::System.Data.DataColumn columnI_PROFIT_NOTE;
+            private global::System.Data.DataColumn columnI_FEE_PRICE;
+            private global::System.Data.DataColumn columnI_FEE_AMOUNT;
+            private global::System.Data.DataColumn columnI_FEE_NOTE;
+            private global::System.Data.DataColumn columnI_OTHER_PRICE;
+            private global::System.Data.DataColumn columnI_OTHER_AMOUNT;
+            private global::System.Data.DataColumn columnI_OTHER_NOTE;
+            private global::System.Data.DataColumn columnI_INSUR_PRICE;
+            private global::System.Data.DataColumn columnI_INSUR_AMOUNT;
+            private global::System.Data.DataColumn columnI_INSUR_NOTE;
+            private global::System.Data.DataColumn columnE_IS_DUTY_DEL;
+            private global::System.Data.DataColumn columnOTHER_NOTE;
+            private global::System.Data.DataColumn columnIS_SECRET;
+            private global::System.Data.DataColumn columnDECL_NO;
+            private global::System.Data.DataColumn columnDECL_DATE;
+            private global::System.Data.DataColumn columnDECL_ADDR;
+            private global::System.Data.DataColumn columnAGENT_NAME;
+            private global::System.Data.DataColumn columnAGENT_CODE;
+            private global::System.Data.DataColumn columnDECL_POST;
+            private global::System.Data.DataColumn columnDECL_TEL;
+            private global::System.Data.DataColumn columnNOTE;
+            private global::System.Data.DataColumn columnAGENT_TYPE;
+            private global::System.Data.DataColumn columnFLAG;
+            private global::System.Data.DataColumn columnSUP_OVER_DATE;
+            private global::System.Data.DataColumn columnSUP_DEC_DATE;
+            private global::System.Data.DataColumn columnDEC_FLAG;
+            private global::System.Data.DataColumn columnFORM_LIST_GUID;
+            private global::System.Data.DataColumn columnNOTICE_DATE;
+            private global::System.Data.DataColumn columnDECL_NAME;
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public PRICE_SUPDataTable() {
+                this.TableName = "PRICE_SUP";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal PRICE_SUPDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            internal global::System.Data.DataColumn IDColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SUP_IDColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnSUP_ID;
+                }
+            }
+            
+            internal global::System.Data.DataColumn PRE_SUP_IDColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnPRE_SUP_ID;
+                }
+            }
+            
+            internal global::System.Data.DataColumn ENTRY_IDColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnENTRY_ID;
+                }
+            }
+            
+            internal global::System.Data.DataColumn BRAND_CNColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnBRAND_CN;
+                }
+            }
+            
+            internal global::System.Data.DataColumn BRAND_ENColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnBRAND_EN;
+                }
+            }
+            
+            internal global::System.Data.DataColumn BUYERColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnBUYER;
+                }
+            }
+            
+            internal global::System.Data.DataColumn BUYER_CONTACTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnBUYER_CONTACT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn BUYER_ADDRColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnBUYER_ADDR;
+                }
+            }
+            
+            internal global::System.Data.DataColumn BUYER_TELColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnBUYER_TEL;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SELLERColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnSELLER;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SELLER_CONTACTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnSELLER_CONTACT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SELLER_ADDRColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnSELLER_ADDR;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SELLER_TELColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnSELLER_TEL;
+                }
+            }
+            
+            internal global::System.Data.DataColumn FACTORYColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnFACTORY;
+                }
+            }
+            
+            internal global::System.Data.DataColumn FACTORY_CONTACTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnFACTORY_CONTACT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn FACTORY_ADDRColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnFACTORY_ADDR;
+                }
+            }
+            
+            internal global::System.Data.DataColumn FACTORY_TELColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnFACTORY_TEL;
+                }
+            }
+            
+            internal global::System.Data.DataColumn CONTR_DATEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnCONTR_DATE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn INVOICE_NOColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnINVOICE_NO;
+                }
+            }
+            
+            internal global::System.Data.DataColumn INVOICE_DATEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnINVOICE_DATE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_BAB_RELColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_BAB_REL;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PRICE_EFFECTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PRICE_EFFECT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PRICE_CLOSEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PRICE_CLOSE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_OTHER_LIMITEDColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_OTHER_LIMITED;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_OTHER_EFFECTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_OTHER_EFFECT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_NOTE_1Column {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_NOTE_1;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_IS_USEFEEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_IS_USEFEE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_IS_PROFITColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_IS_PROFIT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_NOTE_2Column {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_NOTE_2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn CURRColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnCURR;
+                }
+            }
+            
+            internal global::System.Data.DataColumn INVOICE_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnINVOICE_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn INVOICE_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnINVOICE_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn INVOICE_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnINVOICE_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn GOODS_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnGOODS_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn GOODS_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnGOODS_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn GOODS_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnGOODS_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_COMMISSION_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_COMMISSION_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_COMMISSION_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_COMMISSION_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_COMMISSION_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_COMMISSION_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_CONTAINER_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_CONTAINER_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_CONTAINER_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_CONTAINER_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_CONTAINER_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_CONTAINER_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PACK_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PACK_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PACK_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PACK_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PACK_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PACK_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PART_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PART_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PART_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PART_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PART_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PART_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_TOOL_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_TOOL_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_TOOL_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_TOOL_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_TOOL_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_TOOL_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_LOSS_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_LOSS_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_LOSS_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_LOSS_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_LOSS_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_LOSS_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_DESIGN_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_DESIGN_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_DESIGN_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_DESIGN_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_DESIGN_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_DESIGN_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_USEFEE_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_USEFEE_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_USEFEE_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_USEFEE_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_USEFEE_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_USEFEE_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PROFIT_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PROFIT_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PROFIT_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PROFIT_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_PROFIT_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_PROFIT_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_FEE_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_FEE_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_FEE_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_FEE_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_FEE_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_FEE_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_OTHER_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_OTHER_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_OTHER_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_OTHER_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_OTHER_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_OTHER_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_INSUR_PRICEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_INSUR_PRICE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_INSUR_AMOUNTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_INSUR_AMOUNT;
+                }
+            }
+            
+            internal global::System.Data.DataColumn I_INSUR_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnI_INSUR_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn E_IS_DUTY_DELColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnE_IS_DUTY_DEL;
+                }
+            }
+            
+            internal global::System.Data.DataColumn OTHER_NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnOTHER_NOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IS_SECRETColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnIS_SECRET;
+                }
+            }
+            
+            internal global::System.Data.DataColumn DECL_NOColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnDECL_NO;
+                }
+            }
+            
+            internal global::System.Data.DataColumn DECL_DATEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnDECL_DATE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn DECL_ADDRColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnDECL_ADDR;
+                }
+            }
+            
+            internal global::System.Data.DataColumn AGENT_NAMEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnAGENT_NAME;
+                }
+            }
+            
+            internal global::System.Data.DataColumn AGENT_CODEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnAGENT_CODE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn DECL_POSTColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnDECL_POST;
+                }
+            }
+            
+            internal global::System.Data.DataColumn DECL_TELColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnDECL_TEL;
+                }
+            }
+            
+            internal global::System.Data.DataColumn NOTEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnNOTE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn AGENT_TYPEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnAGENT_TYPE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn FLAGColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnFLAG;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SUP_OVER_DATEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnSUP_OVER_DATE;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SUP_DEC_DATEColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.columnSUP_DEC_DATE;
+                }
+            }
+            
             internal global::System.Data.DataColumn DEC_FLAGColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {

@@ -20,213 +20,212 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass()
             {
-                // EBELN is the only int column and serves as the row key. Every other column is a
+                // ID is the only int column and serves as the row key. Every other column is a
                 // string, so prices, quantities and flags are stored as text, and no numeric check
                 // applies when a value is assigned.
-                this.columnEBELN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46868), typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEBELN);
+                this.columnID = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44418), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
                 // String columns get no default value and allow null. A new row therefore holds
                 // DBNull in each of them until a value is set.
-                this.columnEBELP = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46876), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEBELP);
-                this.columnKSCHL = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46892), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKSCHL);
-                this.columnKBETR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46916), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKBETR);
-                this.columnKPEIN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46936), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKPEIN);
-                this.columnKMEIN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46956), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKMEIN);
-                this.columnWAERS = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46976), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWAERS);
-                this.columnBSTYP = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46990), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBSTYP);
-                this.columnWRKTY = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47020), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnWRKTY);
-                this.columnBVALU = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47044), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBVALU);
-                this.columnFRBLG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47066), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFRBLG);
-                this.columnFAPLG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47082), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFAPLG);
-                this.columnBVLPLG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47114), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBVLPLG);
-                this.columnYFRBLG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47140), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYFRBLG);
-                this.columnYFAPLG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47164), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYFAPLG);
-                this.columnYBVLPLG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47182), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnYBVLPLG);
-                this.columnFRDAY = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47216), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFRDAY);
-                this.columnTODAY = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47244), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTODAY);
-                this.columnDOPCB = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47270), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDOPCB);
-                this.columnKBRTA = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47294), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKBRTA);
-                this.columnFKIME = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47318), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFKIME);
-                this.columnTAXIM = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47346), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTAXIM);
-                this.columnCHARG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47368), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCHARG);
-                this.columnPRSDR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47400), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPRSDR);
-                this.columnMVGR1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47430), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMVGR1);
-                this.columnMVGR2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47464), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMVGR2);
-                this.columnORIGIN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47496), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnORIGIN);
-                this.columnINSMK = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47516), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINSMK);
-                this.columnSTIPID = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47542), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSTIPID);
-                this.columnSTUNIT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47568), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSTUNIT);
-                this.columnATWRT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47588), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATWRT);
-                this.columnATFLV = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47600), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATFLV);
-                this.columnPOAMT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47630), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPOAMT);
-                this.columnABSAM = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47662), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnABSAM);
-                this.columnSTKPR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47690), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSTKPR);
-                this.columnMGZER = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47716), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMGZER);
-                this.columnKAWRT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47744), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKAWRT);
-                this.columnKSTEU = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47768), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKSTEU);
-                this.columnPRZUA = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47808), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPRZUA);
-                this.columnPALIN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47850), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPALIN);
-                this.columnATWRT1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47888), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATWRT1);
-                this.columnATFLV1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47926), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATFLV1);
-                this.columnATWRT2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(47966), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATWRT2);
-                this.columnATFLV2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48002), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATFLV2);
-                this.columnATWRT3 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48030), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATWRT3);
-                this.columnATFLV3 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48060), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATFLV3);
-                this.columnATWRT4 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48086), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATWRT4);
-                this.columnATFLV4 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48114), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATFLV4);
-                this.columnATWRT5 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48144), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATWRT5);
-                this.columnATFLV5 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48170), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATFLV5);
-                this.columnATWRT6 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48198), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATWRT6);
-                this.columnATFLV6 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48228), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnATFLV6);
-                this.columnKNTYP = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48254), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKNTYP);
-                this.columnKRATZ = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48282), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKRATZ);
-                this.columnKSTAT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48312), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKSTAT);
-                this.columnLICHA = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48338), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLICHA);
-                this.columnLIFNR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48370), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLIFNR);
-                this.columnKZAEHR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48404), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZAEHR);
-                this.columnKZBZG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48434), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZBZG);
-                this.columnKZBZW = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48466), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZBZW);
-                this.columnKZDIF = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48500), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZDIF);
-                this.columnKZFAE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48530), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZFAE);
-                this.columnKZFUS = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48562), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZFUS);
-                this.columnKZGTI = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48596), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZGTI);
-                this.columnKZIND = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48626), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZIND);
-                this.columnKZKFG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48652), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZKFG);
-                this.columnKZMEK = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48680), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZMEK);
-                this.columnKZMIN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48704), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZMIN);
-                this.columnKZNEG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48734), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZNEG);
-                this.columnKZRC = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48766), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZRC);
-                this.columnKZRS = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48794), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZRS);
-                this.columnKZSCH = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48824), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZSCH);
-                this.columnKZSP1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48856), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZSP1);
-                this.columnKZSP2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48884), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZSP2);
-                this.columnKZSPA = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48914), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZSPA);
-                this.columnKZWRF = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48938), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZWRF);
-                this.columnKZWRS = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48960), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZWRS);
-                this.columnKZZUS = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(48978), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKZZUS);
-                this.columnKONWA = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49000), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKONWA);
-                this.columnZAEHK = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49022), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZAEHK);
-                this.columnZUTYP = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49046), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnZUTYP);
-                this.columnREGIO = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49070), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnREGIO);
-                this.columnSAKNR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49092), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSAKNR);
-                this.columnMWSK1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49112), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMWSK1);
-                this.columnMANDT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49124), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMANDT);
-                this.columnKAPPL = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49148), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKAPPL);
-                this.columnSTUKZ = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49160), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSTUKZ);
-                this.columnKOAID = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49190), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKOAID);
-                this.columnKVSL1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49218), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKVSL1);
-                this.columnKFREI = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49238), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnKFREI);
-                this.columnMWART = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49270), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnMWART);
+                this.columnSUP_ID = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44426), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSUP_ID);
+                this.columnPRE_SUP_ID = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44442), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPRE_SUP_ID);
+                this.columnENTRY_ID = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44466), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENTRY_ID);
+                this.columnBRAND_CN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44486), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBRAND_CN);
+                this.columnBRAND_EN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44506), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBRAND_EN);
+                this.columnBUYER = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44526), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBUYER);
+                this.columnBUYER_CONTACT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44540), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBUYER_CONTACT);
+                this.columnBUYER_ADDR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44570), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBUYER_ADDR);
+                this.columnBUYER_TEL = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44594), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBUYER_TEL);
+                this.columnSELLER = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44616), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSELLER);
+                this.columnSELLER_CONTACT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44632), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSELLER_CONTACT);
+                this.columnSELLER_ADDR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44664), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSELLER_ADDR);
+                this.columnSELLER_TEL = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44690), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSELLER_TEL);
+                this.columnFACTORY = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44714), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFACTORY);
+                this.columnFACTORY_CONTACT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44732), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFACTORY_CONTACT);
+                this.columnFACTORY_ADDR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44766), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFACTORY_ADDR);
+                this.columnFACTORY_TEL = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44794), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFACTORY_TEL);
+                this.columnCONTR_DATE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44820), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTR_DATE);
+                this.columnINVOICE_NO = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44844), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVOICE_NO);
+                this.columnINVOICE_DATE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44868), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVOICE_DATE);
+                this.columnI_BAB_REL = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44896), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_BAB_REL);
+                this.columnI_PRICE_EFFECT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44918), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PRICE_EFFECT);
+                this.columnI_PRICE_CLOSE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44950), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PRICE_CLOSE);
+                this.columnI_OTHER_LIMITED = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(44980), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_OTHER_LIMITED);
+                this.columnI_OTHER_EFFECT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45014), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_OTHER_EFFECT);
+                this.columnI_NOTE_1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45046), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_NOTE_1);
+                this.columnI_IS_USEFEE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45066), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_IS_USEFEE);
+                this.columnI_IS_PROFIT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45092), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_IS_PROFIT);
+                this.columnI_NOTE_2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45118), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_NOTE_2);
+                this.columnCURR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45138), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURR);
+                this.columnINVOICE_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45150), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVOICE_PRICE);
+                this.columnINVOICE_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45180), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVOICE_AMOUNT);
+                this.columnINVOICE_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45212), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVOICE_NOTE);
+                this.columnGOODS_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45240), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_PRICE);
+                this.columnGOODS_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45266), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_AMOUNT);
+                this.columnGOODS_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45294), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGOODS_NOTE);
+                this.columnI_COMMISSION_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45318), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_COMMISSION_PRICE);
+                this.columnI_COMMISSION_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45358), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_COMMISSION_AMOUNT);
+                this.columnI_COMMISSION_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45400), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_COMMISSION_NOTE);
+                this.columnI_CONTAINER_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45438), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_CONTAINER_PRICE);
+                this.columnI_CONTAINER_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45476), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_CONTAINER_AMOUNT);
+                this.columnI_CONTAINER_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45516), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_CONTAINER_NOTE);
+                this.columnI_PACK_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45552), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PACK_PRICE);
+                this.columnI_PACK_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45580), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PACK_AMOUNT);
+                this.columnI_PACK_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45610), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PACK_NOTE);
+                this.columnI_PART_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45636), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PART_PRICE);
+                this.columnI_PART_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45664), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PART_AMOUNT);
+                this.columnI_PART_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45694), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PART_NOTE);
+                this.columnI_TOOL_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45720), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_TOOL_PRICE);
+                this.columnI_TOOL_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45748), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_TOOL_AMOUNT);
+                this.columnI_TOOL_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45778), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_TOOL_NOTE);
+                this.columnI_LOSS_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45804), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_LOSS_PRICE);
+                this.columnI_LOSS_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45832), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_LOSS_AMOUNT);
+                this.columnI_LOSS_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45862), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_LOSS_NOTE);
+                this.columnI_DESIGN_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45888), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_DESIGN_PRICE);
+                this.columnI_DESIGN_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45920), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_DESIGN_AMOUNT);
+                this.columnI_DESIGN_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45954), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_DESIGN_NOTE);
+                this.columnI_USEFEE_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(45984), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_USEFEE_PRICE);
+                this.columnI_USEFEE_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46016), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_USEFEE_AMOUNT);
+                this.columnI_USEFEE_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46050), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_USEFEE_NOTE);
+                this.columnI_PROFIT_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46080), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PROFIT_PRICE);
+                this.columnI_PROFIT_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46112), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PROFIT_AMOUNT);
+                this.columnI_PROFIT_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46146), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_PROFIT_NOTE);
+                this.columnI_FEE_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46176), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_FEE_PRICE);
+                this.columnI_FEE_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46202), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_FEE_AMOUNT);
+                this.columnI_FEE_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46230), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_FEE_NOTE);
+                this.columnI_OTHER_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46254), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_OTHER_PRICE);
+                this.columnI_OTHER_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46284), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_OTHER_AMOUNT);
+                this.columnI_OTHER_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46316), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_OTHER_NOTE);
+                this.columnI_INSUR_PRICE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46344), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_INSUR_PRICE);
+                this.columnI_INSUR_AMOUNT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46374), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_INSUR_AMOUNT);
+                this.columnI_INSUR_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46406), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_INSUR_NOTE);
+                this.columnE_IS_DUTY_DEL = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46434), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE_IS_DUTY_DEL);
+                this.columnOTHER_NOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46464), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTHER_NOTE);
+                this.columnIS_SECRET = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46488), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIS_SECRET);
+                this.columnDECL_NO = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46510), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_NO);
+                this.columnDECL_DATE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46528), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_DATE);
+                this.columnDECL_ADDR = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46550), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_ADDR);
+                this.columnAGENT_NAME = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46572), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAGENT_NAME);
+                this.columnAGENT_CODE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46596), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAGENT_CODE);
+                this.columnDECL_POST = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46620), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_POST);
+                this.columnDECL_TEL = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46642), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_TEL);
+                this.columnNOTE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46662), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTE);
+                this.columnAGENT_TYPE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46674), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAGENT_TYPE);
+                this.columnFLAG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46698), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFLAG);
+                this.columnSUP_OVER_DATE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46710), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSUP_OVER_DATE);
+                this.columnSUP_DEC_DATE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46740), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSUP_DEC_DATE);
+                this.columnDEC_FLAG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46768), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDEC_FLAG);
+                this.columnFORM_LIST_GUID = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46788), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORM_LIST_GUID);
+                this.columnNOTICE_DATE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46820), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTICE_DATE);
                 // Last column added. Its ordinal is the column count minus one. Any column added
                 // after it takes the next ordinal and leaves the earlier ones unchanged.
-                this.columnCSn1s = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49296), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCSn1s);
-                // Passing true makes this constraint the table's primary key, so EBELN is what
-                // Rows.Find looks up. Adding a row whose EBELN matches an existing row throws a
+                this.columnDECL_NAME = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(46846), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_NAME);
+                // Passing true makes this constraint the table's primary key, so ID is what
+                // Rows.Find looks up. Adding a row whose ID matches an existing row throws a
                 // ConstraintException.
-                global::System.Data.UniqueConstraint uniqueConstraint = new global::System.Data.UniqueConstraint(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49318), new global::System.Data.DataColumn[] {this.columnEBELN}, true);
+                global::System.Data.UniqueConstraint uniqueConstraint = new global::System.Data.UniqueConstraint(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(49318), new global::System.Data.DataColumn[] {this.columnID}, true);
                 this.Constraints.Add(uniqueConstraint);
                 // The auto-increment seed and step are left at the ADO.NET defaults of 0 and 1.
-                // The first new row gets 0, the next 1, and so on. A value assigned by hand does
-                // not reset the counter. If a later generated value matches an existing key, the
-                // add fails on the unique constraint.
-                this.columnEBELN.AutoIncrement = true;
-                // A key cannot be null. A row whose EBELN is set to DBNull is rejected when it is
+                // The first new row gets 0, the next 1, and so on. A value assigned by hand that
+                // lies above the counter moves the counter past it.
+                this.columnID.AutoIncrement = true;
+                // A key cannot be null. A row whose ID is set to DBNull is rejected when it is
                 // added or ended.
-                this.columnEBELN.AllowDBNull = false;
-                // This matches the constraint above. Setting Unique to false here would remove
-                // that constraint and with it the primary key.
-                this.columnEBELN.Unique = true;
+                this.columnID.AllowDBNull = false;
+                // This matches the constraint above. Setting Unique to false later throws, because
+                // that constraint is the primary key.
+                this.columnID.Unique = true;
             }
             /// <summary>
             /// NoInlining keeps each of these members as a separate frame at run time. It has no
@@ -291,7 +290,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void RemovePRICE_SUPRow(PRICE_SUPRow row) {
-                // After removal the row is detached and its EBELN is freed from the unique index.
+                // After removal the row is detached and its ID is freed from the unique index.
                 // The auto-increment counter does not reuse that number.
                 this.Rows.Remove(row);
             }

@@ -13,7 +13,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// value in an open edit counts.
             /// </summary>
             public bool IsI_PART_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_PART_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_PART_PRICEColumn);
             }
             /// <summary>
             /// Stores DBNull, not a CLR null, because DataRow marks a missing value only with
@@ -21,15 +21,15 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// works only on nullable columns.
             /// </summary>
             public void SetI_PART_PRICENull() {
-                this[this.G8aVM24wTk.I_PART_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_PART_PRICEColumn] = global::System.Convert.DBNull;
             }
             /// <summary>
             /// Every Is/Set pair below follows the same pattern. Each reaches its column through
-            /// G8aVM24wTk, so they all depend on that reference being set up before the row is
+            /// tablePRICE_SUP, so they all depend on that reference being set up before the row is
             /// used.
             /// </summary>
             public bool IsI_PART_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_PART_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_PART_AMOUNTColumn);
             }
             /// <summary>
             /// Changing a value through the indexer raises the table's RowChanging and RowChanged
@@ -37,67 +37,67 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// DBNull.
             /// </summary>
             public void SetI_PART_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_PART_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_PART_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_PART_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_PART_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_PART_NOTEColumn);
             }
             public void SetI_PART_NOTENull() {
-                this[this.G8aVM24wTk.I_PART_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_PART_NOTEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_TOOL_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_TOOL_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_TOOL_PRICEColumn);
             }
             public void SetI_TOOL_PRICENull() {
-                this[this.G8aVM24wTk.I_TOOL_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_TOOL_PRICEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_TOOL_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_TOOL_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_TOOL_AMOUNTColumn);
             }
             public void SetI_TOOL_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_TOOL_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_TOOL_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_TOOL_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_TOOL_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_TOOL_NOTEColumn);
             }
             public void SetI_TOOL_NOTENull() {
-                this[this.G8aVM24wTk.I_TOOL_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_TOOL_NOTEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_LOSS_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_LOSS_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_LOSS_PRICEColumn);
             }
             public void SetI_LOSS_PRICENull() {
-                this[this.G8aVM24wTk.I_LOSS_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_LOSS_PRICEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_LOSS_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_LOSS_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_LOSS_AMOUNTColumn);
             }
             public void SetI_LOSS_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_LOSS_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_LOSS_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_LOSS_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_LOSS_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_LOSS_NOTEColumn);
             }
             public void SetI_LOSS_NOTENull() {
-                this[this.G8aVM24wTk.I_LOSS_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_LOSS_NOTEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_DESIGN_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_DESIGN_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_DESIGN_PRICEColumn);
             }
             public void SetI_DESIGN_PRICENull() {
-                this[this.G8aVM24wTk.I_DESIGN_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_DESIGN_PRICEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_DESIGN_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_DESIGN_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_DESIGN_AMOUNTColumn);
             }
             public void SetI_DESIGN_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_DESIGN_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_DESIGN_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_DESIGN_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_DESIGN_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_DESIGN_NOTEColumn);
             }
             public void SetI_DESIGN_NOTENull() {
-                this[this.G8aVM24wTk.I_DESIGN_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_DESIGN_NOTEColumn] = global::System.Convert.DBNull;
             }
             /// <summary>
             /// The price, amount and note columns come in groups of three per item. When one item
@@ -105,126 +105,126 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// part on its own.
             /// </summary>
             public bool IsI_USEFEE_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_USEFEE_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_USEFEE_PRICEColumn);
             }
             public void SetI_USEFEE_PRICENull() {
-                this[this.G8aVM24wTk.I_USEFEE_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_USEFEE_PRICEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_USEFEE_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_USEFEE_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_USEFEE_AMOUNTColumn);
             }
             public void SetI_USEFEE_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_USEFEE_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_USEFEE_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_USEFEE_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_USEFEE_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_USEFEE_NOTEColumn);
             }
             public void SetI_USEFEE_NOTENull() {
-                this[this.G8aVM24wTk.I_USEFEE_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_USEFEE_NOTEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_PROFIT_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_PROFIT_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_PROFIT_PRICEColumn);
             }
             public void SetI_PROFIT_PRICENull() {
-                this[this.G8aVM24wTk.I_PROFIT_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_PROFIT_PRICEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_PROFIT_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_PROFIT_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_PROFIT_AMOUNTColumn);
             }
             public void SetI_PROFIT_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_PROFIT_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_PROFIT_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_PROFIT_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_PROFIT_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_PROFIT_NOTEColumn);
             }
             public void SetI_PROFIT_NOTENull() {
-                this[this.G8aVM24wTk.I_PROFIT_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_PROFIT_NOTEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_FEE_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_FEE_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_FEE_PRICEColumn);
             }
             public void SetI_FEE_PRICENull() {
-                this[this.G8aVM24wTk.I_FEE_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_FEE_PRICEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_FEE_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_FEE_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_FEE_AMOUNTColumn);
             }
             public void SetI_FEE_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_FEE_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_FEE_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_FEE_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_FEE_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_FEE_NOTEColumn);
             }
             public void SetI_FEE_NOTENull() {
-                this[this.G8aVM24wTk.I_FEE_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_FEE_NOTEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_OTHER_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_OTHER_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_OTHER_PRICEColumn);
             }
             public void SetI_OTHER_PRICENull() {
-                this[this.G8aVM24wTk.I_OTHER_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_OTHER_PRICEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_OTHER_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_OTHER_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_OTHER_AMOUNTColumn);
             }
             public void SetI_OTHER_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_OTHER_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_OTHER_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_OTHER_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_OTHER_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_OTHER_NOTEColumn);
             }
             public void SetI_OTHER_NOTENull() {
-                this[this.G8aVM24wTk.I_OTHER_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_OTHER_NOTEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_INSUR_PRICENull() {
-                return this.IsNull(this.G8aVM24wTk.I_INSUR_PRICEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_INSUR_PRICEColumn);
             }
             public void SetI_INSUR_PRICENull() {
-                this[this.G8aVM24wTk.I_INSUR_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_INSUR_PRICEColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_INSUR_AMOUNTNull() {
-                return this.IsNull(this.G8aVM24wTk.I_INSUR_AMOUNTColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_INSUR_AMOUNTColumn);
             }
             public void SetI_INSUR_AMOUNTNull() {
-                this[this.G8aVM24wTk.I_INSUR_AMOUNTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_INSUR_AMOUNTColumn] = global::System.Convert.DBNull;
             }
             public bool IsI_INSUR_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.I_INSUR_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.I_INSUR_NOTEColumn);
             }
             public void SetI_INSUR_NOTENull() {
-                this[this.G8aVM24wTk.I_INSUR_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.I_INSUR_NOTEColumn] = global::System.Convert.DBNull;
             }
             /// <summary>
             /// This flag column is tested like the others. An empty value here is not the same as
             /// false, so callers must check for null before reading it as a yes or no.
             /// </summary>
             public bool IsE_IS_DUTY_DELNull() {
-                return this.IsNull(this.G8aVM24wTk.E_IS_DUTY_DELColumn);
+                return this.IsNull(this.tablePRICE_SUP.E_IS_DUTY_DELColumn);
             }
             public void SetE_IS_DUTY_DELNull() {
-                this[this.G8aVM24wTk.E_IS_DUTY_DELColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.E_IS_DUTY_DELColumn] = global::System.Convert.DBNull;
             }
             public bool IsOTHER_NOTENull() {
-                return this.IsNull(this.G8aVM24wTk.OTHER_NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.OTHER_NOTEColumn);
             }
             public void SetOTHER_NOTENull() {
-                this[this.G8aVM24wTk.OTHER_NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.OTHER_NOTEColumn] = global::System.Convert.DBNull;
             }
             /// <summary>
             /// An empty IS_SECRET means no value was given. Code that reads it must decide for
             /// itself how to treat a missing value instead of assuming one.
             /// </summary>
             public bool IsIS_SECRETNull() {
-                return this.IsNull(this.G8aVM24wTk.IS_SECRETColumn);
+                return this.IsNull(this.tablePRICE_SUP.IS_SECRETColumn);
             }
             public void SetIS_SECRETNull() {
-                this[this.G8aVM24wTk.IS_SECRETColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.IS_SECRETColumn] = global::System.Convert.DBNull;
             }
             public bool IsDECL_NONull() {
-                return this.IsNull(this.G8aVM24wTk.DECL_NOColumn);
+                return this.IsNull(this.tablePRICE_SUP.DECL_NOColumn);
             }
             public void SetDECL_NONull() {
-                this[this.G8aVM24wTk.DECL_NOColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.DECL_NOColumn] = global::System.Convert.DBNull;
             }
             /// <summary>
             /// Date columns hold DBNull when no date is set, never DateTime.MinValue. Check for
@@ -232,102 +232,102 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// default.
             /// </summary>
             public bool IsDECL_DATENull() {
-                return this.IsNull(this.G8aVM24wTk.DECL_DATEColumn);
+                return this.IsNull(this.tablePRICE_SUP.DECL_DATEColumn);
             }
             public void SetDECL_DATENull() {
-                this[this.G8aVM24wTk.DECL_DATEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.DECL_DATEColumn] = global::System.Convert.DBNull;
             }
             public bool IsDECL_ADDRNull() {
-                return this.IsNull(this.G8aVM24wTk.DECL_ADDRColumn);
+                return this.IsNull(this.tablePRICE_SUP.DECL_ADDRColumn);
             }
             public void SetDECL_ADDRNull() {
-                this[this.G8aVM24wTk.DECL_ADDRColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.DECL_ADDRColumn] = global::System.Convert.DBNull;
             }
             public bool IsAGENT_NAMENull() {
-                return this.IsNull(this.G8aVM24wTk.AGENT_NAMEColumn);
+                return this.IsNull(this.tablePRICE_SUP.AGENT_NAMEColumn);
             }
             public void SetAGENT_NAMENull() {
-                this[this.G8aVM24wTk.AGENT_NAMEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.AGENT_NAMEColumn] = global::System.Convert.DBNull;
             }
             public bool IsAGENT_CODENull() {
-                return this.IsNull(this.G8aVM24wTk.AGENT_CODEColumn);
+                return this.IsNull(this.tablePRICE_SUP.AGENT_CODEColumn);
             }
             public void SetAGENT_CODENull() {
-                this[this.G8aVM24wTk.AGENT_CODEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.AGENT_CODEColumn] = global::System.Convert.DBNull;
             }
             public bool IsDECL_POSTNull() {
-                return this.IsNull(this.G8aVM24wTk.DECL_POSTColumn);
+                return this.IsNull(this.tablePRICE_SUP.DECL_POSTColumn);
             }
             public void SetDECL_POSTNull() {
-                this[this.G8aVM24wTk.DECL_POSTColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.DECL_POSTColumn] = global::System.Convert.DBNull;
             }
             public bool IsDECL_TELNull() {
-                return this.IsNull(this.G8aVM24wTk.DECL_TELColumn);
+                return this.IsNull(this.tablePRICE_SUP.DECL_TELColumn);
             }
             public void SetDECL_TELNull() {
-                this[this.G8aVM24wTk.DECL_TELColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.DECL_TELColumn] = global::System.Convert.DBNull;
             }
             public bool IsNOTENull() {
-                return this.IsNull(this.G8aVM24wTk.NOTEColumn);
+                return this.IsNull(this.tablePRICE_SUP.NOTEColumn);
             }
             public void SetNOTENull() {
-                this[this.G8aVM24wTk.NOTEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.NOTEColumn] = global::System.Convert.DBNull;
             }
             public bool IsAGENT_TYPENull() {
-                return this.IsNull(this.G8aVM24wTk.AGENT_TYPEColumn);
+                return this.IsNull(this.tablePRICE_SUP.AGENT_TYPEColumn);
             }
             public void SetAGENT_TYPENull() {
-                this[this.G8aVM24wTk.AGENT_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.AGENT_TYPEColumn] = global::System.Convert.DBNull;
             }
             public bool IsFLAGNull() {
-                return this.IsNull(this.G8aVM24wTk.FLAGColumn);
+                return this.IsNull(this.tablePRICE_SUP.FLAGColumn);
             }
             public void SetFLAGNull() {
-                this[this.G8aVM24wTk.FLAGColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.FLAGColumn] = global::System.Convert.DBNull;
             }
             /// <summary>
             /// SUP_OVER_DATE and SUP_DEC_DATE are separate columns. Clearing one leaves the other
             /// as it is.
             /// </summary>
             public bool IsSUP_OVER_DATENull() {
-                return this.IsNull(this.G8aVM24wTk.SUP_OVER_DATEColumn);
+                return this.IsNull(this.tablePRICE_SUP.SUP_OVER_DATEColumn);
             }
             public void SetSUP_OVER_DATENull() {
-                this[this.G8aVM24wTk.SUP_OVER_DATEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.SUP_OVER_DATEColumn] = global::System.Convert.DBNull;
             }
             public bool IsSUP_DEC_DATENull() {
-                return this.IsNull(this.G8aVM24wTk.SUP_DEC_DATEColumn);
+                return this.IsNull(this.tablePRICE_SUP.SUP_DEC_DATEColumn);
             }
             public void SetSUP_DEC_DATENull() {
-                this[this.G8aVM24wTk.SUP_DEC_DATEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.SUP_DEC_DATEColumn] = global::System.Convert.DBNull;
             }
             public bool IsDEC_FLAGNull() {
-                return this.IsNull(this.G8aVM24wTk.DEC_FLAGColumn);
+                return this.IsNull(this.tablePRICE_SUP.DEC_FLAGColumn);
             }
             public void SetDEC_FLAGNull() {
-                this[this.G8aVM24wTk.DEC_FLAGColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.DEC_FLAGColumn] = global::System.Convert.DBNull;
             }
             /// <summary>
             /// FORM_LIST_GUID may be empty for a row. Any lookup keyed on it must skip or handle
             /// rows where this returns true.
             /// </summary>
             public bool IsFORM_LIST_GUIDNull() {
-                return this.IsNull(this.G8aVM24wTk.FORM_LIST_GUIDColumn);
+                return this.IsNull(this.tablePRICE_SUP.FORM_LIST_GUIDColumn);
             }
             public void SetFORM_LIST_GUIDNull() {
-                this[this.G8aVM24wTk.FORM_LIST_GUIDColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.FORM_LIST_GUIDColumn] = global::System.Convert.DBNull;
             }
             public bool IsNOTICE_DATENull() {
-                return this.IsNull(this.G8aVM24wTk.NOTICE_DATEColumn);
+                return this.IsNull(this.tablePRICE_SUP.NOTICE_DATEColumn);
             }
             public void SetNOTICE_DATENull() {
-                this[this.G8aVM24wTk.NOTICE_DATEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.NOTICE_DATEColumn] = global::System.Convert.DBNull;
             }
             public bool IsDECL_NAMENull() {
-                return this.IsNull(this.G8aVM24wTk.DECL_NAMEColumn);
+                return this.IsNull(this.tablePRICE_SUP.DECL_NAMEColumn);
             }
             public void SetDECL_NAMENull() {
-                this[this.G8aVM24wTk.DECL_NAMEColumn] = global::System.Convert.DBNull;
+                this[this.tablePRICE_SUP.DECL_NAMEColumn] = global::System.Convert.DBNull;
             }
         }
         
