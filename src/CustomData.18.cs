@@ -596,51 +596,28 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             /// Form_CertDataTable caches one column object per field, in the same way as
             /// SUP_RESULTDataTable.
             /// </summary>
-            private DataColumn columnID;
-            
-            private DataColumn columnPRE_SUP_ID;
-            
-            private DataColumn columnSUP_ID;
-            
-            private DataColumn columnENTRY_ID;
-            
-            private DataColumn columnG_NO;
-            
-            private DataColumn columnSUP_TYPE;
-            
-            private DataColumn columnNOTICE_DATE;
-            
-            private DataColumn columnCHANNEL;
-            
-            private DataColumn columnFINAL_DATE;
-            
-            private DataColumn columnCONSIGNOR_DECLARE_CODE;
-            
-            private DataColumn columnCONSIGNOR_DECLARE_NAME;
-            
-            private DataColumn columnCONSIGNOR_DECLARE_DATE;
-            
-            private DataColumn columnCONSIGNOR_DECLARE_SIGN_DATA;
-            
-            private DataColumn columnDECLARE_COMPANY_CODE;
-            
-            private DataColumn columnDECLARE_COMPANY_NAME;
-            
-            private DataColumn columnDECLARE_ENTERPRISE_CODE;
-            
-            private DataColumn columnDECLARE_DATE;
-            
-            private DataColumn columnDECLARE_SIGN_DATA;
-            
-            private DataColumn columnCONSIGNOR_CERT_NO;
-            
-            private DataColumn columnDECLARE_CERT_NO;
-            
-            private DataColumn columnCERT_STATUS;
-            
-            private DataColumn columnNOTE;
-            
-            private DataColumn columnFORM_LIST_GUID;
+            private global::System.Data.DataColumn columnPRE_ENTRY_ID;
+            private global::System.Data.DataColumn columnFILE_NAME;
+            private global::System.Data.DataColumn columnFILE_TYPE;
+            private global::System.Data.DataColumn columnFORMAT_TYPE;
+            private global::System.Data.DataColumn columnOPNOTE;
+            private global::System.Data.DataColumn columnEDOCCOPID;
+            private global::System.Data.DataColumn columnEDOCOWNERCODE;
+            private global::System.Data.DataColumn columnSIGNUNIT;
+            private global::System.Data.DataColumn columnSIGNTIME;
+            private global::System.Data.DataColumn columnEdocOwnerName;
+            private global::System.Data.DataColumn columnGROUP_ID;
+            private global::System.Data.DataColumn columnTRADE_FILE_NAME;
+            private global::System.Data.DataColumn columnDECL_CODE;
+            private global::System.Data.DataColumn columnDECL_NAME;
+            private global::System.Data.DataColumn columnFILE_DIGEST;
+            private global::System.Data.DataColumn columnSIGN_CERT;
+            private global::System.Data.DataColumn columnFILE_SIGN;
+            private global::System.Data.DataColumn columnDATA_STATUS;
+            private global::System.Data.DataColumn columnDECL_TYPE;
+            private global::System.Data.DataColumn columnSEND_TIME;
+            private global::System.Data.DataColumn columnCREATE_TIME;
+            private global::System.Data.DataColumn columnEDI_NO;
             
             /// <summary>
             /// These delegate fields back the Form_Cert row events and stay null until a handler is
@@ -664,10 +641,398 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DataColumn IDColumn {
-                get {
-                    return this.columnID;
+            public Form_CertDataTable() {
+                this.TableName = "Form_Cert";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Form_CertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
                 }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn PRE_ENTRY_IDColumn {
+                get {
+                    return this.columnPRE_ENTRY_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FILE_NAMEColumn {
+                get {
+                    return this.columnFILE_NAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FILE_TYPEColumn {
+                get {
+                    return this.columnFILE_TYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FORMAT_TYPEColumn {
+                get {
+                    return this.columnFORMAT_TYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OPNOTEColumn {
+                get {
+                    return this.columnOPNOTE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn EDOCCOPIDColumn {
+                get {
+                    return this.columnEDOCCOPID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn EDOCOWNERCODEColumn {
+                get {
+                    return this.columnEDOCOWNERCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SIGNUNITColumn {
+                get {
+                    return this.columnSIGNUNIT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SIGNTIMEColumn {
+                get {
+                    return this.columnSIGNTIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn EdocOwnerNameColumn {
+                get {
+                    return this.columnEdocOwnerName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn GROUP_IDColumn {
+                get {
+                    return this.columnGROUP_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn TRADE_FILE_NAMEColumn {
+                get {
+                    return this.columnTRADE_FILE_NAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_CODEColumn {
+                get {
+                    return this.columnDECL_CODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_NAMEColumn {
+                get {
+                    return this.columnDECL_NAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FILE_DIGESTColumn {
+                get {
+                    return this.columnFILE_DIGEST;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SIGN_CERTColumn {
+                get {
+                    return this.columnSIGN_CERT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FILE_SIGNColumn {
+                get {
+                    return this.columnFILE_SIGN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DATA_STATUSColumn {
+                get {
+                    return this.columnDATA_STATUS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_TYPEColumn {
+                get {
+                    return this.columnDECL_TYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SEND_TIMEColumn {
+                get {
+                    return this.columnSEND_TIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn CREATE_TIMEColumn {
+                get {
+                    return this.columnCREATE_TIME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn EDI_NOColumn {
+                get {
+                    return this.columnEDI_NO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Form_CertRow this[int index] {
+                get {
+                    return ((Form_CertRow)(this.Rows[index]));
+                }
+            }
+
+            public event Form_CertRowChangeEventHandler Form_CertRowChanging {
+                add {
+                    this.rowChangingHandler = ((Form_CertRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
+                }
+                remove {
+                    this.rowChangingHandler = ((Form_CertRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
+                }
+            }
+
+            public event Form_CertRowChangeEventHandler Form_CertRowChanged {
+                add {
+                    this.rowChangedHandler = ((Form_CertRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
+                }
+                remove {
+                    this.rowChangedHandler = ((Form_CertRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
+                }
+            }
+
+            public event Form_CertRowChangeEventHandler Form_CertRowDeleting {
+                add {
+                    this.rowDeletingHandler = ((Form_CertRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
+                }
+                remove {
+                    this.rowDeletingHandler = ((Form_CertRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
+                }
+            }
+
+            public event Form_CertRowChangeEventHandler Form_CertRowDeleted {
+                add {
+                    this.rowDeletedHandler = ((Form_CertRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
+                }
+                remove {
+                    this.rowDeletedHandler = ((Form_CertRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddForm_CertRow(Form_CertRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Form_CertRow AddForm_CertRow(string PRE_ENTRY_ID, string FILE_NAME, string FILE_TYPE, string FORMAT_TYPE, string OPNOTE, string EDOCCOPID, string EDOCOWNERCODE, string SIGNUNIT, string SIGNTIME, string EdocOwnerName, string GROUP_ID, string TRADE_FILE_NAME, string DECL_CODE, string DECL_NAME, string FILE_DIGEST, string SIGN_CERT, string FILE_SIGN, string DATA_STATUS, string DECL_TYPE, string SEND_TIME, string CREATE_TIME, string EDI_NO) {
+                Form_CertRow rowForm_CertRow = ((Form_CertRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        PRE_ENTRY_ID,
+                        FILE_NAME,
+                        FILE_TYPE,
+                        FORMAT_TYPE,
+                        OPNOTE,
+                        EDOCCOPID,
+                        EDOCOWNERCODE,
+                        SIGNUNIT,
+                        SIGNTIME,
+                        EdocOwnerName,
+                        GROUP_ID,
+                        TRADE_FILE_NAME,
+                        DECL_CODE,
+                        DECL_NAME,
+                        FILE_DIGEST,
+                        SIGN_CERT,
+                        FILE_SIGN,
+                        DATA_STATUS,
+                        DECL_TYPE,
+                        SEND_TIME,
+                        CREATE_TIME,
+                        EDI_NO};
+                rowForm_CertRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowForm_CertRow);
+                return rowForm_CertRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Form_CertDataTable cln = ((Form_CertDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Form_CertDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPRE_ENTRY_ID = base.Columns["PRE_ENTRY_ID"];
+                this.columnFILE_NAME = base.Columns["FILE_NAME"];
+                this.columnFILE_TYPE = base.Columns["FILE_TYPE"];
+                this.columnFORMAT_TYPE = base.Columns["FORMAT_TYPE"];
+                this.columnOPNOTE = base.Columns["OPNOTE"];
+                this.columnEDOCCOPID = base.Columns["EDOCCOPID"];
+                this.columnEDOCOWNERCODE = base.Columns["EDOCOWNERCODE"];
+                this.columnSIGNUNIT = base.Columns["SIGNUNIT"];
+                this.columnSIGNTIME = base.Columns["SIGNTIME"];
+                this.columnEdocOwnerName = base.Columns["EdocOwnerName"];
+                this.columnGROUP_ID = base.Columns["GROUP_ID"];
+                this.columnTRADE_FILE_NAME = base.Columns["TRADE_FILE_NAME"];
+                this.columnDECL_CODE = base.Columns["DECL_CODE"];
+                this.columnDECL_NAME = base.Columns["DECL_NAME"];
+                this.columnFILE_DIGEST = base.Columns["FILE_DIGEST"];
+                this.columnSIGN_CERT = base.Columns["SIGN_CERT"];
+                this.columnFILE_SIGN = base.Columns["FILE_SIGN"];
+                this.columnDATA_STATUS = base.Columns["DATA_STATUS"];
+                this.columnDECL_TYPE = base.Columns["DECL_TYPE"];
+                this.columnSEND_TIME = base.Columns["SEND_TIME"];
+                this.columnCREATE_TIME = base.Columns["CREATE_TIME"];
+                this.columnEDI_NO = base.Columns["EDI_NO"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPRE_ENTRY_ID = new global::System.Data.DataColumn("PRE_ENTRY_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPRE_ENTRY_ID);
+                this.columnFILE_NAME = new global::System.Data.DataColumn("FILE_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_NAME);
+                this.columnFILE_TYPE = new global::System.Data.DataColumn("FILE_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_TYPE);
+                this.columnFORMAT_TYPE = new global::System.Data.DataColumn("FORMAT_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORMAT_TYPE);
+                this.columnOPNOTE = new global::System.Data.DataColumn("OPNOTE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPNOTE);
+                this.columnEDOCCOPID = new global::System.Data.DataColumn("EDOCCOPID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEDOCCOPID);
+                this.columnEDOCOWNERCODE = new global::System.Data.DataColumn("EDOCOWNERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEDOCOWNERCODE);
+                this.columnSIGNUNIT = new global::System.Data.DataColumn("SIGNUNIT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIGNUNIT);
+                this.columnSIGNTIME = new global::System.Data.DataColumn("SIGNTIME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIGNTIME);
+                this.columnEdocOwnerName = new global::System.Data.DataColumn("EdocOwnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEdocOwnerName);
+                this.columnGROUP_ID = new global::System.Data.DataColumn("GROUP_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGROUP_ID);
+                this.columnTRADE_FILE_NAME = new global::System.Data.DataColumn("TRADE_FILE_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_FILE_NAME);
+                this.columnDECL_CODE = new global::System.Data.DataColumn("DECL_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_CODE);
+                this.columnDECL_NAME = new global::System.Data.DataColumn("DECL_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_NAME);
+                this.columnFILE_DIGEST = new global::System.Data.DataColumn("FILE_DIGEST", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_DIGEST);
+                this.columnSIGN_CERT = new global::System.Data.DataColumn("SIGN_CERT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIGN_CERT);
+                this.columnFILE_SIGN = new global::System.Data.DataColumn("FILE_SIGN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_SIGN);
+                this.columnDATA_STATUS = new global::System.Data.DataColumn("DATA_STATUS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDATA_STATUS);
+                this.columnDECL_TYPE = new global::System.Data.DataColumn("DECL_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_TYPE);
+                this.columnSEND_TIME = new global::System.Data.DataColumn("SEND_TIME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEND_TIME);
+                this.columnCREATE_TIME = new global::System.Data.DataColumn("CREATE_TIME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCREATE_TIME);
+                this.columnEDI_NO = new global::System.Data.DataColumn("EDI_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEDI_NO);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Form_CertRow NewForm_CertRow() {
+                return ((Form_CertRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Form_CertRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Form_CertRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new Form_CertRowChangeEvent(((Form_CertRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new Form_CertRowChangeEvent(((Form_CertRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new Form_CertRowChangeEvent(((Form_CertRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new Form_CertRowChangeEvent(((Form_CertRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveForm_CertRow(Form_CertRow row) {
+                this.Rows.Remove(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

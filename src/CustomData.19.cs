@@ -10,6 +10,89 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 		///</summary>
 		public partial class Form_CertRow : global::System.Data.DataRow {
 			
+			private Form_CertDataTable tableForm_Cert;
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal Form_CertRow(global::System.Data.DataRowBuilder rb) : 
+					base(rb) {
+				this.tableForm_Cert = ((Form_CertDataTable)(this.Table));
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string PRE_ENTRY_ID {
+				get {
+					try {
+						return ((string)(this[this.tableForm_Cert.PRE_ENTRY_IDColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("The value for column \'PRE_ENTRY_ID\' in table \'Form_Cert\' is DBNull.", e);
+					}
+				}
+				set {
+					this[this.tableForm_Cert.PRE_ENTRY_IDColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string FILE_NAME {
+				get {
+					try {
+						return ((string)(this[this.tableForm_Cert.FILE_NAMEColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("The value for column \'FILE_NAME\' in table \'Form_Cert\' is DBNull.", e);
+					}
+				}
+				set {
+					this[this.tableForm_Cert.FILE_NAMEColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string FILE_TYPE {
+				get {
+					try {
+						return ((string)(this[this.tableForm_Cert.FILE_TYPEColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("The value for column \'FILE_TYPE\' in table \'Form_Cert\' is DBNull.", e);
+					}
+				}
+				set {
+					this[this.tableForm_Cert.FILE_TYPEColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string FORMAT_TYPE {
+				get {
+					try {
+						return ((string)(this[this.tableForm_Cert.FORMAT_TYPEColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("The value for column \'FORMAT_TYPE\' in table \'Form_Cert\' is DBNull.", e);
+					}
+				}
+				set {
+					this[this.tableForm_Cert.FORMAT_TYPEColumn] = value;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string OPNOTE {
+				get {
+					try {
+						return ((string)(this[this.tableForm_Cert.OPNOTEColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("The value for column \'OPNOTE\' in table \'Form_Cert\' is DBNull.", e);
+					}
+				}
+				set {
+					this[this.tableForm_Cert.OPNOTEColumn] = value;
+				}
+			}
+			
 			public string EDOCCOPID {
 				// NoInlining keeps each accessor as its own method at run time, so stack traces
 				// from a failed read name the exact property.
@@ -336,8 +419,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public bool IsFILE_NAMENull() {
-				// Only the null test and the null setter are shown for FILE_NAME, so this pair is
-				// the way to inspect or clear that cell here.
 				return this.IsNull(this.tableForm_Cert.FILE_NAMEColumn);
 			}
 			
@@ -348,7 +429,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public bool IsFILE_TYPENull() {
-				// Only the null test and the null setter are shown for FILE_TYPE here.
 				return this.IsNull(this.tableForm_Cert.FILE_TYPEColumn);
 			}
 			
@@ -359,7 +439,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public bool IsFORMAT_TYPENull() {
-				// Only the null test and the null setter are shown for FORMAT_TYPE here.
 				return this.IsNull(this.tableForm_Cert.FORMAT_TYPEColumn);
 			}
 			
@@ -370,7 +449,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public bool IsOPNOTENull() {
-				// Only the null test and the null setter are shown for OPNOTE here.
 				return this.IsNull(this.tableForm_Cert.OPNOTEColumn);
 			}
 			
@@ -603,28 +681,27 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			/// column that actually belongs to this table instance. A column taken from another
 			/// table would not index these rows.
 			/// </summary>
-			private global::System.Data.DataColumn columnMSG_ID;
-			private global::System.Data.DataColumn columnDECL_ID;
-			private global::System.Data.DataColumn columnEDI_NO;
-			private global::System.Data.DataColumn columnDECL_CODE;
-			private global::System.Data.DataColumn columnDECL_TYPE;
-			private global::System.Data.DataColumn columnREG_CODE;
-			private global::System.Data.DataColumn columnREG_NAME;
-			private global::System.Data.DataColumn columnRLT_DECL_ID;
-			private global::System.Data.DataColumn columnSEND_TIME;
-			private global::System.Data.DataColumn columnRESPONSE_NO;
-			private global::System.Data.DataColumn columnDATETIME;
-			private global::System.Data.DataColumn columnRESPONSE_TIME;
-			private global::System.Data.DataColumn columnRESPONSE_CODE;
-			private global::System.Data.DataColumn columnRESPONSE_MSG;
-			private global::System.Data.DataColumn columnPROCESS_FLAG;
-			private global::System.Data.DataColumn columnPROCESS_REMARK;
-			private global::System.Data.DataColumn columnPROCESS_TIME;
-			private global::System.Data.DataColumn columnSTATUS_CODE;
-			private global::System.Data.DataColumn columnSTATUS_TIME;
-			private global::System.Data.DataColumn columnSTATUS_MEMO;
-			private global::System.Data.DataColumn columnCREATE_TIME;
-			private global::System.Data.DataColumn columnMODIFY_TIME;
+			private global::System.Data.DataColumn columnDecModSeqNo;
+			private global::System.Data.DataColumn columnDecModType;
+			private global::System.Data.DataColumn columnEntryId;
+			private global::System.Data.DataColumn columnDecModNote;
+			private global::System.Data.DataColumn columnCheckMark;
+			private global::System.Data.DataColumn columnDecSeqNo;
+			private global::System.Data.DataColumn columnOperType;
+			private global::System.Data.DataColumn columnStatus;
+			private global::System.Data.DataColumn columnCreate_Time;
+			private global::System.Data.DataColumn columnUpdate_Time;
+			private global::System.Data.DataColumn columnEntOpName;
+			private global::System.Data.DataColumn columnEntOpTele;
+			private global::System.Data.DataColumn columnFeedDept;
+			private global::System.Data.DataColumn columnUser_Name;
+			private global::System.Data.DataColumn columnis_WD;
+			private global::System.Data.DataColumn columnManual_No;
+			private global::System.Data.DataColumn columnTrade_Co;
+			private global::System.Data.DataColumn columnTrade_Name;
+			private global::System.Data.DataColumn columnAgent_Code;
+			private global::System.Data.DataColumn columnAgent_Name;
+			private global::System.Data.DataColumn columnIE_Flag;
 			
 			/// <summary>
 			/// One delegate field is kept per row event. The changing and deleting handlers fire
@@ -638,109 +715,178 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			
 			private DecMod_HeadRowChangeEventHandler DecMod_HeadRowDeletedHandler;
 			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public DecMod_HeadDataTable() {
+				this.TableName = "DecMod_Head";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal DecMod_HeadDataTable(global::System.Data.DataTable table) {
+				this.TableName = table.TableName;
+				if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+					this.CaseSensitive = table.CaseSensitive;
+				}
+				if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+					this.Locale = table.Locale;
+				}
+				if ((table.Namespace != table.DataSet.Namespace)) {
+					this.Namespace = table.Namespace;
+				}
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
 			/// <summary>
 			/// The column accessors are internal, so only code in this assembly can index rows by
 			/// column object. Other callers go through the row properties.
 			/// </summary>
-			internal global::System.Data.DataColumn MSG_IDColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn DecModSeqNoColumn {
 				get {
-					return this.columnMSG_ID;
+					return this.columnDecModSeqNo;
 				}
 			}
 			
-			internal global::System.Data.DataColumn DECL_IDColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn DecModTypeColumn {
 				get {
-					return this.columnDECL_ID;
+					return this.columnDecModType;
 				}
 			}
 			
-			internal global::System.Data.DataColumn EDI_NOColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn EntryIdColumn {
 				get {
-					return this.columnEDI_NO;
+					return this.columnEntryId;
 				}
 			}
 			
-			internal global::System.Data.DataColumn DECL_CODEColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn DecModNoteColumn {
 				get {
-					return this.columnDECL_CODE;
+					return this.columnDecModNote;
 				}
 			}
 			
-			internal global::System.Data.DataColumn DECL_TYPEColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn CheckMarkColumn {
 				get {
-					return this.columnDECL_TYPE;
+					return this.columnCheckMark;
 				}
 			}
 			
-			internal global::System.Data.DataColumn REG_CODEColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn DecSeqNoColumn {
 				get {
-					return this.columnREG_CODE;
+					return this.columnDecSeqNo;
 				}
 			}
 			
-			internal global::System.Data.DataColumn REG_NAMEColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn OperTypeColumn {
 				get {
-					return this.columnREG_NAME;
+					return this.columnOperType;
 				}
 			}
 			
-			internal global::System.Data.DataColumn RLT_DECL_IDColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn StatusColumn {
 				get {
-					return this.columnRLT_DECL_ID;
+					return this.columnStatus;
 				}
 			}
 			
-			internal global::System.Data.DataColumn SEND_TIMEColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn Create_TimeColumn {
 				get {
-					return this.columnSEND_TIME;
+					return this.columnCreate_Time;
 				}
 			}
 			
-			internal global::System.Data.DataColumn RESPONSE_NOColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn Update_TimeColumn {
 				get {
-					return this.columnRESPONSE_NO;
+					return this.columnUpdate_Time;
 				}
 			}
 			
-			/// <summary>
-			/// DATETIME is a separate column from SEND_TIME, RESPONSE_TIME and the status times, so
-			/// keep them apart when mapping fields.
-			/// </summary>
-			internal global::System.Data.DataColumn DATETIMEColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn EntOpNameColumn {
 				get {
-					return this.columnDATETIME;
+					return this.columnEntOpName;
 				}
 			}
 			
-			internal global::System.Data.DataColumn RESPONSE_TIMEColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn EntOpTeleColumn {
 				get {
-					return this.columnRESPONSE_TIME;
+					return this.columnEntOpTele;
 				}
 			}
 			
-			internal global::System.Data.DataColumn RESPONSE_CODEColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn FeedDeptColumn {
 				get {
-					return this.columnRESPONSE_CODE;
+					return this.columnFeedDept;
 				}
 			}
 			
-			internal global::System.Data.DataColumn RESPONSE_MSGColumn {
-				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn User_NameColumn {
 				get {
-					return this.columnRESPONSE_MSG;
+					return this.columnUser_Name;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn is_WDColumn {
+				get {
+					return this.columnis_WD;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn Manual_NoColumn {
+				get {
+					return this.columnManual_No;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn Trade_CoColumn {
+				get {
+					return this.columnTrade_Co;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn Trade_NameColumn {
+				get {
+					return this.columnTrade_Name;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn Agent_CodeColumn {
+				get {
+					return this.columnAgent_Code;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn Agent_NameColumn {
+				get {
+					return this.columnAgent_Name;
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal global::System.Data.DataColumn IE_FlagColumn {
+				get {
+					return this.columnIE_Flag;
 				}
 			}
 			
@@ -758,6 +904,220 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 					return this.Rows.Count;
 				}
 			}
+
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public DecMod_HeadRow this[int index] {
+				get {
+					return ((DecMod_HeadRow)(this.Rows[index]));
+				}
+			}
+			
+			public event DecMod_HeadRowChangeEventHandler DecMod_HeadRowChanging {
+				add {
+					this.DecMod_HeadRowChangingHandler = ((DecMod_HeadRowChangeEventHandler)(global::System.Delegate.Combine(this.DecMod_HeadRowChangingHandler, value)));
+				}
+				remove {
+					this.DecMod_HeadRowChangingHandler = ((DecMod_HeadRowChangeEventHandler)(global::System.Delegate.Remove(this.DecMod_HeadRowChangingHandler, value)));
+				}
+			}
+			
+			public event DecMod_HeadRowChangeEventHandler DecMod_HeadRowChanged {
+				add {
+					this.DecMod_HeadRowChangedHandler = ((DecMod_HeadRowChangeEventHandler)(global::System.Delegate.Combine(this.DecMod_HeadRowChangedHandler, value)));
+				}
+				remove {
+					this.DecMod_HeadRowChangedHandler = ((DecMod_HeadRowChangeEventHandler)(global::System.Delegate.Remove(this.DecMod_HeadRowChangedHandler, value)));
+				}
+			}
+			
+			public event DecMod_HeadRowChangeEventHandler DecMod_HeadRowDeleting {
+				add {
+					this.DecMod_HeadRowDeletingHandler = ((DecMod_HeadRowChangeEventHandler)(global::System.Delegate.Combine(this.DecMod_HeadRowDeletingHandler, value)));
+				}
+				remove {
+					this.DecMod_HeadRowDeletingHandler = ((DecMod_HeadRowChangeEventHandler)(global::System.Delegate.Remove(this.DecMod_HeadRowDeletingHandler, value)));
+				}
+			}
+			
+			public event DecMod_HeadRowChangeEventHandler DecMod_HeadRowDeleted {
+				add {
+					this.DecMod_HeadRowDeletedHandler = ((DecMod_HeadRowChangeEventHandler)(global::System.Delegate.Combine(this.DecMod_HeadRowDeletedHandler, value)));
+				}
+				remove {
+					this.DecMod_HeadRowDeletedHandler = ((DecMod_HeadRowChangeEventHandler)(global::System.Delegate.Remove(this.DecMod_HeadRowDeletedHandler, value)));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public void AddDecMod_HeadRow(DecMod_HeadRow row) {
+				this.Rows.Add(row);
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public DecMod_HeadRow AddDecMod_HeadRow(string DecModSeqNo, string DecModType, string EntryId, string DecModNote, string CheckMark, string DecSeqNo, string OperType, string Status, string Create_Time, string Update_Time, string EntOpName, string EntOpTele, string FeedDept, string User_Name, string is_WD, string Manual_No, string Trade_Co, string Trade_Name, string Agent_Code, string Agent_Name, string IE_Flag) {
+				DecMod_HeadRow rowDecMod_HeadRow = ((DecMod_HeadRow)(this.NewRow()));
+				object[] columnValuesArray = new object[] {
+						DecModSeqNo,
+						DecModType,
+						EntryId,
+						DecModNote,
+						CheckMark,
+						DecSeqNo,
+						OperType,
+						Status,
+						Create_Time,
+						Update_Time,
+						EntOpName,
+						EntOpTele,
+						FeedDept,
+						User_Name,
+						is_WD,
+						Manual_No,
+						Trade_Co,
+						Trade_Name,
+						Agent_Code,
+						Agent_Name,
+						IE_Flag};
+				rowDecMod_HeadRow.ItemArray = columnValuesArray;
+				this.Rows.Add(rowDecMod_HeadRow);
+				return rowDecMod_HeadRow;
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public override global::System.Data.DataTable Clone() {
+				DecMod_HeadDataTable cln = ((DecMod_HeadDataTable)(base.Clone()));
+				cln.InitVars();
+				return cln;
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override global::System.Data.DataTable CreateInstance() {
+				return new DecMod_HeadDataTable();
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal void InitVars() {
+				this.columnDecModSeqNo = base.Columns["DecModSeqNo"];
+				this.columnDecModType = base.Columns["DecModType"];
+				this.columnEntryId = base.Columns["EntryId"];
+				this.columnDecModNote = base.Columns["DecModNote"];
+				this.columnCheckMark = base.Columns["CheckMark"];
+				this.columnDecSeqNo = base.Columns["DecSeqNo"];
+				this.columnOperType = base.Columns["OperType"];
+				this.columnStatus = base.Columns["Status"];
+				this.columnCreate_Time = base.Columns["Create_Time"];
+				this.columnUpdate_Time = base.Columns["Update_Time"];
+				this.columnEntOpName = base.Columns["EntOpName"];
+				this.columnEntOpTele = base.Columns["EntOpTele"];
+				this.columnFeedDept = base.Columns["FeedDept"];
+				this.columnUser_Name = base.Columns["User_Name"];
+				this.columnis_WD = base.Columns["is_WD"];
+				this.columnManual_No = base.Columns["Manual_No"];
+				this.columnTrade_Co = base.Columns["Trade_Co"];
+				this.columnTrade_Name = base.Columns["Trade_Name"];
+				this.columnAgent_Code = base.Columns["Agent_Code"];
+				this.columnAgent_Name = base.Columns["Agent_Name"];
+				this.columnIE_Flag = base.Columns["IE_Flag"];
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			private void InitClass() {
+				this.columnDecModSeqNo = new global::System.Data.DataColumn("DecModSeqNo", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnDecModSeqNo);
+				this.columnDecModType = new global::System.Data.DataColumn("DecModType", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnDecModType);
+				this.columnEntryId = new global::System.Data.DataColumn("EntryId", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnEntryId);
+				this.columnDecModNote = new global::System.Data.DataColumn("DecModNote", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnDecModNote);
+				this.columnCheckMark = new global::System.Data.DataColumn("CheckMark", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnCheckMark);
+				this.columnDecSeqNo = new global::System.Data.DataColumn("DecSeqNo", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnDecSeqNo);
+				this.columnOperType = new global::System.Data.DataColumn("OperType", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnOperType);
+				this.columnStatus = new global::System.Data.DataColumn("Status", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnStatus);
+				this.columnCreate_Time = new global::System.Data.DataColumn("Create_Time", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnCreate_Time);
+				this.columnUpdate_Time = new global::System.Data.DataColumn("Update_Time", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnUpdate_Time);
+				this.columnEntOpName = new global::System.Data.DataColumn("EntOpName", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnEntOpName);
+				this.columnEntOpTele = new global::System.Data.DataColumn("EntOpTele", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnEntOpTele);
+				this.columnFeedDept = new global::System.Data.DataColumn("FeedDept", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnFeedDept);
+				this.columnUser_Name = new global::System.Data.DataColumn("User_Name", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnUser_Name);
+				this.columnis_WD = new global::System.Data.DataColumn("is_WD", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnis_WD);
+				this.columnManual_No = new global::System.Data.DataColumn("Manual_No", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnManual_No);
+				this.columnTrade_Co = new global::System.Data.DataColumn("Trade_Co", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnTrade_Co);
+				this.columnTrade_Name = new global::System.Data.DataColumn("Trade_Name", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnTrade_Name);
+				this.columnAgent_Code = new global::System.Data.DataColumn("Agent_Code", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnAgent_Code);
+				this.columnAgent_Name = new global::System.Data.DataColumn("Agent_Name", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnAgent_Name);
+				this.columnIE_Flag = new global::System.Data.DataColumn("IE_Flag", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnIE_Flag);
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public DecMod_HeadRow NewDecMod_HeadRow() {
+				return ((DecMod_HeadRow)(this.NewRow()));
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+				return new DecMod_HeadRow(builder);
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override global::System.Type GetRowType() {
+				return typeof(DecMod_HeadRow);
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+				base.OnRowChanged(e);
+				if ((this.DecMod_HeadRowChangedHandler != null)) {
+					this.DecMod_HeadRowChangedHandler(this, new DecMod_HeadRowChangeEvent(((DecMod_HeadRow)(e.Row)), e.Action));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+				base.OnRowChanging(e);
+				if ((this.DecMod_HeadRowChangingHandler != null)) {
+					this.DecMod_HeadRowChangingHandler(this, new DecMod_HeadRowChangeEvent(((DecMod_HeadRow)(e.Row)), e.Action));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+				base.OnRowDeleted(e);
+				if ((this.DecMod_HeadRowDeletedHandler != null)) {
+					this.DecMod_HeadRowDeletedHandler(this, new DecMod_HeadRowChangeEvent(((DecMod_HeadRow)(e.Row)), e.Action));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+				base.OnRowDeleting(e);
+				if ((this.DecMod_HeadRowDeletingHandler != null)) {
+					this.DecMod_HeadRowDeletingHandler(this, new DecMod_HeadRowChangeEvent(((DecMod_HeadRow)(e.Row)), e.Action));
+				}
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public void RemoveDecMod_HeadRow(DecMod_HeadRow row) {
+				this.Rows.Remove(row);
+			}
+			
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {

@@ -12,6 +12,164 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class DecMod_HeadRow : global::System.Data.DataRow {
             
+            private DecMod_HeadDataTable tableDecMod_Head;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecMod_HeadRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDecMod_Head = ((DecMod_HeadDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DecModSeqNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.DecModSeqNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DecModSeqNo\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.DecModSeqNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DecModType {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.DecModTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DecModType\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.DecModTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EntryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.EntryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EntryId\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.EntryIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DecModNote {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.DecModNoteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DecModNote\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.DecModNoteColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CheckMark {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.CheckMarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CheckMark\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.CheckMarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DecSeqNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.DecSeqNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DecSeqNo\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.DecSeqNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OperType {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.OperTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OperType\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.OperTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Status {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.StatusColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Status\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.StatusColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Create_Time {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.Create_TimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Create_Time\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.Create_TimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Update_Time {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecMod_Head.Update_TimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Update_Time\' in table \'DecMod_Head\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecMod_Head.Update_TimeColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EntOpName {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -20,7 +178,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // Reading a column that holds DBNull makes this cast throw
                         // InvalidCastException, which is rewrapped below as StrongTypingException;
                         // call IsEntOpNameNull first when the column may be empty.
-                        return ((string)(this[this.TBJJZg4H2V.EntOpNameColumn]));
+                        return ((string)(this[this.tableDecMod_Head.EntOpNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The original InvalidCastException is kept as the inner exception so the
@@ -32,7 +190,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 set {
                     // Assigning null here stores a null reference rather than DBNull; use
                     // SetEntOpNameNull to mark the field as empty so IsEntOpNameNull reports it.
-                    this[this.TBJJZg4H2V.EntOpNameColumn] = value;
+                    this[this.tableDecMod_Head.EntOpNameColumn] = value;
                 }
             }
             
@@ -43,7 +201,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Throws when EntOpTele holds DBNull, so guard reads with IsEntOpTeleNull
                         // whenever the row may lack a telephone value.
-                        return ((string)(this[this.TBJJZg4H2V.EntOpTeleColumn]));
+                        return ((string)(this[this.tableDecMod_Head.EntOpTeleColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57290), e);
@@ -51,7 +209,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.EntOpTeleColumn] = value;
+                    this[this.tableDecMod_Head.EntOpTeleColumn] = value;
                 }
             }
             
@@ -62,7 +220,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Throws when FeedDept holds DBNull; check IsFeedDeptNull before reading
                         // on rows that were filled without this column.
-                        return ((string)(this[this.TBJJZg4H2V.FeedDeptColumn]));
+                        return ((string)(this[this.tableDecMod_Head.FeedDeptColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57330), e);
@@ -70,7 +228,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.FeedDeptColumn] = value;
+                    this[this.tableDecMod_Head.FeedDeptColumn] = value;
                 }
             }
             
@@ -80,7 +238,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws when User_Name holds DBNull; check IsUser_NameNull first.
-                        return ((string)(this[this.TBJJZg4H2V.User_NameColumn]));
+                        return ((string)(this[this.tableDecMod_Head.User_NameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57370), e);
@@ -88,7 +246,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.User_NameColumn] = value;
+                    this[this.tableDecMod_Head.User_NameColumn] = value;
                 }
             }
             
@@ -99,7 +257,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // is_WD is stored and returned as a string, not a bool, so callers compare
                         // its text; a DBNull value throws here, so check Isis_WDNull first.
-                        return ((string)(this[this.TBJJZg4H2V.is_WDColumn]));
+                        return ((string)(this[this.tableDecMod_Head.is_WDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57410), e);
@@ -107,7 +265,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.is_WDColumn] = value;
+                    this[this.tableDecMod_Head.is_WDColumn] = value;
                 }
             }
             
@@ -118,7 +276,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Throws when Manual_No holds DBNull; check IsManual_NoNull before
                         // reading.
-                        return ((string)(this[this.TBJJZg4H2V.Manual_NoColumn]));
+                        return ((string)(this[this.tableDecMod_Head.Manual_NoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57450), e);
@@ -126,7 +284,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.Manual_NoColumn] = value;
+                    this[this.tableDecMod_Head.Manual_NoColumn] = value;
                 }
             }
             
@@ -136,7 +294,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws when Trade_Co holds DBNull; check IsTrade_CoNull before reading.
-                        return ((string)(this[this.TBJJZg4H2V.Trade_CoColumn]));
+                        return ((string)(this[this.tableDecMod_Head.Trade_CoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57490), e);
@@ -144,7 +302,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.Trade_CoColumn] = value;
+                    this[this.tableDecMod_Head.Trade_CoColumn] = value;
                 }
             }
             
@@ -155,7 +313,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Throws when Trade_Name holds DBNull; check IsTrade_NameNull before
                         // reading.
-                        return ((string)(this[this.TBJJZg4H2V.Trade_NameColumn]));
+                        return ((string)(this[this.tableDecMod_Head.Trade_NameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57530), e);
@@ -163,7 +321,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.Trade_NameColumn] = value;
+                    this[this.tableDecMod_Head.Trade_NameColumn] = value;
                 }
             }
             
@@ -174,7 +332,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Throws when Agent_Code holds DBNull; check IsAgent_CodeNull before
                         // reading.
-                        return ((string)(this[this.TBJJZg4H2V.Agent_CodeColumn]));
+                        return ((string)(this[this.tableDecMod_Head.Agent_CodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57570), e);
@@ -182,7 +340,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.Agent_CodeColumn] = value;
+                    this[this.tableDecMod_Head.Agent_CodeColumn] = value;
                 }
             }
             
@@ -193,7 +351,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Throws when Agent_Name holds DBNull; check IsAgent_NameNull before
                         // reading.
-                        return ((string)(this[this.TBJJZg4H2V.Agent_NameColumn]));
+                        return ((string)(this[this.tableDecMod_Head.Agent_NameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57610), e);
@@ -201,7 +359,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.Agent_NameColumn] = value;
+                    this[this.tableDecMod_Head.Agent_NameColumn] = value;
                 }
             }
             
@@ -212,7 +370,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // IE_Flag is kept as a string; a DBNull value throws here, so check
                         // IsIE_FlagNull before reading.
-                        return ((string)(this[this.TBJJZg4H2V.IE_FlagColumn]));
+                        return ((string)(this[this.tableDecMod_Head.IE_FlagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(57650), e);
@@ -220,7 +378,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.TBJJZg4H2V.IE_FlagColumn] = value;
+                    this[this.tableDecMod_Head.IE_FlagColumn] = value;
                 }
             }
             
@@ -229,7 +387,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool IsDecModSeqNoNull() {
                 // These Is...Null checks test for DBNull in the column and are the only way to
                 // read an empty field without the typed getter throwing.
-                return this.IsNull(this.TBJJZg4H2V.DecModSeqNoColumn);
+                return this.IsNull(this.tableDecMod_Head.DecModSeqNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -237,124 +395,124 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void SetDecModSeqNoNull() {
                 // Writing DBNull rather than null is what makes IsDecModSeqNoNull return true
                 // afterwards; the column must allow nulls or the assignment is rejected.
-                this[this.TBJJZg4H2V.DecModSeqNoColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.DecModSeqNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDecModTypeNull() {
-                return this.IsNull(this.TBJJZg4H2V.DecModTypeColumn);
+                return this.IsNull(this.tableDecMod_Head.DecModTypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDecModTypeNull() {
                 // DBNull marks the field empty; the column must allow nulls for this to succeed.
-                this[this.TBJJZg4H2V.DecModTypeColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.DecModTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEntryIdNull() {
-                return this.IsNull(this.TBJJZg4H2V.EntryIdColumn);
+                return this.IsNull(this.tableDecMod_Head.EntryIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEntryIdNull() {
                 // DBNull marks the field empty; the column must allow nulls for this to succeed.
-                this[this.TBJJZg4H2V.EntryIdColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.EntryIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDecModNoteNull() {
-                return this.IsNull(this.TBJJZg4H2V.DecModNoteColumn);
+                return this.IsNull(this.tableDecMod_Head.DecModNoteColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDecModNoteNull() {
-                this[this.TBJJZg4H2V.DecModNoteColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.DecModNoteColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCheckMarkNull() {
-                return this.IsNull(this.TBJJZg4H2V.CheckMarkColumn);
+                return this.IsNull(this.tableDecMod_Head.CheckMarkColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCheckMarkNull() {
-                this[this.TBJJZg4H2V.CheckMarkColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.CheckMarkColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDecSeqNoNull() {
-                return this.IsNull(this.TBJJZg4H2V.DecSeqNoColumn);
+                return this.IsNull(this.tableDecMod_Head.DecSeqNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDecSeqNoNull() {
-                this[this.TBJJZg4H2V.DecSeqNoColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.DecSeqNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOperTypeNull() {
-                return this.IsNull(this.TBJJZg4H2V.OperTypeColumn);
+                return this.IsNull(this.tableDecMod_Head.OperTypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOperTypeNull() {
-                this[this.TBJJZg4H2V.OperTypeColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.OperTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsStatusNull() {
-                return this.IsNull(this.TBJJZg4H2V.StatusColumn);
+                return this.IsNull(this.tableDecMod_Head.StatusColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetStatusNull() {
-                this[this.TBJJZg4H2V.StatusColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.StatusColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCreate_TimeNull() {
-                return this.IsNull(this.TBJJZg4H2V.Create_TimeColumn);
+                return this.IsNull(this.tableDecMod_Head.Create_TimeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCreate_TimeNull() {
                 // Clears the creation time by storing DBNull; the column must allow nulls.
-                this[this.TBJJZg4H2V.Create_TimeColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.Create_TimeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsUpdate_TimeNull() {
-                return this.IsNull(this.TBJJZg4H2V.Update_TimeColumn);
+                return this.IsNull(this.tableDecMod_Head.Update_TimeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetUpdate_TimeNull() {
-                this[this.TBJJZg4H2V.Update_TimeColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.Update_TimeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEntOpNameNull() {
-                return this.IsNull(this.TBJJZg4H2V.EntOpNameColumn);
+                return this.IsNull(this.tableDecMod_Head.EntOpNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -362,129 +520,129 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void SetEntOpNameNull() {
                 // The null setters pair with the getters above: after this call, reading EntOpName
                 // throws until a value is assigned again.
-                this[this.TBJJZg4H2V.EntOpNameColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.EntOpNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEntOpTeleNull() {
-                return this.IsNull(this.TBJJZg4H2V.EntOpTeleColumn);
+                return this.IsNull(this.tableDecMod_Head.EntOpTeleColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEntOpTeleNull() {
-                this[this.TBJJZg4H2V.EntOpTeleColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.EntOpTeleColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFeedDeptNull() {
-                return this.IsNull(this.TBJJZg4H2V.FeedDeptColumn);
+                return this.IsNull(this.tableDecMod_Head.FeedDeptColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFeedDeptNull() {
-                this[this.TBJJZg4H2V.FeedDeptColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.FeedDeptColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsUser_NameNull() {
-                return this.IsNull(this.TBJJZg4H2V.User_NameColumn);
+                return this.IsNull(this.tableDecMod_Head.User_NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetUser_NameNull() {
-                this[this.TBJJZg4H2V.User_NameColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.User_NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isis_WDNull() {
-                return this.IsNull(this.TBJJZg4H2V.is_WDColumn);
+                return this.IsNull(this.tableDecMod_Head.is_WDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setis_WDNull() {
                 // After this call, reading is_WD throws until a string is assigned again.
-                this[this.TBJJZg4H2V.is_WDColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.is_WDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsManual_NoNull() {
-                return this.IsNull(this.TBJJZg4H2V.Manual_NoColumn);
+                return this.IsNull(this.tableDecMod_Head.Manual_NoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetManual_NoNull() {
-                this[this.TBJJZg4H2V.Manual_NoColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.Manual_NoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTrade_CoNull() {
-                return this.IsNull(this.TBJJZg4H2V.Trade_CoColumn);
+                return this.IsNull(this.tableDecMod_Head.Trade_CoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTrade_CoNull() {
-                this[this.TBJJZg4H2V.Trade_CoColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.Trade_CoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTrade_NameNull() {
-                return this.IsNull(this.TBJJZg4H2V.Trade_NameColumn);
+                return this.IsNull(this.tableDecMod_Head.Trade_NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTrade_NameNull() {
-                this[this.TBJJZg4H2V.Trade_NameColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.Trade_NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsAgent_CodeNull() {
-                return this.IsNull(this.TBJJZg4H2V.Agent_CodeColumn);
+                return this.IsNull(this.tableDecMod_Head.Agent_CodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetAgent_CodeNull() {
-                this[this.TBJJZg4H2V.Agent_CodeColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.Agent_CodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsAgent_NameNull() {
-                return this.IsNull(this.TBJJZg4H2V.Agent_NameColumn);
+                return this.IsNull(this.tableDecMod_Head.Agent_NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetAgent_NameNull() {
-                this[this.TBJJZg4H2V.Agent_NameColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.Agent_NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsIE_FlagNull() {
-                return this.IsNull(this.TBJJZg4H2V.IE_FlagColumn);
+                return this.IsNull(this.tableDecMod_Head.IE_FlagColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetIE_FlagNull() {
                 // After this call, reading IE_Flag throws until a string is assigned again.
-                this[this.TBJJZg4H2V.IE_FlagColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_Head.IE_FlagColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -6,35 +6,157 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class Is_CheckResultDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnIs_Status;
+            private global::System.Data.DataColumn columnIs_Status_Name;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Is_CheckResultDataTable() {
+                this.TableName = "Is_CheckResult";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Is_CheckResultDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn Is_StatusColumn {
+                get {
+                    return this.columnIs_Status;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn Is_Status_NameColumn {
+                get {
+                    return this.columnIs_Status_Name;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Is_CheckResultRow this[int index] {
+                get {
+                    return ((Is_CheckResultRow)(this.Rows[index]));
+                }
+            }
+
+            public event Is_CheckResultRowChangeEventHandler Is_CheckResultRowChanging;
+
+            public event Is_CheckResultRowChangeEventHandler Is_CheckResultRowChanged;
+
+            public event Is_CheckResultRowChangeEventHandler Is_CheckResultRowDeleting;
+
+            public event Is_CheckResultRowChangeEventHandler Is_CheckResultRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddIs_CheckResultRow(Is_CheckResultRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Is_CheckResultRow AddIs_CheckResultRow(string Is_Status, string Is_Status_Name) {
+                Is_CheckResultRow rowIs_CheckResultRow = ((Is_CheckResultRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        Is_Status,
+                        Is_Status_Name};
+                rowIs_CheckResultRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowIs_CheckResultRow);
+                return rowIs_CheckResultRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Is_CheckResultDataTable cln = ((Is_CheckResultDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Is_CheckResultDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnIs_Status = base.Columns["Is_Status"];
+                this.columnIs_Status_Name = base.Columns["Is_Status_Name"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIs_Status = new global::System.Data.DataColumn("Is_Status", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIs_Status);
+                this.columnIs_Status_Name = new global::System.Data.DataColumn("Is_Status_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIs_Status_Name);
+                this.columnIs_Status.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Is_CheckResultRow NewIs_CheckResultRow() {
+                return ((Is_CheckResultRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Is_CheckResultRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Is_CheckResultRow);
+            }
+
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.feqmHhFC2W != null)) {
-                    this.feqmHhFC2W(this, new Is_CheckResultRowChangeEvent(((Is_CheckResultRow)(e.Row)), e.Action));
+                if ((this.Is_CheckResultRowChanged != null)) {
+                    this.Is_CheckResultRowChanged(this, new Is_CheckResultRowChangeEvent(((Is_CheckResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.penm8GB3VP != null)) {
-                    this.penm8GB3VP(this, new Is_CheckResultRowChangeEvent(((Is_CheckResultRow)(e.Row)), e.Action));
+                if ((this.Is_CheckResultRowChanging != null)) {
+                    this.Is_CheckResultRowChanging(this, new Is_CheckResultRowChangeEvent(((Is_CheckResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.fMymcuHQrD != null)) {
-                    this.fMymcuHQrD(this, new Is_CheckResultRowChangeEvent(((Is_CheckResultRow)(e.Row)), e.Action));
+                if ((this.Is_CheckResultRowDeleted != null)) {
+                    this.Is_CheckResultRowDeleted(this, new Is_CheckResultRowChangeEvent(((Is_CheckResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ycymkC1j9C != null)) {
-                    this.ycymkC1j9C(this, new Is_CheckResultRowChangeEvent(((Is_CheckResultRow)(e.Row)), e.Action));
+                if ((this.Is_CheckResultRowDeleting != null)) {
+                    this.Is_CheckResultRowDeleting(this, new Is_CheckResultRowChangeEvent(((Is_CheckResultRow)(e.Row)), e.Action));
                 }
             }
             
@@ -166,6 +288,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             private MNL_EXRowChangeEventHandler MNL_EXRowDeletedHandler;
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MNL_EXDataTable() {
+                this.TableName = "MNL_EX";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MNL_EXDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             /// <summary>
             ///Gets the count of rows in the DataTable.
             ///</summary>

@@ -11,7 +11,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.Q3iCJdR95r.Eunit_1Column]));
+                        return ((string)(this[this.tableMNL_EX.Eunit_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EncodedStrings.Decoder.Decode(23152), e);
@@ -19,88 +19,88 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.Q3iCJdR95r.Eunit_1Column] = value;
+                    this[this.tableMNL_EX.Eunit_1Column] = value;
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEx_markNull() {
-                return this.IsNull(this.Q3iCJdR95r.Ex_markColumn);
+                return this.IsNull(this.tableMNL_EX.Ex_markColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEx_markNull() {
-                this[this.Q3iCJdR95r.Ex_markColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_EX.Ex_markColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEcode_tNull() {
-                return this.IsNull(this.Q3iCJdR95r.Ecode_tColumn);
+                return this.IsNull(this.tableMNL_EX.Ecode_tColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEcode_tNull() {
-                this[this.Q3iCJdR95r.Ecode_tColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_EX.Ecode_tColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEg_nameNull() {
-                return this.IsNull(this.Q3iCJdR95r.Eg_nameColumn);
+                return this.IsNull(this.tableMNL_EX.Eg_nameColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEg_nameNull() {
-                this[this.Q3iCJdR95r.Eg_nameColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_EX.Eg_nameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEg_modelNull() {
-                return this.IsNull(this.Q3iCJdR95r.Eg_modelColumn);
+                return this.IsNull(this.tableMNL_EX.Eg_modelColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEg_modelNull() {
-                this[this.Q3iCJdR95r.Eg_modelColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_EX.Eg_modelColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEunit_priceNull() {
-                return this.IsNull(this.Q3iCJdR95r.Eunit_priceColumn);
+                return this.IsNull(this.tableMNL_EX.Eunit_priceColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEunit_priceNull() {
-                this[this.Q3iCJdR95r.Eunit_priceColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_EX.Eunit_priceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEappr_qtyNull() {
-                return this.IsNull(this.Q3iCJdR95r.Eappr_qtyColumn);
+                return this.IsNull(this.tableMNL_EX.Eappr_qtyColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEappr_qtyNull() {
-                this[this.Q3iCJdR95r.Eappr_qtyColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_EX.Eappr_qtyColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEfact_qtyNull() {
-                return this.IsNull(this.Q3iCJdR95r.Efact_qtyColumn);
+                return this.IsNull(this.tableMNL_EX.Efact_qtyColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEfact_qtyNull() {
-                this[this.Q3iCJdR95r.Efact_qtyColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_EX.Efact_qtyColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEunit_1Null() {
-                return this.IsNull(this.Q3iCJdR95r.Eunit_1Column);
+                return this.IsNull(this.tableMNL_EX.Eunit_1Column);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEunit_1Null() {
-                this[this.Q3iCJdR95r.Eunit_1Column] = global::System.Convert.DBNull;
+                this[this.tableMNL_EX.Eunit_1Column] = global::System.Convert.DBNull;
             }
         }
         
@@ -195,6 +195,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             private MNL_HDRowChangeEventHandler MNL_HDRowDeletedEvent;
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MNL_HDDataTable() {
+                this.TableName = "MNL_HD";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MNL_HDDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -46,8 +46,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dhsinsavKg != null)) {
-                    this.dhsinsavKg(this, new MNL_HDRowChangeEvent(((CustomData.MNL_HDRow)(e.Row)), e.Action));
+                if ((this.MNL_HDRowChangedEvent != null)) {
+                    this.MNL_HDRowChangedEvent(this, new MNL_HDRowChangeEvent(((CustomData.MNL_HDRow)(e.Row)), e.Action));
                 }
             }
 
@@ -58,8 +58,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aTRiUfq2nY != null)) {
-                    this.aTRiUfq2nY(this, new MNL_HDRowChangeEvent(((CustomData.MNL_HDRow)(e.Row)), e.Action));
+                if ((this.MNL_HDRowChangingEvent != null)) {
+                    this.MNL_HDRowChangingEvent(this, new MNL_HDRowChangeEvent(((CustomData.MNL_HDRow)(e.Row)), e.Action));
                 }
             }
 
@@ -70,8 +70,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.P0DiyZ2GmC != null)) {
-                    this.P0DiyZ2GmC(this, new MNL_HDRowChangeEvent(((CustomData.MNL_HDRow)(e.Row)), e.Action));
+                if ((this.MNL_HDRowDeletedEvent != null)) {
+                    this.MNL_HDRowDeletedEvent(this, new MNL_HDRowChangeEvent(((CustomData.MNL_HDRow)(e.Row)), e.Action));
                 }
             }
 
@@ -82,8 +82,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.lGLiPg6Tuo != null)) {
-                    this.lGLiPg6Tuo(this, new MNL_HDRowChangeEvent(((CustomData.MNL_HDRow)(e.Row)), e.Action));
+                if ((this.MNL_HDRowDeletingEvent != null)) {
+                    this.MNL_HDRowDeletingEvent(this, new MNL_HDRowChangeEvent(((CustomData.MNL_HDRow)(e.Row)), e.Action));
                 }
             }
 
@@ -103,65 +103,65 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
             private void InitClass() {
 
-                this.qDKixY39RG = new global::System.Data.DataColumn("Whead_mark", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.qDKixY39RG);
-                this.csfiqGZ7Ct = new global::System.Data.DataColumn("Wmanual_no", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.csfiqGZ7Ct);
-                this.OYEiEQ26pC = new global::System.Data.DataColumn("Wtrade_co", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.OYEiEQ26pC);
-                this.Dl5iJZeHPx = new global::System.Data.DataColumn("Wtrade_name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Dl5iJZeHPx);
-                this.klOiFRiKJD = new global::System.Data.DataColumn("Wowner_code", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.klOiFRiKJD);
-                this.plfitJ0mDQ = new global::System.Data.DataColumn("Wowner_name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.plfitJ0mDQ);
-                this.S7qiaTCaME = new global::System.Data.DataColumn("Wtrade_mode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.S7qiaTCaME);
-                this.pmtiWDMkNy = new global::System.Data.DataColumn("Wcut_mode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.pmtiWDMkNy);
-                this.PTUiIjJXl1 = new global::System.Data.DataColumn("Wagree_no", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.PTUiIjJXl1);
-                this.ucJiSZ8wGQ = new global::System.Data.DataColumn("Wlicense_no", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ucJiSZ8wGQ);
-                this.Lo1id6gIdl = new global::System.Data.DataColumn("Wappr_no", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Lo1id6gIdl);
-                this.hLlibwhtu4 = new global::System.Data.DataColumn("Wcontr_in", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.hLlibwhtu4);
-                this.GMaiKFQuYL = new global::System.Data.DataColumn("Wcontr_out", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.GMaiKFQuYL);
-                this.DkjiYfEHL7 = new global::System.Data.DataColumn("Wtrans_mode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.DkjiYfEHL7);
-                this.BCfiuHJhqZ = new global::System.Data.DataColumn("Win_curr", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.BCfiuHJhqZ);
-                this.jlMioOhCd8 = new global::System.Data.DataColumn("Wex_curr", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.jlMioOhCd8);
-                this.gNliGcSIxO = new global::System.Data.DataColumn("Wexe_mark", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.gNliGcSIxO);
-                this.DV8i2JI4jH = new global::System.Data.DataColumn("Win_pnt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.DV8i2JI4jH);
-                this.WwqiRlRVVF = new global::System.Data.DataColumn("Wex_pnt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.WwqiRlRVVF);
-                this.EUri4Eh1S2 = new global::System.Data.DataColumn("Wtr_pnt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.EUri4Eh1S2);
-                this.zWYihqU4J7 = new global::System.Data.DataColumn("Wde_pnt", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zWYihqU4J7);
-                this.z2cifN6gSR = new global::System.Data.DataColumn("Wi_date", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.z2cifN6gSR);
-                this.yB5iHno6Lw = new global::System.Data.DataColumn("We_date", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.yB5iHno6Lw);
-                this.i77i8hbEdk = new global::System.Data.DataColumn("Wlimit_date", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.i77i8hbEdk);
-                this.gPKicVDMl6 = new global::System.Data.DataColumn("Wclear_date", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.gPKicVDMl6);
-                this.lNtikek28x = new global::System.Data.DataColumn("Wclose_date", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.lNtikek28x);
-                this.oJwiAoovGF = new global::System.Data.DataColumn("Column27", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.oJwiAoovGF);
+                this.columnWhead_mark = new global::System.Data.DataColumn("Whead_mark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWhead_mark);
+                this.columnWmanual_no = new global::System.Data.DataColumn("Wmanual_no", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWmanual_no);
+                this.columnWtrade_co = new global::System.Data.DataColumn("Wtrade_co", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWtrade_co);
+                this.columnWtrade_name = new global::System.Data.DataColumn("Wtrade_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWtrade_name);
+                this.columnWowner_code = new global::System.Data.DataColumn("Wowner_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWowner_code);
+                this.columnWowner_name = new global::System.Data.DataColumn("Wowner_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWowner_name);
+                this.columnWtrade_mode = new global::System.Data.DataColumn("Wtrade_mode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWtrade_mode);
+                this.columnWcut_mode = new global::System.Data.DataColumn("Wcut_mode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWcut_mode);
+                this.columnWagree_no = new global::System.Data.DataColumn("Wagree_no", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWagree_no);
+                this.columnWlicense_no = new global::System.Data.DataColumn("Wlicense_no", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWlicense_no);
+                this.columnWappr_no = new global::System.Data.DataColumn("Wappr_no", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWappr_no);
+                this.columnWcontr_in = new global::System.Data.DataColumn("Wcontr_in", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWcontr_in);
+                this.columnWcontr_out = new global::System.Data.DataColumn("Wcontr_out", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWcontr_out);
+                this.columnWtrans_mode = new global::System.Data.DataColumn("Wtrans_mode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWtrans_mode);
+                this.columnWin_curr = new global::System.Data.DataColumn("Win_curr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWin_curr);
+                this.columnWex_curr = new global::System.Data.DataColumn("Wex_curr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWex_curr);
+                this.columnWexe_mark = new global::System.Data.DataColumn("Wexe_mark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWexe_mark);
+                this.columnWin_pnt = new global::System.Data.DataColumn("Win_pnt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWin_pnt);
+                this.columnWex_pnt = new global::System.Data.DataColumn("Wex_pnt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWex_pnt);
+                this.columnWtr_pnt = new global::System.Data.DataColumn("Wtr_pnt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWtr_pnt);
+                this.columnWde_pnt = new global::System.Data.DataColumn("Wde_pnt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWde_pnt);
+                this.columnWi_date = new global::System.Data.DataColumn("Wi_date", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWi_date);
+                this.columnWe_date = new global::System.Data.DataColumn("We_date", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWe_date);
+                this.columnWlimit_date = new global::System.Data.DataColumn("Wlimit_date", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWlimit_date);
+                this.columnWclear_date = new global::System.Data.DataColumn("Wclear_date", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWclear_date);
+                this.columnWclose_date = new global::System.Data.DataColumn("Wclose_date", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWclose_date);
+                this.columnManualFile = new global::System.Data.DataColumn("ManualFile", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnManualFile);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.csfiqGZ7Ct}, true));
-                this.csfiqGZ7Ct.AllowDBNull = false;
-                this.csfiqGZ7Ct.Unique = true;
-                this.OYEiEQ26pC.AllowDBNull = false;
+                                this.columnWmanual_no}, true));
+                this.columnWmanual_no.AllowDBNull = false;
+                this.columnWmanual_no.Unique = true;
+                this.columnWtrade_co.AllowDBNull = false;
             }
         }
 
@@ -191,7 +191,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.gcECIrQ0pr()]));
+                        return ((string)(this[this.tableMNL_HD.Whead_markColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Whead_mark' in table 'MNL_HD' is DBNull.", e);
@@ -203,7 +203,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.gcECIrQ0pr()] = value;
+                    this[this.tableMNL_HD.Whead_markColumn] = value;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 get {
-                    return ((string)(this[this.tableMNL_HD.SodCdjnaU6()]));
+                    return ((string)(this[this.tableMNL_HD.Wmanual_noColumn]));
                 }
 #if (NET4)
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -222,7 +222,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.SodCdjnaU6()] = value;
+                    this[this.tableMNL_HD.Wmanual_noColumn] = value;
                 }
             }
 
@@ -233,7 +233,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 get {
-                    return ((string)(this[this.tableMNL_HD.qQ6CKtqRql()]));
+                    return ((string)(this[this.tableMNL_HD.Wtrade_coColumn]));
                 }
 #if (NET4)
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -241,7 +241,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.qQ6CKtqRql()] = value;
+                    this[this.tableMNL_HD.Wtrade_coColumn] = value;
                 }
             }
 
@@ -253,7 +253,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.aWjCuk3avg()]));
+                        return ((string)(this[this.tableMNL_HD.Wtrade_nameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wtrade_name' in table 'MNL_HD' is DBNull.", e);
@@ -265,7 +265,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.aWjCuk3avg()] = value;
+                    this[this.tableMNL_HD.Wtrade_nameColumn] = value;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.fbZCGo8EZ7()]));
+                        return ((string)(this[this.tableMNL_HD.Wowner_codeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wowner_code' in table 'MNL_HD' is DBNull.", e);
@@ -289,7 +289,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.fbZCGo8EZ7()] = value;
+                    this[this.tableMNL_HD.Wowner_codeColumn] = value;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.f7TCRkau84()]));
+                        return ((string)(this[this.tableMNL_HD.Wowner_nameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wowner_name' in table 'MNL_HD' is DBNull.", e);
@@ -313,7 +313,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.f7TCRkau84()] = value;
+                    this[this.tableMNL_HD.Wowner_nameColumn] = value;
                 }
             }
 
@@ -325,7 +325,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.QLvChxRTHG()]));
+                        return ((string)(this[this.tableMNL_HD.Wtrade_modeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wtrade_mode' in table 'MNL_HD' is DBNull.", e);
@@ -337,7 +337,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.QLvChxRTHG()] = value;
+                    this[this.tableMNL_HD.Wtrade_modeColumn] = value;
                 }
             }
 
@@ -349,7 +349,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.W6lCH2xl91()]));
+                        return ((string)(this[this.tableMNL_HD.Wcut_modeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wcut_mode' in table 'MNL_HD' is DBNull.", e);
@@ -361,7 +361,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.W6lCH2xl91()] = value;
+                    this[this.tableMNL_HD.Wcut_modeColumn] = value;
                 }
             }
 
@@ -373,7 +373,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.HwsCcpC3oN()]));
+                        return ((string)(this[this.tableMNL_HD.Wagree_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wagree_no' in table 'MNL_HD' is DBNull.", e);
@@ -385,7 +385,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.HwsCcpC3oN()] = value;
+                    this[this.tableMNL_HD.Wagree_noColumn] = value;
                 }
             }
 
@@ -397,7 +397,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.EgrCAsblMy()]));
+                        return ((string)(this[this.tableMNL_HD.Wlicense_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wlicense_no' in table 'MNL_HD' is DBNull.", e);
@@ -409,7 +409,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.EgrCAsblMy()] = value;
+                    this[this.tableMNL_HD.Wlicense_noColumn] = value;
                 }
             }
 
@@ -421,7 +421,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.K7NCUJhOxt()]));
+                        return ((string)(this[this.tableMNL_HD.Wappr_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wappr_no' in table 'MNL_HD' is DBNull.", e);
@@ -433,7 +433,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.K7NCUJhOxt()] = value;
+                    this[this.tableMNL_HD.Wappr_noColumn] = value;
                 }
             }
 
@@ -445,7 +445,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.gffCPFQgSs()]));
+                        return ((string)(this[this.tableMNL_HD.Wcontr_inColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wcontr_in' in table 'MNL_HD' is DBNull.", e);
@@ -457,7 +457,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.gffCPFQgSs()] = value;
+                    this[this.tableMNL_HD.Wcontr_inColumn] = value;
                 }
             }
 
@@ -469,7 +469,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.SSMCMcNSHd()]));
+                        return ((string)(this[this.tableMNL_HD.Wcontr_outColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wcontr_out' in table 'MNL_HD' is DBNull.", e);
@@ -481,7 +481,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.SSMCMcNSHd()] = value;
+                    this[this.tableMNL_HD.Wcontr_outColumn] = value;
                 }
             }
 
@@ -493,7 +493,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.iIuC1ANcLd()]));
+                        return ((string)(this[this.tableMNL_HD.Wtrans_modeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wtrans_mode' in table 'MNL_HD' is DBNull.", e);
@@ -505,7 +505,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.iIuC1ANcLd()] = value;
+                    this[this.tableMNL_HD.Wtrans_modeColumn] = value;
                 }
             }
 
@@ -517,7 +517,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.CEQilDnDuC()]));
+                        return ((string)(this[this.tableMNL_HD.Win_currColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Win_curr' in table 'MNL_HD' is DBNull.", e);
@@ -529,7 +529,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.CEQilDnDuC()] = value;
+                    this[this.tableMNL_HD.Win_currColumn] = value;
                 }
             }
 
@@ -541,7 +541,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.umxi5RNIIk()]));
+                        return ((string)(this[this.tableMNL_HD.Wex_currColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wex_curr' in table 'MNL_HD' is DBNull.", e);
@@ -553,7 +553,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.umxi5RNIIk()] = value;
+                    this[this.tableMNL_HD.Wex_currColumn] = value;
                 }
             }
 
@@ -565,7 +565,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.OfFivfTAy0()]));
+                        return ((string)(this[this.tableMNL_HD.Wexe_markColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wexe_mark' in table 'MNL_HD' is DBNull.", e);
@@ -577,7 +577,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.OfFivfTAy0()] = value;
+                    this[this.tableMNL_HD.Wexe_markColumn] = value;
                 }
             }
 
@@ -589,7 +589,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.Dpri3Zdibf()]));
+                        return ((string)(this[this.tableMNL_HD.Win_pntColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Win_pnt' in table 'MNL_HD' is DBNull.", e);
@@ -601,7 +601,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.Dpri3Zdibf()] = value;
+                    this[this.tableMNL_HD.Win_pntColumn] = value;
                 }
             }
 
@@ -613,7 +613,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.DwViCXBhHF()]));
+                        return ((string)(this[this.tableMNL_HD.Wex_pntColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wex_pnt' in table 'MNL_HD' is DBNull.", e);
@@ -625,7 +625,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.DwViCXBhHF()] = value;
+                    this[this.tableMNL_HD.Wex_pntColumn] = value;
                 }
             }
 
@@ -637,7 +637,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.CjEiX9k1QT()]));
+                        return ((string)(this[this.tableMNL_HD.Wtr_pntColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wtr_pnt' in table 'MNL_HD' is DBNull.", e);
@@ -649,7 +649,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.CjEiX9k1QT()] = value;
+                    this[this.tableMNL_HD.Wtr_pntColumn] = value;
                 }
             }
 
@@ -661,7 +661,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.CpYi9nwjno()]));
+                        return ((string)(this[this.tableMNL_HD.Wde_pntColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wde_pnt' in table 'MNL_HD' is DBNull.", e);
@@ -673,7 +673,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.CpYi9nwjno()] = value;
+                    this[this.tableMNL_HD.Wde_pntColumn] = value;
                 }
             }
 
@@ -685,7 +685,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.YuYiroheFn()]));
+                        return ((string)(this[this.tableMNL_HD.Wi_dateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wi_date' in table 'MNL_HD' is DBNull.", e);
@@ -697,7 +697,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.YuYiroheFn()] = value;
+                    this[this.tableMNL_HD.Wi_dateColumn] = value;
                 }
             }
 
@@ -709,7 +709,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.n12i0GlxQE()]));
+                        return ((string)(this[this.tableMNL_HD.We_dateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'We_date' in table 'MNL_HD' is DBNull.", e);
@@ -721,7 +721,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.n12i0GlxQE()] = value;
+                    this[this.tableMNL_HD.We_dateColumn] = value;
                 }
             }
 
@@ -733,7 +733,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.AxviwZl58c()]));
+                        return ((string)(this[this.tableMNL_HD.Wlimit_dateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wlimit_date' in table 'MNL_HD' is DBNull.", e);
@@ -745,7 +745,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.AxviwZl58c()] = value;
+                    this[this.tableMNL_HD.Wlimit_dateColumn] = value;
                 }
             }
 
@@ -757,7 +757,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.I97ieohte0()]));
+                        return ((string)(this[this.tableMNL_HD.Wclear_dateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wclear_date' in table 'MNL_HD' is DBNull.", e);
@@ -769,7 +769,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.I97ieohte0()] = value;
+                    this[this.tableMNL_HD.Wclear_dateColumn] = value;
                 }
             }
 
@@ -781,7 +781,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 #endif
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_HD.eE7igXC24o()]));
+                        return ((string)(this[this.tableMNL_HD.Wclose_dateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column 'Wclose_date' in table 'MNL_HD' is DBNull.", e);
@@ -793,7 +793,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 #endif
                 set {
-                    this[this.tableMNL_HD.eE7igXC24o()] = value;
+                    this[this.tableMNL_HD.Wclose_dateColumn] = value;
                 }
             }
         }

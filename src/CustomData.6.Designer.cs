@@ -15,8 +15,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.PDeXaQefdO != null)) {
-                    this.PDeXaQefdO(this, new MNL_INRowChangeEvent(((MNL_INRow)(e.Row)), e.Action));
+                if ((this.MNL_INRowDeleted != null)) {
+                    this.MNL_INRowDeleted(this, new MNL_INRowChangeEvent(((MNL_INRow)(e.Row)), e.Action));
                 }
             }
             
@@ -25,8 +25,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.za0XWQjc5D != null)) {
-                    this.za0XWQjc5D(this, new MNL_INRowChangeEvent(((MNL_INRow)(e.Row)), e.Action));
+                if ((this.MNL_INRowDeleting != null)) {
+                    this.MNL_INRowDeleting(this, new MNL_INRowChangeEvent(((MNL_INRow)(e.Row)), e.Action));
                 }
             }
             
@@ -58,14 +58,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Ix_mark {
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_IN.InwXlJ5oKr()]));
+                        return ((string)(this[this.tableMNL_IN.Ix_markColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(25916), e);
                     }
                 }
                 set {
-                    this[this.tableMNL_IN.InwXlJ5oKr()] = value;
+                    this[this.tableMNL_IN.Ix_markColumn] = value;
                 }
             }
             
@@ -74,10 +74,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public string Imanual_no {
                 get {
-                    return ((string)(this[this.tableMNL_IN.xxGX5rjXKB()]));
+                    return ((string)(this[this.tableMNL_IN.Imanual_noColumn]));
                 }
                 set {
-                    this[this.tableMNL_IN.xxGX5rjXKB()] = value;
+                    this[this.tableMNL_IN.Imanual_noColumn] = value;
                 }
             }
             
@@ -86,10 +86,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public string Icontr_item {
                 get {
-                    return ((string)(this[this.tableMNL_IN.t7hXvTpgUd()]));
+                    return ((string)(this[this.tableMNL_IN.Icontr_itemColumn]));
                 }
                 set {
-                    this[this.tableMNL_IN.t7hXvTpgUd()] = value;
+                    this[this.tableMNL_IN.Icontr_itemColumn] = value;
                 }
             }
             
@@ -99,14 +99,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Icode_t {
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_IN.GVCX3wX6Zu()]));
+                        return ((string)(this[this.tableMNL_IN.Icode_tColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(25956), e);
                     }
                 }
                 set {
-                    this[this.tableMNL_IN.GVCX3wX6Zu()] = value;
+                    this[this.tableMNL_IN.Icode_tColumn] = value;
                 }
             }
             
@@ -116,14 +116,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Ig_name {
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_IN.nrNXC2UVu7()]));
+                        return ((string)(this[this.tableMNL_IN.Ig_nameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(25996), e);
                     }
                 }
                 set {
-                    this[this.tableMNL_IN.nrNXC2UVu7()] = value;
+                    this[this.tableMNL_IN.Ig_nameColumn] = value;
                 }
             }
             
@@ -133,14 +133,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Ig_model {
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_IN.g92XXi4RRk()]));
+                        return ((string)(this[this.tableMNL_IN.Ig_modelColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(26036), e);
                     }
                 }
                 set {
-                    this[this.tableMNL_IN.g92XXi4RRk()] = value;
+                    this[this.tableMNL_IN.Ig_modelColumn] = value;
                 }
             }
             
@@ -150,14 +150,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Iunit_price {
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_IN.JTZX96i0n3()]));
+                        return ((string)(this[this.tableMNL_IN.Iunit_priceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(26076), e);
                     }
                 }
                 set {
-                    this[this.tableMNL_IN.JTZX96i0n3()] = value;
+                    this[this.tableMNL_IN.Iunit_priceColumn] = value;
                 }
             }
             
@@ -167,14 +167,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Iappr_qty {
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_IN.AbVXrF2KI5()]));
+                        return ((string)(this[this.tableMNL_IN.Iappr_qtyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(26116), e);
                     }
                 }
                 set {
-                    this[this.tableMNL_IN.AbVXrF2KI5()] = value;
+                    this[this.tableMNL_IN.Iappr_qtyColumn] = value;
                 }
             }
             
@@ -184,14 +184,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Ifact_qty {
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_IN.xNaX0pHQli()]));
+                        return ((string)(this[this.tableMNL_IN.Ifact_qtyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(26156), e);
                     }
                 }
                 set {
-                    this[this.tableMNL_IN.xNaX0pHQli()] = value;
+                    this[this.tableMNL_IN.Ifact_qtyColumn] = value;
                 }
             }
             
@@ -201,79 +201,79 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Iunit_1 {
                 get {
                     try {
-                        return ((string)(this[this.tableMNL_IN.nkiXwm49Xd()]));
+                        return ((string)(this[this.tableMNL_IN.Iunit_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(26196), e);
                     }
                 }
                 set {
-                    this[this.tableMNL_IN.nkiXwm49Xd()] = value;
+                    this[this.tableMNL_IN.Iunit_1Column] = value;
                 }
             }
             
             public bool IsIx_markNull() {
-                return this.IsNull(this.tableMNL_IN.InwXlJ5oKr());
+                return this.IsNull(this.tableMNL_IN.Ix_markColumn);
             }
             
             public void SetIx_markNull() {
-                this[this.tableMNL_IN.InwXlJ5oKr()] = global::System.Convert.DBNull;
+                this[this.tableMNL_IN.Ix_markColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsIcode_tNull() {
-                return this.IsNull(this.tableMNL_IN.GVCX3wX6Zu());
+                return this.IsNull(this.tableMNL_IN.Icode_tColumn);
             }
             
             public void SetIcode_tNull() {
-                this[this.tableMNL_IN.GVCX3wX6Zu()] = global::System.Convert.DBNull;
+                this[this.tableMNL_IN.Icode_tColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsIg_nameNull() {
-                return this.IsNull(this.tableMNL_IN.nrNXC2UVu7());
+                return this.IsNull(this.tableMNL_IN.Ig_nameColumn);
             }
             
             public void SetIg_nameNull() {
-                this[this.tableMNL_IN.nrNXC2UVu7()] = global::System.Convert.DBNull;
+                this[this.tableMNL_IN.Ig_nameColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsIg_modelNull() {
-                return this.IsNull(this.tableMNL_IN.g92XXi4RRk());
+                return this.IsNull(this.tableMNL_IN.Ig_modelColumn);
             }
             
             public void SetIg_modelNull() {
-                this[this.tableMNL_IN.g92XXi4RRk()] = global::System.Convert.DBNull;
+                this[this.tableMNL_IN.Ig_modelColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsIunit_priceNull() {
-                return this.IsNull(this.tableMNL_IN.JTZX96i0n3());
+                return this.IsNull(this.tableMNL_IN.Iunit_priceColumn);
             }
             
             public void SetIunit_priceNull() {
-                this[this.tableMNL_IN.JTZX96i0n3()] = global::System.Convert.DBNull;
+                this[this.tableMNL_IN.Iunit_priceColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsIappr_qtyNull() {
-                return this.IsNull(this.tableMNL_IN.AbVXrF2KI5());
+                return this.IsNull(this.tableMNL_IN.Iappr_qtyColumn);
             }
             
             public void SetIappr_qtyNull() {
-                this[this.tableMNL_IN.AbVXrF2KI5()] = global::System.Convert.DBNull;
+                this[this.tableMNL_IN.Iappr_qtyColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsIfact_qtyNull() {
-                return this.IsNull(this.tableMNL_IN.xNaX0pHQli());
+                return this.IsNull(this.tableMNL_IN.Ifact_qtyColumn);
             }
             
             public void SetIfact_qtyNull() {
-                this[this.tableMNL_IN.xNaX0pHQli()] = global::System.Convert.DBNull;
+                this[this.tableMNL_IN.Ifact_qtyColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsIunit_1Null() {
-                return this.IsNull(this.tableMNL_IN.nkiXwm49Xd());
+                return this.IsNull(this.tableMNL_IN.Iunit_1Column);
             }
             
             public void SetIunit_1Null() {
-                this[this.tableMNL_IN.nkiXwm49Xd()] = global::System.Convert.DBNull;
+                this[this.tableMNL_IN.Iunit_1Column] = global::System.Convert.DBNull;
             }
         }
         

@@ -26,6 +26,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 
             private global::System.Data.DataColumn columnIunit_1;
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MNL_INDataTable() {
+                this.TableName = "MNL_IN";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MNL_INDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             /// <summary>
             /// Rows.Count includes rows marked Deleted until AcceptChanges runs, so this can be
             /// larger than the number of live rows.
@@ -43,13 +67,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
             }
 
-            internal global::System.Data.DataColumn ImanualnoColumn {
+            internal global::System.Data.DataColumn Imanual_noColumn {
                 get {
                     return this.columnImanual_no;
                 }
             }
 
-            internal global::System.Data.DataColumn IcontritemColumn {
+            internal global::System.Data.DataColumn Icontr_itemColumn {
                 get {
                     return this.columnIcontr_item;
                 }
@@ -287,7 +311,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // A DBNull value fails the string cast. That failure is rethrown as a
                         // StrongTypingException, so callers should test IsManualFileNull before
                         // reading.
-                        return ((string)(this[this.nJBisus0HT.ManualFileColumn]));
+                        return ((string)(this[this.tableMNL_HD.ManualFileColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("無法取得值，因為其為 DBNull。", e);
@@ -296,7 +320,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 set {
                     // Assigning null here does not mark the column as null. Use SetManualFileNull
                     // to store DBNull.
-                    this[this.nJBisus0HT.ManualFileColumn] = value;
+                    this[this.tableMNL_HD.ManualFileColumn] = value;
                 }
             }
 
@@ -305,208 +329,208 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// before reading a column through a typed accessor.
             /// </summary>
             public bool IsWhead_markNull() {
-                return this.IsNull(this.nJBisus0HT.Whead_markColumn);
+                return this.IsNull(this.tableMNL_HD.Whead_markColumn);
             }
             
             public void SetWhead_markNull() {
                 // DBNull is stored rather than null because the row indexer marks a column as null
                 // only with DBNull.
-                this[this.nJBisus0HT.Whead_markColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Whead_markColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsWtrade_nameNull() {
-                return this.IsNull(this.nJBisus0HT.Wtrade_nameColumn);
+                return this.IsNull(this.tableMNL_HD.Wtrade_nameColumn);
             }
             
             public void SetWtrade_nameNull() {
-                this[this.nJBisus0HT.Wtrade_nameColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wtrade_nameColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsWowner_codeNull() {
-                return this.IsNull(this.nJBisus0HT.Wowner_codeColumn);
+                return this.IsNull(this.tableMNL_HD.Wowner_codeColumn);
             }
             
             public void SetWowner_codeNull() {
-                this[this.nJBisus0HT.Wowner_codeColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wowner_codeColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWowner_nameNull() {
-                return this.IsNull(this.nJBisus0HT.Wowner_nameColumn);
+                return this.IsNull(this.tableMNL_HD.Wowner_nameColumn);
             }
             
             public void SetWowner_nameNull() {
-                this[this.nJBisus0HT.Wowner_nameColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wowner_nameColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWtrade_modeNull() {
-                return this.IsNull(this.nJBisus0HT.Wtrade_modeColumn);
+                return this.IsNull(this.tableMNL_HD.Wtrade_modeColumn);
             }
             
             public void SetWtrade_modeNull() {
-                this[this.nJBisus0HT.Wtrade_modeColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wtrade_modeColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWcut_modeNull() {
-                return this.IsNull(this.nJBisus0HT.Wcut_modeColumn);
+                return this.IsNull(this.tableMNL_HD.Wcut_modeColumn);
             }
             
             public void SetWcut_modeNull() {
-                this[this.nJBisus0HT.Wcut_modeColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wcut_modeColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWagree_noNull() {
-                return this.IsNull(this.nJBisus0HT.Wagree_noColumn);
+                return this.IsNull(this.tableMNL_HD.Wagree_noColumn);
             }
             
             public void SetWagree_noNull() {
-                this[this.nJBisus0HT.Wagree_noColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wagree_noColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWlicense_noNull() {
-                return this.IsNull(this.nJBisus0HT.Wlicense_noColumn);
+                return this.IsNull(this.tableMNL_HD.Wlicense_noColumn);
             }
             
             public void SetWlicense_noNull() {
-                this[this.nJBisus0HT.Wlicense_noColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wlicense_noColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWappr_noNull() {
-                return this.IsNull(this.nJBisus0HT.Wappr_noColumn);
+                return this.IsNull(this.tableMNL_HD.Wappr_noColumn);
             }
             
             public void SetWappr_noNull() {
-                this[this.nJBisus0HT.Wappr_noColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wappr_noColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWcontr_inNull() {
-                return this.IsNull(this.nJBisus0HT.Wcontr_inColumn);
+                return this.IsNull(this.tableMNL_HD.Wcontr_inColumn);
             }
             
             public void SetWcontr_inNull() {
-                this[this.nJBisus0HT.Wcontr_inColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wcontr_inColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWcontr_outNull() {
-                return this.IsNull(this.nJBisus0HT.Wcontr_outColumn);
+                return this.IsNull(this.tableMNL_HD.Wcontr_outColumn);
             }
             
             public void SetWcontr_outNull() {
-                this[this.nJBisus0HT.Wcontr_outColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wcontr_outColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWtrans_modeNull() {
-                return this.IsNull(this.nJBisus0HT.Wtrans_modeColumn);
+                return this.IsNull(this.tableMNL_HD.Wtrans_modeColumn);
             }
             
             public void SetWtrans_modeNull() {
-                this[this.nJBisus0HT.Wtrans_modeColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wtrans_modeColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWin_currNull() {
-                return this.IsNull(this.nJBisus0HT.Win_currColumn);
+                return this.IsNull(this.tableMNL_HD.Win_currColumn);
             }
             
             public void SetWin_currNull() {
-                this[this.nJBisus0HT.Win_currColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Win_currColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWex_currNull() {
-                return this.IsNull(this.nJBisus0HT.Wex_currColumn);
+                return this.IsNull(this.tableMNL_HD.Wex_currColumn);
             }
             
             public void SetWex_currNull() {
-                this[this.nJBisus0HT.Wex_currColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wex_currColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWexe_markNull() {
-                return this.IsNull(this.nJBisus0HT.Wexe_markColumn);
+                return this.IsNull(this.tableMNL_HD.Wexe_markColumn);
             }
             
             public void SetWexe_markNull() {
-                this[this.nJBisus0HT.Wexe_markColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wexe_markColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWin_pntNull() {
-                return this.IsNull(this.nJBisus0HT.Win_pntColumn);
+                return this.IsNull(this.tableMNL_HD.Win_pntColumn);
             }
             
             public void SetWin_pntNull() {
-                this[this.nJBisus0HT.Win_pntColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Win_pntColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWex_pntNull() {
-                return this.IsNull(this.nJBisus0HT.Wex_pntColumn);
+                return this.IsNull(this.tableMNL_HD.Wex_pntColumn);
             }
             
             public void SetWex_pntNull() {
-                this[this.nJBisus0HT.Wex_pntColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wex_pntColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWtr_pntNull() {
-                return this.IsNull(this.nJBisus0HT.Wtr_pntColumn);
+                return this.IsNull(this.tableMNL_HD.Wtr_pntColumn);
             }
             
             public void SetWtr_pntNull() {
-                this[this.nJBisus0HT.Wtr_pntColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wtr_pntColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWde_pntNull() {
-                return this.IsNull(this.nJBisus0HT.Wde_pntColumn);
+                return this.IsNull(this.tableMNL_HD.Wde_pntColumn);
             }
             
             public void SetWde_pntNull() {
-                this[this.nJBisus0HT.Wde_pntColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wde_pntColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWi_dateNull() {
-                return this.IsNull(this.nJBisus0HT.Wi_dateColumn);
+                return this.IsNull(this.tableMNL_HD.Wi_dateColumn);
             }
             
             public void SetWi_dateNull() {
-                this[this.nJBisus0HT.Wi_dateColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wi_dateColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWe_dateNull() {
-                return this.IsNull(this.nJBisus0HT.We_dateColumn);
+                return this.IsNull(this.tableMNL_HD.We_dateColumn);
             }
             
             public void SetWe_dateNull() {
-                this[this.nJBisus0HT.We_dateColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.We_dateColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWlimit_dateNull() {
-                return this.IsNull(this.nJBisus0HT.Wlimit_dateColumn);
+                return this.IsNull(this.tableMNL_HD.Wlimit_dateColumn);
             }
             
             public void SetWlimit_dateNull() {
-                this[this.nJBisus0HT.Wlimit_dateColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wlimit_dateColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWclear_dateNull() {
-                return this.IsNull(this.nJBisus0HT.Wclear_dateColumn);
+                return this.IsNull(this.tableMNL_HD.Wclear_dateColumn);
             }
             
             public void SetWclear_dateNull() {
-                this[this.nJBisus0HT.Wclear_dateColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wclear_dateColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsWclose_dateNull() {
-                return this.IsNull(this.nJBisus0HT.Wclose_dateColumn);
+                return this.IsNull(this.tableMNL_HD.Wclose_dateColumn);
             }
             
             public void SetWclose_dateNull() {
-                this[this.nJBisus0HT.Wclose_dateColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.Wclose_dateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
             /// Call this before reading ManualFile to avoid the StrongTypingException.
             /// </summary>
             public bool IsManualFileNull() {
-                return this.IsNull(this.nJBisus0HT.ManualFileColumn);
+                return this.IsNull(this.tableMNL_HD.ManualFileColumn);
             }
             
             public void SetManualFileNull() {
-                this[this.nJBisus0HT.ManualFileColumn] = global::System.Convert.DBNull;
+                this[this.tableMNL_HD.ManualFileColumn] = global::System.Convert.DBNull;
             }
         }
 
