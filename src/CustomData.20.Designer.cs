@@ -9,6 +9,378 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class SDD_TAX_HEADDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn BopKmuti8j;
+
+            private global::System.Data.DataColumn yf6KC6JXo7;
+
+            private global::System.Data.DataColumn JMwKioNZ1F;
+
+            private global::System.Data.DataColumn TK1KXS3hrN;
+
+            private global::System.Data.DataColumn vmPKLSSjbD;
+
+            private global::System.Data.DataColumn O1gK9Phnuq;
+
+            private global::System.Data.DataColumn zxKKjLBd1T;
+
+            private global::System.Data.DataColumn tKXKrgCF3k;
+
+            private global::System.Data.DataColumn jiSK7nxG8k;
+
+            private global::System.Data.DataColumn gNvK0XdOLC;
+
+            private global::System.Data.DataColumn vtgKBBhIUD;
+
+            private global::System.Data.DataColumn UO4KwRy557;
+
+            private global::System.Data.DataColumn t9jKTut9sN;
+
+            private global::System.Data.DataColumn yShKekxZq1;
+
+            private global::System.Data.DataColumn egTKNsINh4;
+
+            private global::System.Data.DataColumn OKiKggA2aE;
+
+            private global::System.Data.DataColumn OgRK637sLA;
+
+            private global::System.Data.DataColumn noZKQeROVL;
+
+            private global::System.Data.DataColumn zVBKV4l9uI;
+
+            private global::System.Data.DataColumn c3jKxx3W5E;
+
+            private global::System.Data.DataColumn JELKqZkoVY;
+
+            private global::System.Data.DataColumn YKVKEt3Q8k;
+
+            private global::System.Data.DataColumn crCKJDeHjL;
+
+            private global::System.Data.DataColumn XPyKFLu76B;
+
+            private global::System.Data.DataColumn FD4KtFnfFP;
+
+            private global::System.Data.DataColumn C4nKaPyZDV;
+
+            private global::System.Data.DataColumn H81KWHg4KN;
+
+            private global::System.Data.DataColumn mtaKIfXfhV;
+
+            private global::System.Data.DataColumn P9kKSuk511;
+
+            private global::System.Data.DataColumn GhrKdTDg0w;
+
+            private global::System.Data.DataColumn fshKbNvnjn;
+
+            private global::System.Data.DataColumn apaKK9rqXq;
+
+            private global::System.Data.DataColumn iJWKYhkSQA;
+
+            private SDD_TAX_HEADRowChangeEventHandler tvGKu3oBgn;
+
+            private SDD_TAX_HEADRowChangeEventHandler yIFKoTWKlM;
+
+            private SDD_TAX_HEADRowChangeEventHandler Os2KGACtEP;
+
+            private SDD_TAX_HEADRowChangeEventHandler GuqK2Ut6ak;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SDD_TAX_HEADDataTable() {
+                this.TableName = "SDD_TAX_HEAD";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SDD_TAX_HEADDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn PRE_ENTRY_IDColumn {
+                get {
+                    return this.BopKmuti8j;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FILE_NAMEColumn {
+                get {
+                    return this.yf6KC6JXo7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SEQ_NOColumn {
+                get {
+                    return this.JMwKioNZ1F;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SDD_NOColumn {
+                get {
+                    return this.TK1KXS3hrN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn I_E_FLAGColumn {
+                get {
+                    return this.vmPKLSSjbD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn DECL_PORTColumn {
+                get {
+                    return this.O1gK9Phnuq;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn D_DATEColumn {
+                get {
+                    return this.zxKKjLBd1T;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn TRADE_COColumn {
+                get {
+                    return this.tKXKrgCF3k;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn TRADE_NAMEColumn {
+                get {
+                    return this.jiSK7nxG8k;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn IN_RATIOColumn {
+                get {
+                    return this.gNvK0XdOLC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn TRADE_MODEColumn {
+                get {
+                    return this.vtgKBBhIUD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn CUT_MODEColumn {
+                get {
+                    return this.UO4KwRy557;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn TRANS_MODEColumn {
+                get {
+                    return this.t9jKTut9sN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FEE_MARKColumn {
+                get {
+                    return this.yShKekxZq1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FEE_CURRColumn {
+                get {
+                    return this.egTKNsINh4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn FEE_RATEColumn {
+                get {
+                    return this.OKiKggA2aE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn INSUR_MARKColumn {
+                get {
+                    return this.OgRK637sLA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn INSUR_CURRColumn {
+                get {
+                    return this.noZKQeROVL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn INSUR_RATEColumn {
+                get {
+                    return this.zVBKV4l9uI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OTHER_MARKColumn {
+                get {
+                    return this.c3jKxx3W5E;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OTHER_CURRColumn {
+                get {
+                    return this.JELKqZkoVY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OTHER_RATEColumn {
+                get {
+                    return this.YKVKEt3Q8k;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn MANUAL_NOColumn {
+                get {
+                    return this.crCKJDeHjL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn TRADE_CO_SCCColumn {
+                get {
+                    return this.XPyKFLu76B;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn GROSS_WTColumn {
+                get {
+                    return this.FD4KtFnfFP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn NOTE_SColumn {
+                get {
+                    return this.C4nKaPyZDV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn LEGAL_LIABILITYColumn {
+                get {
+                    return this.H81KWHg4KN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn SIGNColumn {
+                get {
+                    return this.mtaKIfXfhV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn MESS_IDColumn {
+                get {
+                    return this.P9kKSuk511;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn CERT_SEQ_NOColumn {
+                get {
+                    return this.GhrKdTDg0w;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn STATUSColumn {
+                get {
+                    return this.fshKbNvnjn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn F_DATEColumn {
+                get {
+                    return this.apaKK9rqXq;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn TAX_NOColumn {
+                get {
+                    return this.iJWKYhkSQA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SDD_TAX_HEADRow this[int index] {
+                get {
+                    return ((SDD_TAX_HEADRow)(this.Rows[index]));
+                }
+            }
+
+            /// <summary>
+            ///Occurs when a SDD_TAX_HEADRow is changed.
+            ///</summary>
+            public event SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.tvGKu3oBgn = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.tvGKu3oBgn, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.tvGKu3oBgn = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.tvGKu3oBgn, value)));
+                }
+            }
+
+            /// <summary>
+            ///Occurs when a SDD_TAX_HEADRow is changing.
+            ///</summary>
+            public event SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.yIFKoTWKlM = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.yIFKoTWKlM, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.yIFKoTWKlM = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.yIFKoTWKlM, value)));
+                }
+            }
             
             /// <summary>
             ///Occurs when a SDD_TAX_HEADRow is deleted.
@@ -281,7 +653,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableSDD_TAX_HEAD.xiGbDFy7N2()]));
+                        return ((string)(this[this.tableSDD_TAX_HEAD.PRE_ENTRY_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69962), e);
@@ -289,7 +661,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableSDD_TAX_HEAD.xiGbDFy7N2()] = value;
+                    this[this.tableSDD_TAX_HEAD.PRE_ENTRY_IDColumn] = value;
                 }
             }
 
@@ -297,7 +669,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableSDD_TAX_HEAD.HkYbZ4qod1()]));
+                        return ((string)(this[this.tableSDD_TAX_HEAD.FILE_NAMEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(70002), e);
@@ -305,7 +677,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableSDD_TAX_HEAD.HkYbZ4qod1()] = value;
+                    this[this.tableSDD_TAX_HEAD.FILE_NAMEColumn] = value;
                 }
             }
             
@@ -313,7 +685,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableSDD_TAX_HEAD.hXpbmGX8Fb()]));
+                        return ((string)(this[this.tableSDD_TAX_HEAD.SEQ_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(70042), e);
@@ -321,7 +693,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableSDD_TAX_HEAD.hXpbmGX8Fb()] = value;
+                    this[this.tableSDD_TAX_HEAD.SEQ_NOColumn] = value;
                 }
             }
             
@@ -329,7 +701,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableSDD_TAX_HEAD.PStbindHbD()]));
+                        return ((string)(this[this.tableSDD_TAX_HEAD.SDD_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(70082), e);
@@ -337,7 +709,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableSDD_TAX_HEAD.PStbindHbD()] = value;
+                    this[this.tableSDD_TAX_HEAD.SDD_NOColumn] = value;
                 }
             }
             
@@ -345,7 +717,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableSDD_TAX_HEAD.ctxbLvUinQ()]));
+                        return ((string)(this[this.tableSDD_TAX_HEAD.I_E_FLAGColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(70122), e);
@@ -353,7 +725,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableSDD_TAX_HEAD.ctxbLvUinQ()] = value;
+                    this[this.tableSDD_TAX_HEAD.I_E_FLAGColumn] = value;
                 }
             }
             
@@ -361,7 +733,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableSDD_TAX_HEAD.ahBbjS9ti5()]));
+                        return ((string)(this[this.tableSDD_TAX_HEAD.DECL_PORTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(70162), e);
@@ -369,7 +741,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableSDD_TAX_HEAD.ahBbjS9ti5()] = value;
+                    this[this.tableSDD_TAX_HEAD.DECL_PORTColumn] = value;
                 }
             }
             
@@ -377,7 +749,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableSDD_TAX_HEAD.f05b7tvxGu()]));
+                        return ((string)(this[this.tableSDD_TAX_HEAD.D_DATEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(70202), e);
@@ -385,7 +757,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableSDD_TAX_HEAD.f05b7tvxGu()] = value;
+                    this[this.tableSDD_TAX_HEAD.D_DATEColumn] = value;
                 }
             }
             
@@ -393,7 +765,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableSDD_TAX_HEAD.euJbBo5RMA()]));
+                        return ((string)(this[this.tableSDD_TAX_HEAD.TRADE_COColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(70242), e);
@@ -401,7 +773,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableSDD_TAX_HEAD.euJbBo5RMA()] = value;
+                    this[this.tableSDD_TAX_HEAD.TRADE_COColumn] = value;
                 }
             }
         }

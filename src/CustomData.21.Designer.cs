@@ -190,6 +190,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnTRASHFUND_RATE;
 
             private global::System.Data.DataColumn columnFORM_LIST_GUID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SDD_TAX_LISTSDataTable() {
+                this.TableName = "SDD_TAX_LISTS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SDD_TAX_LISTSDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             internal global::System.Data.DataColumn PRE_ENTRY_IDColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

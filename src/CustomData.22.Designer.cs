@@ -65,10 +65,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 base.Columns.Add(this.columnANTIDUMPING_RATE);
                 this.columnANTISUBSIDY_RATE = new global::System.Data.DataColumn("ANTISUBSIDY_RATE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnANTISUBSIDY_RATE);
-                this.rxjuva51tw = new global::System.Data.DataColumn("COLUMN_26", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.rxjuva51tw);
-                this.LfxuZBkVYs = new global::System.Data.DataColumn("COLUMN_27", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.LfxuZBkVYs);
+                this.columnTRASHFUND_RATE = new global::System.Data.DataColumn("TRASHFUND_RATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRASHFUND_RATE);
+                this.columnFORM_LIST_GUID = new global::System.Data.DataColumn("FORM_LIST_GUID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORM_LIST_GUID);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

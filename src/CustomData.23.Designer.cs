@@ -21,7 +21,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try
                     {
-                        return ((string)(this[this.tH2uXaYRcs.TRASHFUND_RATEColumn]));
+                        return ((string)(this[this.tableSDD_TAX_LISTS.TRASHFUND_RATEColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -30,7 +30,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tH2uXaYRcs.TRASHFUND_RATEColumn] = value;
+                    this[this.tableSDD_TAX_LISTS.TRASHFUND_RATEColumn] = value;
                 }
             }
             
@@ -41,7 +41,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try
                     {
-                        return ((string)(this[this.tH2uXaYRcs.FORM_LIST_GUIDColumn]));
+                        return ((string)(this[this.tableSDD_TAX_LISTS.FORM_LIST_GUIDColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -50,332 +50,332 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tH2uXaYRcs.FORM_LIST_GUIDColumn] = value;
+                    this[this.tableSDD_TAX_LISTS.FORM_LIST_GUIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsPRE_ENTRY_IDNull() {
-                return this.IsNull(this.tH2uXaYRcs.PRE_ENTRY_IDColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.PRE_ENTRY_IDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetPRE_ENTRY_IDNull() {
-                this[this.tH2uXaYRcs.PRE_ENTRY_IDColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.PRE_ENTRY_IDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsSEQ_NONull() {
-                return this.IsNull(this.tH2uXaYRcs.SEQ_NOColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.SEQ_NOColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetSEQ_NONull() {
-                this[this.tH2uXaYRcs.SEQ_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.SEQ_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsG_NONull() {
-                return this.IsNull(this.tH2uXaYRcs.G_NOColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.G_NOColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetG_NONull() {
-                this[this.tH2uXaYRcs.G_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.G_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCODE_TSNull() {
-                return this.IsNull(this.tH2uXaYRcs.CODE_TSColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.CODE_TSColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCODE_TSNull() {
-                this[this.tH2uXaYRcs.CODE_TSColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.CODE_TSColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsG_NAMENull() {
-                return this.IsNull(this.tH2uXaYRcs.G_NAMEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.G_NAMEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetG_NAMENull() {
-                this[this.tH2uXaYRcs.G_NAMEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.G_NAMEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsORIGIN_COUNTRYNull() {
-                return this.IsNull(this.tH2uXaYRcs.ORIGIN_COUNTRYColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.ORIGIN_COUNTRYColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetORIGIN_COUNTRYNull() {
-                this[this.tH2uXaYRcs.ORIGIN_COUNTRYColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.ORIGIN_COUNTRYColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsAGREEMENT_IDNull() {
-                return this.IsNull(this.tH2uXaYRcs.AGREEMENT_IDColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.AGREEMENT_IDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetAGREEMENT_IDNull() {
-                this[this.tH2uXaYRcs.AGREEMENT_IDColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.AGREEMENT_IDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsQTY_1Null() {
-                return this.IsNull(this.tH2uXaYRcs.QTY_1Column);
+                return this.IsNull(this.tableSDD_TAX_LISTS.QTY_1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetQTY_1Null() {
-                this[this.tH2uXaYRcs.QTY_1Column] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.QTY_1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsUNIT_1Null() {
-                return this.IsNull(this.tH2uXaYRcs.UNIT_1Column);
+                return this.IsNull(this.tableSDD_TAX_LISTS.UNIT_1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetUNIT_1Null() {
-                this[this.tH2uXaYRcs.UNIT_1Column] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.UNIT_1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsQTY_2Null() {
-                return this.IsNull(this.tH2uXaYRcs.QTY_2Column);
+                return this.IsNull(this.tableSDD_TAX_LISTS.QTY_2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetQTY_2Null() {
-                this[this.tH2uXaYRcs.QTY_2Column] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.QTY_2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsUNIT_2Null() {
-                return this.IsNull(this.tH2uXaYRcs.UNIT_2Column);
+                return this.IsNull(this.tableSDD_TAX_LISTS.UNIT_2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetUNIT_2Null() {
-                this[this.tH2uXaYRcs.UNIT_2Column] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.UNIT_2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRADE_CURRNull() {
-                return this.IsNull(this.tH2uXaYRcs.TRADE_CURRColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.TRADE_CURRColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRADE_CURRNull() {
-                this[this.tH2uXaYRcs.TRADE_CURRColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.TRADE_CURRColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDECL_PRICENull() {
-                return this.IsNull(this.tH2uXaYRcs.DECL_PRICEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.DECL_PRICEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDECL_PRICENull() {
-                this[this.tH2uXaYRcs.DECL_PRICEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.DECL_PRICEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDECL_TOTALNull() {
-                return this.IsNull(this.tH2uXaYRcs.DECL_TOTALColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.DECL_TOTALColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDECL_TOTALNull() {
-                this[this.tH2uXaYRcs.DECL_TOTALColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.DECL_TOTALColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDUTY_MODENull() {
-                return this.IsNull(this.tH2uXaYRcs.DUTY_MODEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.DUTY_MODEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDUTY_MODENull() {
-                this[this.tH2uXaYRcs.DUTY_MODEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.DUTY_MODEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsANTIDUMPINGNull() {
-                return this.IsNull(this.tH2uXaYRcs.ANTIDUMPINGColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.ANTIDUMPINGColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetANTIDUMPINGNull() {
-                this[this.tH2uXaYRcs.ANTIDUMPINGColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.ANTIDUMPINGColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsANTISUBSIDYNull() {
-                return this.IsNull(this.tH2uXaYRcs.ANTISUBSIDYColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.ANTISUBSIDYColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetANTISUBSIDYNull() {
-                this[this.tH2uXaYRcs.ANTISUBSIDYColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.ANTISUBSIDYColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDUTY_VALUENull() {
-                return this.IsNull(this.tH2uXaYRcs.DUTY_VALUEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.DUTY_VALUEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDUTY_VALUENull() {
-                this[this.tH2uXaYRcs.DUTY_VALUEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.DUTY_VALUEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDUTY_RATENull() {
-                return this.IsNull(this.tH2uXaYRcs.DUTY_RATEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.DUTY_RATEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDUTY_RATENull() {
-                this[this.tH2uXaYRcs.DUTY_RATEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.DUTY_RATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsQTY_DUTY_RATENull() {
-                return this.IsNull(this.tH2uXaYRcs.QTY_DUTY_RATEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.QTY_DUTY_RATEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetQTY_DUTY_RATENull() {
-                this[this.tH2uXaYRcs.QTY_DUTY_RATEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.QTY_DUTY_RATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsREG_RATENull() {
-                return this.IsNull(this.tH2uXaYRcs.REG_RATEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.REG_RATEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetREG_RATENull() {
-                this[this.tH2uXaYRcs.REG_RATEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.REG_RATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsQTY_REG_RATENull() {
-                return this.IsNull(this.tH2uXaYRcs.QTY_REG_RATEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.QTY_REG_RATEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetQTY_REG_RATENull() {
-                this[this.tH2uXaYRcs.QTY_REG_RATEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.QTY_REG_RATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTAX_RATENull() {
-                return this.IsNull(this.tH2uXaYRcs.TAX_RATEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.TAX_RATEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTAX_RATENull() {
-                this[this.tH2uXaYRcs.TAX_RATEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.TAX_RATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsANTIDUMPING_RATENull() {
-                return this.IsNull(this.tH2uXaYRcs.ANTIDUMPING_RATEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.ANTIDUMPING_RATEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetANTIDUMPING_RATENull() {
-                this[this.tH2uXaYRcs.ANTIDUMPING_RATEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.ANTIDUMPING_RATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsANTISUBSIDY_RATENull() {
-                return this.IsNull(this.tH2uXaYRcs.ANTISUBSIDY_RATEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.ANTISUBSIDY_RATEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetANTISUBSIDY_RATENull() {
-                this[this.tH2uXaYRcs.ANTISUBSIDY_RATEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.ANTISUBSIDY_RATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRASHFUND_RATENull() {
-                return this.IsNull(this.tH2uXaYRcs.TRASHFUND_RATEColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.TRASHFUND_RATEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRASHFUND_RATENull() {
-                this[this.tH2uXaYRcs.TRASHFUND_RATEColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.TRASHFUND_RATEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFORM_LIST_GUIDNull() {
-                return this.IsNull(this.tH2uXaYRcs.FORM_LIST_GUIDColumn);
+                return this.IsNull(this.tableSDD_TAX_LISTS.FORM_LIST_GUIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFORM_LIST_GUIDNull() {
-                this[this.tH2uXaYRcs.FORM_LIST_GUIDColumn] = global::System.Convert.DBNull;
+                this[this.tableSDD_TAX_LISTS.FORM_LIST_GUIDColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -432,6 +432,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnREAL_TAX;
             
             private global::System.Data.DataColumn columnFORM_LIST_GUID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SDD_TAX_DETAILSDataTable() {
+                this.TableName = "SDD_TAX_DETAILS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SDD_TAX_DETAILSDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]

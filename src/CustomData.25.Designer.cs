@@ -12,6 +12,61 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class Agent_ResultDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn qsiGWrGZw9;
+
+            private global::System.Data.DataColumn o4cGIeoWHc;
+
+            private global::System.Data.DataColumn BTuGSl5TGf;
+
+            private global::System.Data.DataColumn YFBGdZWx2Z;
+
+            private global::System.Data.DataColumn qTsGbaiPG9;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Agent_ResultDataTable() {
+                this.TableName = "Agent_Result";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Agent_ResultDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn EDI_NOColumn {
+                get {
+                    return this.qsiGWrGZw9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ConSignNoColumn {
+                get {
+                    return this.o4cGIeoWHc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ResponseCodeColumn {
+                get {
+                    return this.BTuGSl5TGf;
+                }
+            }
+            
             internal global::System.Data.DataColumn ResponseNotesColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
@@ -388,6 +443,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnLicWrtofDetailNo;
             
             private global::System.Data.DataColumn columnLicWrtofQty;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecGoodsLimitDataTable() {
+                this.TableName = "DecGoodsLimit";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecGoodsLimitDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             private DecGoodsLimitRowChangeEventHandler decGoodsLimitRowChanging;
             

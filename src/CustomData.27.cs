@@ -28,7 +28,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 					{
 						// An empty string is a real value and is returned as is. Only DBNull
 						// reaches the catch.
-						return (string)this[this.LliKRBSOr1.T3FbTrf0aT()];
+						return (string)this[this.tableSDD_TAX_HEAD.TRADE_NAMEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -45,7 +45,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					// The value goes straight into the row with no checks. Row and column events
 					// and constraints apply as for any DataRow write.
-					this[this.LliKRBSOr1.T3FbTrf0aT()] = value;
+					this[this.tableSDD_TAX_HEAD.TRADE_NAMEColumn] = value;
 				}
 			}
 
@@ -60,7 +60,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.SOibNYvxOi()];
+						return (string)this[this.tableSDD_TAX_HEAD.IN_RATIOColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -71,7 +71,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.SOibNYvxOi()] = value;
+					this[this.tableSDD_TAX_HEAD.IN_RATIOColumn] = value;
 				}
 			}
 
@@ -85,7 +85,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.Carb6kpHUZ()];
+						return (string)this[this.tableSDD_TAX_HEAD.TRADE_MODEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -96,7 +96,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.Carb6kpHUZ()] = value;
+					this[this.tableSDD_TAX_HEAD.TRADE_MODEColumn] = value;
 				}
 			}
 
@@ -110,7 +110,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.zYebVWu6Va()];
+						return (string)this[this.tableSDD_TAX_HEAD.CUT_MODEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -121,7 +121,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.zYebVWu6Va()] = value;
+					this[this.tableSDD_TAX_HEAD.CUT_MODEColumn] = value;
 				}
 			}
 
@@ -135,7 +135,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.BnPbqK0uiI()];
+						return (string)this[this.tableSDD_TAX_HEAD.TRANS_MODEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -146,7 +146,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.BnPbqK0uiI()] = value;
+					this[this.tableSDD_TAX_HEAD.TRANS_MODEColumn] = value;
 				}
 			}
 
@@ -161,7 +161,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.XSIbJuQIMe()];
+						return (string)this[this.tableSDD_TAX_HEAD.FEE_MARKColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -172,7 +172,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.XSIbJuQIMe()] = value;
+					this[this.tableSDD_TAX_HEAD.FEE_MARKColumn] = value;
 				}
 			}
 
@@ -186,7 +186,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.wrabtWO9nV()];
+						return (string)this[this.tableSDD_TAX_HEAD.FEE_CURRColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -197,7 +197,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.wrabtWO9nV()] = value;
+					this[this.tableSDD_TAX_HEAD.FEE_CURRColumn] = value;
 				}
 			}
 
@@ -211,7 +211,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.FxebW4JDNy()];
+						return (string)this[this.tableSDD_TAX_HEAD.FEE_RATEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -222,7 +222,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.FxebW4JDNy()] = value;
+					this[this.tableSDD_TAX_HEAD.FEE_RATEColumn] = value;
 				}
 			}
 
@@ -236,7 +236,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.jvhbSsZJAm()];
+						return (string)this[this.tableSDD_TAX_HEAD.INSUR_MARKColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -247,7 +247,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.jvhbSsZJAm()] = value;
+					this[this.tableSDD_TAX_HEAD.INSUR_MARKColumn] = value;
 				}
 			}
 
@@ -258,7 +258,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.eQvbbKdCkC()];
+						return (string)this[this.tableSDD_TAX_HEAD.INSUR_CURRColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -269,7 +269,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.eQvbbKdCkC()] = value;
+					this[this.tableSDD_TAX_HEAD.INSUR_CURRColumn] = value;
 				}
 			}
 
@@ -280,7 +280,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.gwRbYU5xGR()];
+						return (string)this[this.tableSDD_TAX_HEAD.INSUR_RATEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -291,7 +291,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.gwRbYU5xGR()] = value;
+					this[this.tableSDD_TAX_HEAD.INSUR_RATEColumn] = value;
 				}
 			}
 
@@ -305,7 +305,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.Dewbo3Wlpp()];
+						return (string)this[this.tableSDD_TAX_HEAD.OTHER_MARKColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -316,7 +316,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.Dewbo3Wlpp()] = value;
+					this[this.tableSDD_TAX_HEAD.OTHER_MARKColumn] = value;
 				}
 			}
 
@@ -327,7 +327,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.GaCb25lu81()];
+						return (string)this[this.tableSDD_TAX_HEAD.OTHER_CURRColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -338,7 +338,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.GaCb25lu81()] = value;
+					this[this.tableSDD_TAX_HEAD.OTHER_CURRColumn] = value;
 				}
 			}
 
@@ -349,7 +349,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.jZIb4wg0YG()];
+						return (string)this[this.tableSDD_TAX_HEAD.OTHER_RATEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -360,7 +360,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.jZIb4wg0YG()] = value;
+					this[this.tableSDD_TAX_HEAD.OTHER_RATEColumn] = value;
 				}
 			}
 
@@ -374,7 +374,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.amcbfS6KIV()];
+						return (string)this[this.tableSDD_TAX_HEAD.MANUAL_NOColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -385,7 +385,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.amcbfS6KIV()] = value;
+					this[this.tableSDD_TAX_HEAD.MANUAL_NOColumn] = value;
 				}
 			}
 
@@ -396,7 +396,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.j9jb8MPPkI()];
+						return (string)this[this.tableSDD_TAX_HEAD.TRADE_CO_SCCColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -407,7 +407,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.j9jb8MPPkI()] = value;
+					this[this.tableSDD_TAX_HEAD.TRADE_CO_SCCColumn] = value;
 				}
 			}
 
@@ -422,7 +422,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.fEnbkEio0A()];
+						return (string)this[this.tableSDD_TAX_HEAD.GROSS_WTColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -433,7 +433,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.fEnbkEio0A()] = value;
+					this[this.tableSDD_TAX_HEAD.GROSS_WTColumn] = value;
 				}
 			}
 
@@ -448,7 +448,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.jOKbn51Pxi()];
+						return (string)this[this.tableSDD_TAX_HEAD.NOTE_SColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -459,7 +459,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.jOKbn51Pxi()] = value;
+					this[this.tableSDD_TAX_HEAD.NOTE_SColumn] = value;
 				}
 			}
 
@@ -474,7 +474,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.GHXbyPvWMu()];
+						return (string)this[this.tableSDD_TAX_HEAD.LEGAL_LIABILITYColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -485,7 +485,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.GHXbyPvWMu()] = value;
+					this[this.tableSDD_TAX_HEAD.LEGAL_LIABILITYColumn] = value;
 				}
 			}
 
@@ -496,7 +496,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.yoCbsmHXYI()];
+						return (string)this[this.tableSDD_TAX_HEAD.SIGNColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -507,7 +507,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.yoCbsmHXYI()] = value;
+					this[this.tableSDD_TAX_HEAD.SIGNColumn] = value;
 				}
 			}
 
@@ -522,7 +522,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.eEHbO8CkDa()];
+						return (string)this[this.tableSDD_TAX_HEAD.MESS_IDColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -533,7 +533,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.eEHbO8CkDa()] = value;
+					this[this.tableSDD_TAX_HEAD.MESS_IDColumn] = value;
 				}
 			}
 
@@ -544,7 +544,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.nVrbz0isTA()];
+						return (string)this[this.tableSDD_TAX_HEAD.CERT_SEQ_NOColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -555,7 +555,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.nVrbz0isTA()] = value;
+					this[this.tableSDD_TAX_HEAD.CERT_SEQ_NOColumn] = value;
 				}
 			}
 
@@ -569,7 +569,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.iMKKpTABU5()];
+						return (string)this[this.tableSDD_TAX_HEAD.STATUSColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -580,7 +580,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.iMKKpTABU5()] = value;
+					this[this.tableSDD_TAX_HEAD.STATUSColumn] = value;
 				}
 			}
 
@@ -594,7 +594,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.vUwKDbWF0s()];
+						return (string)this[this.tableSDD_TAX_HEAD.F_DATEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -605,7 +605,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.vUwKDbWF0s()] = value;
+					this[this.tableSDD_TAX_HEAD.F_DATEColumn] = value;
 				}
 			}
 
@@ -620,7 +620,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[this.LliKRBSOr1.vVgKZAnR8B()];
+						return (string)this[this.tableSDD_TAX_HEAD.TAX_NOColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -631,7 +631,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[this.LliKRBSOr1.vVgKZAnR8B()] = value;
+					this[this.tableSDD_TAX_HEAD.TAX_NOColumn] = value;
 				}
 			}
 
@@ -643,7 +643,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			public bool IsPRE_ENTRY_IDNull()
 			{
 				// IsNull is true only for DBNull. An empty string reports as not null.
-				return this.IsNull(this.LliKRBSOr1.xiGbDFy7N2());
+				return this.IsNull(this.tableSDD_TAX_HEAD.PRE_ENTRY_IDColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -651,7 +651,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			{
 				// After this write, reading the typed property for the column throws
 				// StrongTypingException until a value is set again.
-				this[this.LliKRBSOr1.xiGbDFy7N2()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.PRE_ENTRY_IDColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -661,13 +661,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsFILE_NAMENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.HkYbZ4qod1());
+				return this.IsNull(this.tableSDD_TAX_HEAD.FILE_NAMEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetFILE_NAMENull()
 			{
-				this[this.LliKRBSOr1.HkYbZ4qod1()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.FILE_NAMEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -676,13 +676,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsSEQ_NONull()
 			{
-				return this.IsNull(this.LliKRBSOr1.hXpbmGX8Fb());
+				return this.IsNull(this.tableSDD_TAX_HEAD.SEQ_NOColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetSEQ_NONull()
 			{
-				this[this.LliKRBSOr1.hXpbmGX8Fb()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.SEQ_NOColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -691,13 +691,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsSDD_NONull()
 			{
-				return this.IsNull(this.LliKRBSOr1.PStbindHbD());
+				return this.IsNull(this.tableSDD_TAX_HEAD.SDD_NOColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetSDD_NONull()
 			{
-				this[this.LliKRBSOr1.PStbindHbD()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.SDD_NOColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -706,13 +706,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsI_E_FLAGNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.ctxbLvUinQ());
+				return this.IsNull(this.tableSDD_TAX_HEAD.I_E_FLAGColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetI_E_FLAGNull()
 			{
-				this[this.LliKRBSOr1.ctxbLvUinQ()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.I_E_FLAGColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -721,13 +721,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsDECL_PORTNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.ahBbjS9ti5());
+				return this.IsNull(this.tableSDD_TAX_HEAD.DECL_PORTColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetDECL_PORTNull()
 			{
-				this[this.LliKRBSOr1.ahBbjS9ti5()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.DECL_PORTColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -736,13 +736,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsD_DATENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.f05b7tvxGu());
+				return this.IsNull(this.tableSDD_TAX_HEAD.D_DATEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetD_DATENull()
 			{
-				this[this.LliKRBSOr1.f05b7tvxGu()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.D_DATEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -751,13 +751,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsTRADE_CONull()
 			{
-				return this.IsNull(this.LliKRBSOr1.euJbBo5RMA());
+				return this.IsNull(this.tableSDD_TAX_HEAD.TRADE_COColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetTRADE_CONull()
 			{
-				this[this.LliKRBSOr1.euJbBo5RMA()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.TRADE_COColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -767,7 +767,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsTRADE_NAMENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.T3FbTrf0aT());
+				return this.IsNull(this.tableSDD_TAX_HEAD.TRADE_NAMEColumn);
 			}
 
 			/// <summary>
@@ -777,7 +777,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetTRADE_NAMENull()
 			{
-				this[this.LliKRBSOr1.T3FbTrf0aT()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.TRADE_NAMEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -786,13 +786,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsIN_RATIONull()
 			{
-				return this.IsNull(this.LliKRBSOr1.SOibNYvxOi());
+				return this.IsNull(this.tableSDD_TAX_HEAD.IN_RATIOColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetIN_RATIONull()
 			{
-				this[this.LliKRBSOr1.SOibNYvxOi()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.IN_RATIOColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -801,13 +801,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsTRADE_MODENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.Carb6kpHUZ());
+				return this.IsNull(this.tableSDD_TAX_HEAD.TRADE_MODEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetTRADE_MODENull()
 			{
-				this[this.LliKRBSOr1.Carb6kpHUZ()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.TRADE_MODEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -816,13 +816,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsCUT_MODENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.zYebVWu6Va());
+				return this.IsNull(this.tableSDD_TAX_HEAD.CUT_MODEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetCUT_MODENull()
 			{
-				this[this.LliKRBSOr1.zYebVWu6Va()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.CUT_MODEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -831,13 +831,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsTRANS_MODENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.BnPbqK0uiI());
+				return this.IsNull(this.tableSDD_TAX_HEAD.TRANS_MODEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetTRANS_MODENull()
 			{
-				this[this.LliKRBSOr1.BnPbqK0uiI()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.TRANS_MODEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -846,13 +846,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsFEE_MARKNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.XSIbJuQIMe());
+				return this.IsNull(this.tableSDD_TAX_HEAD.FEE_MARKColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetFEE_MARKNull()
 			{
-				this[this.LliKRBSOr1.XSIbJuQIMe()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.FEE_MARKColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -861,13 +861,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsFEE_CURRNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.wrabtWO9nV());
+				return this.IsNull(this.tableSDD_TAX_HEAD.FEE_CURRColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetFEE_CURRNull()
 			{
-				this[this.LliKRBSOr1.wrabtWO9nV()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.FEE_CURRColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -876,13 +876,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsFEE_RATENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.FxebW4JDNy());
+				return this.IsNull(this.tableSDD_TAX_HEAD.FEE_RATEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetFEE_RATENull()
 			{
-				this[this.LliKRBSOr1.FxebW4JDNy()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.FEE_RATEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -891,13 +891,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsINSUR_MARKNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.jvhbSsZJAm());
+				return this.IsNull(this.tableSDD_TAX_HEAD.INSUR_MARKColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetINSUR_MARKNull()
 			{
-				this[this.LliKRBSOr1.jvhbSsZJAm()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.INSUR_MARKColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -906,13 +906,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsINSUR_CURRNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.eQvbbKdCkC());
+				return this.IsNull(this.tableSDD_TAX_HEAD.INSUR_CURRColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetINSUR_CURRNull()
 			{
-				this[this.LliKRBSOr1.eQvbbKdCkC()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.INSUR_CURRColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -921,13 +921,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsINSUR_RATENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.gwRbYU5xGR());
+				return this.IsNull(this.tableSDD_TAX_HEAD.INSUR_RATEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetINSUR_RATENull()
 			{
-				this[this.LliKRBSOr1.gwRbYU5xGR()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.INSUR_RATEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -936,13 +936,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsOTHER_MARKNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.Dewbo3Wlpp());
+				return this.IsNull(this.tableSDD_TAX_HEAD.OTHER_MARKColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetOTHER_MARKNull()
 			{
-				this[this.LliKRBSOr1.Dewbo3Wlpp()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.OTHER_MARKColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -951,13 +951,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsOTHER_CURRNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.GaCb25lu81());
+				return this.IsNull(this.tableSDD_TAX_HEAD.OTHER_CURRColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetOTHER_CURRNull()
 			{
-				this[this.LliKRBSOr1.GaCb25lu81()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.OTHER_CURRColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -966,13 +966,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsOTHER_RATENull()
 			{
-				return this.IsNull(this.LliKRBSOr1.jZIb4wg0YG());
+				return this.IsNull(this.tableSDD_TAX_HEAD.OTHER_RATEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetOTHER_RATENull()
 			{
-				this[this.LliKRBSOr1.jZIb4wg0YG()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.OTHER_RATEColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -981,13 +981,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsMANUAL_NONull()
 			{
-				return this.IsNull(this.LliKRBSOr1.amcbfS6KIV());
+				return this.IsNull(this.tableSDD_TAX_HEAD.MANUAL_NOColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetMANUAL_NONull()
 			{
-				this[this.LliKRBSOr1.amcbfS6KIV()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.MANUAL_NOColumn] = Convert.DBNull;
 			}
 
 			/// <summary>
@@ -997,13 +997,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsTRADE_CO_SCCNull()
 			{
-				return this.IsNull(this.LliKRBSOr1.j9jb8MPPkI());
+				return this.IsNull(this.tableSDD_TAX_HEAD.TRADE_CO_SCCColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetTRADE_CO_SCCNull()
 			{
-				this[this.LliKRBSOr1.j9jb8MPPkI()] = Convert.DBNull;
+				this[this.tableSDD_TAX_HEAD.TRADE_CO_SCCColumn] = Convert.DBNull;
 			}
 		}
 	}

@@ -24,38 +24,38 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             internal void InitVars() {
                 // The names below must match the names given in InitClass exactly. Lookup by name
                 // is case-insensitive only when no column differs from it solely by case.
-                this.NbooR9iNX6 = base.Columns["EDI_NO"];
-                this.aFco4kATYA = base.Columns["Gname"];
-                this.XAHohiyq1e = base.Columns["CopCusCode"];
-                this.zpfof7UCK2 = base.Columns["CodeTS"];
-                this.AhtoH6jpsV = base.Columns["DeclTotal"];
-                this.d0To85gM0Q = base.Columns["IEDate"];
-                this.HuwocajVOy = base.Columns["ListNo"];
-                this.dZSokICboO = base.Columns["TradeMode"];
-                this.dUToANoPyc = base.Columns["Curr"];
-                this.ek0onoCBX1 = base.Columns["OriCountry"];
-                this.B4UoUwHCrj = base.Columns["OtherNote"];
-                this.SH0oypEGkq = base.Columns["ConsignIcCode"];
-                this.SIuoPqUHWg = base.Columns["ConsignIcName"];
-                this.k6Tos6JGtB = base.Columns["ConsignPhone"];
-                this.UfroMw4fqT = base.Columns["ConsignDate"];
-                this.dgioOrG6Tn = base.Columns["EntryID"];
-                this.KBYo1yWvcv = base.Columns["Column17"];
-                this.UFeozel8cX = base.Columns["Column18"];
-                this.ocPGlVaoWB = base.Columns["Column19"];
-                this.LkEGpjTWai = base.Columns["Column20"];
-                this.yd5G5KONVO = base.Columns["Column21"];
-                this.UlCGDDMDvS = base.Columns["Column22"];
-                this.vocGvH4WJs = base.Columns["Column23"];
-                this.WxwGZHrj6Q = base.Columns["Column24"];
-                this.NFYG3L7bKS = base.Columns["Column25"];
-                this.iDmGmRECWE = base.Columns["Column26"];
-                this.W4sGCLVWVD = base.Columns["Column27"];
-                this.vBOGiuBYuq = base.Columns["Column28"];
-                this.cVtGXUjyPB = base.Columns["Column29"];
-                this.RrQGLql8XY = base.Columns["Column30"];
-                this.XJbG9wOYyg = base.Columns["Column31"];
-                this.QqYGjgrS8X = base.Columns["Column32"];
+                this.columnEDI_NO = base.Columns["EDI_NO"];
+                this.columnCopCusCode = base.Columns["CopCusCode"];
+                this.columnGname = base.Columns["Gname"];
+                this.columnCodeTS = base.Columns["CodeTS"];
+                this.columnDeclTotal = base.Columns["DeclTotal"];
+                this.columnIEDate = base.Columns["IEDate"];
+                this.columnListNo = base.Columns["ListNo"];
+                this.columnTradeMode = base.Columns["TradeMode"];
+                this.columnCurr = base.Columns["Curr"];
+                this.columnOriCountry = base.Columns["OriCountry"];
+                this.columnOtherNote = base.Columns["OtherNote"];
+                this.columnConsignIcCode = base.Columns["ConsignIcCode"];
+                this.columnConsignIcName = base.Columns["ConsignIcName"];
+                this.columnConsignPhone = base.Columns["ConsignPhone"];
+                this.columnConsignDate = base.Columns["ConsignDate"];
+                this.columnEntryID = base.Columns["EntryID"];
+                this.columnCusCode = base.Columns["CusCode"];
+                this.columnDecEntryID = base.Columns["DecEntryID"];
+                this.columnReceiveDate = base.Columns["ReceiveDate"];
+                this.columnEdocCode = base.Columns["EdocCode"];
+                this.columnOtherRecInfo = base.Columns["OtherRecInfo"];
+                this.columnDeclarePrice = base.Columns["DeclarePrice"];
+                this.columnPromiseNote = base.Columns["PromiseNote"];
+                this.columnDeclIcCode = base.Columns["DeclIcCode"];
+                this.columnDeclIcName = base.Columns["DeclIcName"];
+                this.columnDeclTele = base.Columns["DeclTele"];
+                this.columnNote = base.Columns["Note"];
+                this.columnPayerCode = base.Columns["PayerCode"];
+                this.columnTradeCode = base.Columns["TradeCode"];
+                this.columnAgentCode = base.Columns["AgentCode"];
+                this.columnstatus = base.Columns["status"];
+                this.columnKSD_USER = base.Columns["KSD_USER"];
             }
             
             /// <summary>
@@ -68,75 +68,72 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private void InitClass() {
                 // Every column is typed string, including DeclTotal and the date columns. Sorting
                 // or filtering on them compares text, so "100" sorts before "20".
-                this.NbooR9iNX6 = new global::System.Data.DataColumn("EDI_NO", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.NbooR9iNX6);
-                this.aFco4kATYA = new global::System.Data.DataColumn("Gname", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.aFco4kATYA);
-                this.XAHohiyq1e = new global::System.Data.DataColumn("CopCusCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.XAHohiyq1e);
-                this.zpfof7UCK2 = new global::System.Data.DataColumn("CodeTS", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zpfof7UCK2);
+                this.columnEDI_NO = new global::System.Data.DataColumn("EDI_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEDI_NO);
+                this.columnCopCusCode = new global::System.Data.DataColumn("CopCusCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCopCusCode);
+                this.columnGname = new global::System.Data.DataColumn("Gname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGname);
+                this.columnCodeTS = new global::System.Data.DataColumn("CodeTS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCodeTS);
                 // The declared total is kept as text, so callers must parse it before any
                 // arithmetic and handle empty or DBNull values.
-                this.AhtoH6jpsV = new global::System.Data.DataColumn("DeclTotal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.AhtoH6jpsV);
-                this.d0To85gM0Q = new global::System.Data.DataColumn("IEDate", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.d0To85gM0Q);
-                this.HuwocajVOy = new global::System.Data.DataColumn("ListNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.HuwocajVOy);
-                this.dZSokICboO = new global::System.Data.DataColumn("TradeMode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.dZSokICboO);
-                this.dUToANoPyc = new global::System.Data.DataColumn("Curr", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.dUToANoPyc);
-                this.ek0onoCBX1 = new global::System.Data.DataColumn("OriCountry", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ek0onoCBX1);
-                this.B4UoUwHCrj = new global::System.Data.DataColumn("OtherNote", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.B4UoUwHCrj);
-                this.SH0oypEGkq = new global::System.Data.DataColumn("ConsignIcCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.SH0oypEGkq);
-                this.SIuoPqUHWg = new global::System.Data.DataColumn("ConsignIcName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.SIuoPqUHWg);
-                this.k6Tos6JGtB = new global::System.Data.DataColumn("ConsignPhone", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.k6Tos6JGtB);
-                this.UfroMw4fqT = new global::System.Data.DataColumn("ConsignDate", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.UfroMw4fqT);
-                this.dgioOrG6Tn = new global::System.Data.DataColumn("EntryID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.dgioOrG6Tn);
-                // Column17 through Column32 are created and bound in InitVars, but no typed row
-                // property for them appears among the row accessors. Reach them through the row
-                // indexer.
-                this.KBYo1yWvcv = new global::System.Data.DataColumn("Column17", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.KBYo1yWvcv);
-                this.UFeozel8cX = new global::System.Data.DataColumn("Column18", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.UFeozel8cX);
-                this.ocPGlVaoWB = new global::System.Data.DataColumn("Column19", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ocPGlVaoWB);
-                this.LkEGpjTWai = new global::System.Data.DataColumn("Column20", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.LkEGpjTWai);
-                this.yd5G5KONVO = new global::System.Data.DataColumn("Column21", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.yd5G5KONVO);
-                this.UlCGDDMDvS = new global::System.Data.DataColumn("Column22", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.UlCGDDMDvS);
-                this.vocGvH4WJs = new global::System.Data.DataColumn("Column23", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vocGvH4WJs);
-                this.WxwGZHrj6Q = new global::System.Data.DataColumn("Column24", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.WxwGZHrj6Q);
-                this.NFYG3L7bKS = new global::System.Data.DataColumn("Column25", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.NFYG3L7bKS);
-                this.iDmGmRECWE = new global::System.Data.DataColumn("Column26", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.iDmGmRECWE);
-                this.W4sGCLVWVD = new global::System.Data.DataColumn("Column27", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.W4sGCLVWVD);
-                this.vBOGiuBYuq = new global::System.Data.DataColumn("Column28", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vBOGiuBYuq);
-                this.cVtGXUjyPB = new global::System.Data.DataColumn("Column29", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.cVtGXUjyPB);
-                this.RrQGLql8XY = new global::System.Data.DataColumn("Column30", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.RrQGLql8XY);
-                this.XJbG9wOYyg = new global::System.Data.DataColumn("Column31", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.XJbG9wOYyg);
-                this.QqYGjgrS8X = new global::System.Data.DataColumn("Column32", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.QqYGjgrS8X);
+                this.columnDeclTotal = new global::System.Data.DataColumn("DeclTotal", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeclTotal);
+                this.columnIEDate = new global::System.Data.DataColumn("IEDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIEDate);
+                this.columnListNo = new global::System.Data.DataColumn("ListNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnListNo);
+                this.columnTradeMode = new global::System.Data.DataColumn("TradeMode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeMode);
+                this.columnCurr = new global::System.Data.DataColumn("Curr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurr);
+                this.columnOriCountry = new global::System.Data.DataColumn("OriCountry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriCountry);
+                this.columnOtherNote = new global::System.Data.DataColumn("OtherNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOtherNote);
+                this.columnConsignIcCode = new global::System.Data.DataColumn("ConsignIcCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsignIcCode);
+                this.columnConsignIcName = new global::System.Data.DataColumn("ConsignIcName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsignIcName);
+                this.columnConsignPhone = new global::System.Data.DataColumn("ConsignPhone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsignPhone);
+                this.columnConsignDate = new global::System.Data.DataColumn("ConsignDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsignDate);
+                this.columnEntryID = new global::System.Data.DataColumn("EntryID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEntryID);
+                this.columnCusCode = new global::System.Data.DataColumn("CusCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCusCode);
+                this.columnDecEntryID = new global::System.Data.DataColumn("DecEntryID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDecEntryID);
+                this.columnReceiveDate = new global::System.Data.DataColumn("ReceiveDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceiveDate);
+                this.columnEdocCode = new global::System.Data.DataColumn("EdocCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEdocCode);
+                this.columnOtherRecInfo = new global::System.Data.DataColumn("OtherRecInfo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOtherRecInfo);
+                this.columnDeclarePrice = new global::System.Data.DataColumn("DeclarePrice", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeclarePrice);
+                this.columnPromiseNote = new global::System.Data.DataColumn("PromiseNote", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPromiseNote);
+                this.columnDeclIcCode = new global::System.Data.DataColumn("DeclIcCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeclIcCode);
+                this.columnDeclIcName = new global::System.Data.DataColumn("DeclIcName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeclIcName);
+                this.columnDeclTele = new global::System.Data.DataColumn("DeclTele", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeclTele);
+                this.columnNote = new global::System.Data.DataColumn("Note", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote);
+                this.columnPayerCode = new global::System.Data.DataColumn("PayerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPayerCode);
+                this.columnTradeCode = new global::System.Data.DataColumn("TradeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeCode);
+                this.columnAgentCode = new global::System.Data.DataColumn("AgentCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAgentCode);
+                this.columnstatus = new global::System.Data.DataColumn("status", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstatus);
+                this.columnKSD_USER = new global::System.Data.DataColumn("KSD_USER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKSD_USER);
             }
             
             /// <summary>
@@ -167,10 +164,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "1.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ssZGrdnDqi != null)) {
+                if ((this.Agent_ListRowChanged != null)) {
                     // e.Action tells apart add, change, commit and rollback. The row here is
                     // already in its new state.
-                    this.ssZGrdnDqi(this, new Agent_ListRowChangeEvent(((Agent_ListRow)(e.Row)), e.Action));
+                    this.Agent_ListRowChanged(this, new Agent_ListRowChangeEvent(((Agent_ListRow)(e.Row)), e.Action));
                 }
             }
             
@@ -178,8 +175,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "1.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.A4BG79DK18 != null)) {
-                    this.A4BG79DK18(this, new Agent_ListRowChangeEvent(((Agent_ListRow)(e.Row)), e.Action));
+                if ((this.Agent_ListRowChanging != null)) {
+                    this.Agent_ListRowChanging(this, new Agent_ListRowChangeEvent(((Agent_ListRow)(e.Row)), e.Action));
                 }
             }
             
@@ -187,8 +184,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "1.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.vxsG0KA7rD != null)) {
-                    this.vxsG0KA7rD(this, new Agent_ListRowChangeEvent(((Agent_ListRow)(e.Row)), e.Action));
+                if ((this.Agent_ListRowDeleted != null)) {
+                    this.Agent_ListRowDeleted(this, new Agent_ListRowChangeEvent(((Agent_ListRow)(e.Row)), e.Action));
                 }
             }
             
@@ -196,8 +193,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "1.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.fOcGBiGtbB != null)) {
-                    this.fOcGBiGtbB(this, new Agent_ListRowChangeEvent(((Agent_ListRow)(e.Row)), e.Action));
+                if ((this.Agent_ListRowDeleting != null)) {
+                    this.Agent_ListRowDeleting(this, new Agent_ListRowChangeEvent(((Agent_ListRow)(e.Row)), e.Action));
                 }
             }
             

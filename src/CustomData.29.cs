@@ -17,6 +17,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             private System.Data.DataColumn packTypeColumn;
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecOtherPackDataTable() {
+                this.TableName = "DecOtherPack";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecOtherPackDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.Runtime.CompilerServices.SpecialName]
             internal System.Data.DataColumn GetPreEntryIdColumn() {
@@ -383,28 +407,60 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             private System.Data.DataColumn entQualifTypeCodeColumn;
             
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::System.Runtime.CompilerServices.SpecialName]
-            internal System.Data.DataColumn GetPreEntryIdColumn() {
-                return this.preEntryIdColumn;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecCopLimitDataTable() {
+                this.TableName = "DecCopLimit";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecCopLimitDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
             }
             
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::System.Runtime.CompilerServices.SpecialName]
-            internal System.Data.DataColumn GetOrderNoColumn() {
-                return this.orderNoColumn;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal System.Data.DataColumn PreEntryIdColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.preEntryIdColumn;
+                }
             }
             
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::System.Runtime.CompilerServices.SpecialName]
-            internal System.Data.DataColumn GetEntQualifNoColumn() {
-                return this.entQualifNoColumn;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal System.Data.DataColumn OrderNoColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.orderNoColumn;
+                }
             }
             
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::System.Runtime.CompilerServices.SpecialName]
-            internal System.Data.DataColumn GetEntQualifTypeCodeColumn() {
-                return this.entQualifTypeCodeColumn;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal System.Data.DataColumn EntQualifNoColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.entQualifNoColumn;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal System.Data.DataColumn EntQualifTypeCodeColumn {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                get {
+                    return this.entQualifTypeCodeColumn;
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -485,61 +541,324 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         
         public partial class DecGoodsLimitVinRow : System.Data.DataRow {   
             
+            private DecGoodsLimitVinDataTable tableDecGoodsLimitVin;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecGoodsLimitVinRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDecGoodsLimitVin = ((DecGoodsLimitVinDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PreEntryId {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.PreEntryIdColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PreEntryId\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.PreEntryIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DecGoodsLimitGuid {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.DecGoodsLimitGuidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DecGoodsLimitGuid\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.DecGoodsLimitGuidColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.OrderNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OrderNo\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.OrderNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LicenceNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.LicenceNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LicenceNo\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.LicenceNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LicTypeCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.LicTypeCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LicTypeCode\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.LicTypeCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VinNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.VinNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VinNo\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.VinNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BillLadDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.BillLadDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BillLadDate\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.BillLadDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string QualityQgp {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.QualityQgpColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'QualityQgp\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.QualityQgpColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MotorNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.MotorNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MotorNo\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.MotorNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VinCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.VinCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VinCode\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.VinCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChassisNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.ChassisNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChassisNo\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.ChassisNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InvoiceNum {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.InvoiceNumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceNum\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.InvoiceNumColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProdCnnm {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.ProdCnnmColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProdCnnm\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.ProdCnnmColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProdEnnm {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.ProdEnnmColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProdEnnm\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.ProdEnnmColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ModelEn {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.ModelEnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ModelEn\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.ModelEnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PricePerUnit {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.PricePerUnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PricePerUnit\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.PricePerUnitColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InvoiceNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableDecGoodsLimitVin.InvoiceNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceNo\' in table \'DecGoodsLimitVin\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDecGoodsLimitVin.InvoiceNoColumn] = value;
+                }
+            }
+            
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsProdCnnmNull() {
-                // Reads through jZoRr5M5Ey.PAN24QkKgw, the same column that SetProdCnnmNull
-                // writes, so the two stay paired.
-                return this.IsNull(this.jZoRr5M5Ey.PAN24QkKgw());
+                // Reads through tableDecGoodsLimitVin.ProdCnnmColumn, the same column that
+                // SetProdCnnmNull writes, so the two stay paired.
+                return this.IsNull(this.tableDecGoodsLimitVin.ProdCnnmColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetProdCnnmNull() {
                 // Writes DBNull to the column that IsProdCnnmNull tests.
-                this[this.jZoRr5M5Ey.PAN24QkKgw()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimitVin.ProdCnnmColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsProdEnnmNull() {
-                // Paired with SetProdEnnmNull on the column from zgE2fbe4Tk.
-                return this.IsNull(this.jZoRr5M5Ey.zgE2fbe4Tk());
+                // Paired with SetProdEnnmNull on ProdEnnmColumn.
+                return this.IsNull(this.tableDecGoodsLimitVin.ProdEnnmColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetProdEnnmNull() {
-                this[this.jZoRr5M5Ey.zgE2fbe4Tk()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimitVin.ProdEnnmColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsModelEnNull() {
-                // Paired with SetModelEnNull on the column from KJf28gLfsr.
-                return this.IsNull(this.jZoRr5M5Ey.KJf28gLfsr());
+                // Paired with SetModelEnNull on ModelEnColumn.
+                return this.IsNull(this.tableDecGoodsLimitVin.ModelEnColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetModelEnNull() {
-                this[this.jZoRr5M5Ey.KJf28gLfsr()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimitVin.ModelEnColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsPricePerUnitNull() {
-                // Paired with SetPricePerUnitNull on the column from W1k2koKOVI.
-                return this.IsNull(this.jZoRr5M5Ey.W1k2koKOVI());
+                // Paired with SetPricePerUnitNull on PricePerUnitColumn.
+                return this.IsNull(this.tableDecGoodsLimitVin.PricePerUnitColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetPricePerUnitNull() {
-                this[this.jZoRr5M5Ey.W1k2koKOVI()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimitVin.PricePerUnitColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsInvoiceNoNull() {
-                // Paired with SetInvoiceNoNull on the column from ttu2nEpEGO.
-                return this.IsNull(this.jZoRr5M5Ey.ttu2nEpEGO());
+                // Paired with SetInvoiceNoNull on InvoiceNoColumn.
+                return this.IsNull(this.tableDecGoodsLimitVin.InvoiceNoColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetInvoiceNoNull() {
-                this[this.jZoRr5M5Ey.ttu2nEpEGO()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimitVin.InvoiceNoColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -384,6 +384,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnUseOrgPersonTel;
             #endregion
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecUserDataTable() {
+                this.TableName = "DecUser";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecUserDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             #region Count属性
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -783,14 +807,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private void InitClass() {
                 // Column order here fixes the ItemArray positions for this table, and the names
                 // must match those used to look up the cached column fields.
-                this.columnPreEntryId = new global::System.Data.DataColumn("PreEntryId", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPreEntryId);
-                this.columnOrderNo = new global::System.Data.DataColumn("OrderNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnOrderNo);
-                this.columnEntQualifNo = new global::System.Data.DataColumn("EntQualifNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEntQualifNo);
-                this.columnEntQualifTypeCode = new global::System.Data.DataColumn("EntQualifTypeCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEntQualifTypeCode);
+                this.preEntryIdColumn = new global::System.Data.DataColumn("PreEntryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.preEntryIdColumn);
+                this.orderNoColumn = new global::System.Data.DataColumn("OrderNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.orderNoColumn);
+                this.entQualifNoColumn = new global::System.Data.DataColumn("EntQualifNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.entQualifNoColumn);
+                this.entQualifTypeCodeColumn = new global::System.Data.DataColumn("EntQualifTypeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.entQualifTypeCodeColumn);
             }
             #endregion
 

@@ -16,6 +16,179 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class DecRequestCertDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnPreEntryId;
+            private global::System.Data.DataColumn columnOrderNo;
+            private global::System.Data.DataColumn columnAppCertCode;
+            private global::System.Data.DataColumn columnApplOri;
+            private global::System.Data.DataColumn columnApplCopyQuan;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecRequestCertDataTable() {
+                this.TableName = "DecRequestCert";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecRequestCertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn PreEntryIdColumn {
+                get {
+                    return this.columnPreEntryId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn OrderNoColumn {
+                get {
+                    return this.columnOrderNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn AppCertCodeColumn {
+                get {
+                    return this.columnAppCertCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ApplOriColumn {
+                get {
+                    return this.columnApplOri;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal global::System.Data.DataColumn ApplCopyQuanColumn {
+                get {
+                    return this.columnApplCopyQuan;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecRequestCertRow this[int index] {
+                get {
+                    return ((DecRequestCertRow)(this.Rows[index]));
+                }
+            }
+
+            public event DecRequestCertRowChangeEventHandler DecRequestCertRowChanging;
+
+            public event DecRequestCertRowChangeEventHandler DecRequestCertRowChanged;
+
+            public event DecRequestCertRowChangeEventHandler DecRequestCertRowDeleting;
+
+            public event DecRequestCertRowChangeEventHandler DecRequestCertRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDecRequestCertRow(DecRequestCertRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecRequestCertRow AddDecRequestCertRow(string PreEntryId, string OrderNo, string AppCertCode, string ApplOri, string ApplCopyQuan) {
+                DecRequestCertRow rowDecRequestCertRow = ((DecRequestCertRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        PreEntryId,
+                        OrderNo,
+                        AppCertCode,
+                        ApplOri,
+                        ApplCopyQuan};
+                rowDecRequestCertRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDecRequestCertRow);
+                return rowDecRequestCertRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DecRequestCertDataTable cln = ((DecRequestCertDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DecRequestCertDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPreEntryId = base.Columns["PreEntryId"];
+                this.columnOrderNo = base.Columns["OrderNo"];
+                this.columnAppCertCode = base.Columns["AppCertCode"];
+                this.columnApplOri = base.Columns["ApplOri"];
+                this.columnApplCopyQuan = base.Columns["ApplCopyQuan"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPreEntryId = new global::System.Data.DataColumn("PreEntryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPreEntryId);
+                this.columnOrderNo = new global::System.Data.DataColumn("OrderNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderNo);
+                this.columnAppCertCode = new global::System.Data.DataColumn("AppCertCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAppCertCode);
+                this.columnApplOri = new global::System.Data.DataColumn("ApplOri", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplOri);
+                this.columnApplCopyQuan = new global::System.Data.DataColumn("ApplCopyQuan", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnApplCopyQuan);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecRequestCertRow NewDecRequestCertRow() {
+                return ((DecRequestCertRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DecRequestCertRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DecRequestCertRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DecRequestCertRowChanged != null)) {
+                    this.DecRequestCertRowChanged(this, new DecRequestCertRowChangeEvent(((DecRequestCertRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DecRequestCertRowChanging != null)) {
+                    this.DecRequestCertRowChanging(this, new DecRequestCertRowChangeEvent(((DecRequestCertRow)(e.Row)), e.Action));
+                }
+            }
+            
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
@@ -23,8 +196,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // deletion before subscribers of this typed event. The cast assumes every row came
                 // from this table's row factory. After deletion the row's current values can no
                 // longer be read, so handlers should use only the row reference and the action.
-                if ((this.XM94zwD9Mf != null)) {
-                    this.XM94zwD9Mf(this, new DecRequestCertRowChangeEvent(((DecRequestCertRow)(e.Row)), e.Action));
+                if ((this.DecRequestCertRowDeleted != null)) {
+                    this.DecRequestCertRowDeleted(this, new DecRequestCertRowChangeEvent(((DecRequestCertRow)(e.Row)), e.Action));
                 }
             }
             
@@ -33,8 +206,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // Runs the base DataTable notification first, then the typed one. A handler that
                 // throws here stops the deletion, because the row has not been removed yet.
                 base.OnRowDeleting(e);
-                if ((this.KTehlgD18Z != null)) {
-                    this.KTehlgD18Z(this, new DecRequestCertRowChangeEvent(((DecRequestCertRow)(e.Row)), e.Action));
+                if ((this.DecRequestCertRowDeleting != null)) {
+                    this.DecRequestCertRowDeleting(this, new DecRequestCertRowChangeEvent(((DecRequestCertRow)(e.Row)), e.Action));
                 }
             }
 
@@ -290,6 +463,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnOrderNo;
             
             private global::System.Data.DataColumn columnDeclarationMaterialCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecCopPromiseDataTable() {
+                this.TableName = "DecCopPromise";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecCopPromiseDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             private DecCopPromiseRowChangeEventHandler DecCopPromiseRowChangedEvent;
             

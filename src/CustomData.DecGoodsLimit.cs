@@ -11,27 +11,24 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// column here shifts every value that is later assigned positionally.
             /// </summary>
             private void InitClass() {
-                // Each column is created with an empty name. DataColumnCollection assigns a
-                // default name when one is empty, so these columns cannot be found by a meaningful
-                // name and code should reach them only through the field references.
-                this.TLS2DELZXe = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.TLS2DELZXe);
-                this.NaW2v7vheV = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.NaW2v7vheV);
-                this.Gex2ZMnA7T = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Gex2ZMnA7T);
-                this.FJH23RZ80Y = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.FJH23RZ80Y);
-                this.yPV2mH8K2y = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.yPV2mH8K2y);
-                this.yDa2C9TbNo = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.yDa2C9TbNo);
-                this.MZl2iKDViE = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.MZl2iKDViE);
-                this.DQs2XCq4ZH = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.DQs2XCq4ZH);
-                this.nuq2LxZTWI = new global::System.Data.DataColumn("", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.nuq2LxZTWI);
+                this.columnPreEntryId = new global::System.Data.DataColumn("PreEntryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPreEntryId);
+                this.columnFormListGuid = new global::System.Data.DataColumn("FormListGuid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFormListGuid);
+                this.columnOrderNo = new global::System.Data.DataColumn("OrderNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderNo);
+                this.columnLimitGuid = new global::System.Data.DataColumn("LimitGuid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLimitGuid);
+                this.columnGoodsNo = new global::System.Data.DataColumn("GoodsNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsNo);
+                this.columnLicTypeCode = new global::System.Data.DataColumn("LicTypeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLicTypeCode);
+                this.columnLicenceNo = new global::System.Data.DataColumn("LicenceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLicenceNo);
+                this.columnLicWrtofDetailNo = new global::System.Data.DataColumn("LicWrtofDetailNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLicWrtofDetailNo);
+                this.columnLicWrtofQty = new global::System.Data.DataColumn("LicWrtofQty", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLicWrtofQty);
             }
             
             public DecGoodsLimitRow NewDecGoodsLimitRow() {
@@ -62,10 +59,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.Rgo29lwc1Z != null)) {
+                if ((this.decGoodsLimitRowChanged != null)) {
                     // e.Row is cast without a check. This is valid only because NewRowFromBuilder
                     // guarantees every row in this table is a DecGoodsLimitRow.
-                    this.Rgo29lwc1Z(this, new DecGoodsLimitRowChangeEvent(((DecGoodsLimitRow)(e.Row)), e.Action));
+                    this.decGoodsLimitRowChanged(this, new DecGoodsLimitRowChangeEvent(((DecGoodsLimitRow)(e.Row)), e.Action));
                 }
             }
             
@@ -75,8 +72,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.I9h2js1Fi9 != null)) {
-                    this.I9h2js1Fi9(this, new DecGoodsLimitRowChangeEvent(((DecGoodsLimitRow)(e.Row)), e.Action));
+                if ((this.decGoodsLimitRowChanging != null)) {
+                    this.decGoodsLimitRowChanging(this, new DecGoodsLimitRowChangeEvent(((DecGoodsLimitRow)(e.Row)), e.Action));
                 }
             }
             
@@ -87,8 +84,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.uCU2rXqd8b != null)) {
-                    this.uCU2rXqd8b(this, new DecGoodsLimitRowChangeEvent(((DecGoodsLimitRow)(e.Row)), e.Action));
+                if ((this.decGoodsLimitRowDeleted != null)) {
+                    this.decGoodsLimitRowDeleted(this, new DecGoodsLimitRowChangeEvent(((DecGoodsLimitRow)(e.Row)), e.Action));
                 }
             }
             
@@ -98,8 +95,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.IS227kwcgp != null)) {
-                    this.IS227kwcgp(this, new DecGoodsLimitRowChangeEvent(((DecGoodsLimitRow)(e.Row)), e.Action));
+                if ((this.decGoodsLimitRowDeleting != null)) {
+                    this.decGoodsLimitRowDeleting(this, new DecGoodsLimitRowChangeEvent(((DecGoodsLimitRow)(e.Row)), e.Action));
                 }
             }
             
@@ -135,7 +132,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // A DBNull value fails the string cast. The InvalidCastException is
                         // rewrapped below, so callers should test IsPreEntryIdNull before reading.
-                        return ((string)(this[this.tableDecGoodsLimit.cOaGfPKt47()]));
+                        return ((string)(this[this.tableDecGoodsLimit.PreEntryIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // StrongTypingException is the DataSet convention for a null or mistyped
@@ -146,105 +143,105 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 set {
                     // Assigning null stores null through the indexer. Use SetPreEntryIdNull to
                     // store DBNull explicitly so IsPreEntryIdNull reports true.
-                    this[this.tableDecGoodsLimit.cOaGfPKt47()] = value;
+                    this[this.tableDecGoodsLimit.PreEntryIdColumn] = value;
                 }
             }
             
             public string FormListGuid {
                 get {
                     try {
-                        return ((string)(this[this.tableDecGoodsLimit.Xd4G8uuF27()]));
+                        return ((string)(this[this.tableDecGoodsLimit.FormListGuidColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("", e);
                     }
                 }
                 set {
-                    this[this.tableDecGoodsLimit.Xd4G8uuF27()] = value;
+                    this[this.tableDecGoodsLimit.FormListGuidColumn] = value;
                 }
             }
             
             public string OrderNo {
                 get {
                     try {
-                        return ((string)(this[this.tableDecGoodsLimit.IyRGkFsSGy()]));
+                        return ((string)(this[this.tableDecGoodsLimit.OrderNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("", e);
                     }
                 }
                 set {
-                    this[this.tableDecGoodsLimit.IyRGkFsSGy()] = value;
+                    this[this.tableDecGoodsLimit.OrderNoColumn] = value;
                 }
             }
             
             public string LimitGuid {
                 get {
                     try {
-                        return ((string)(this[this.tableDecGoodsLimit.II1Gno4SLw()]));
+                        return ((string)(this[this.tableDecGoodsLimit.LimitGuidColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("", e);
                     }
                 }
                 set {
-                    this[this.tableDecGoodsLimit.II1Gno4SLw()] = value;
+                    this[this.tableDecGoodsLimit.LimitGuidColumn] = value;
                 }
             }
             
             public string GoodsNo {
                 get {
                     try {
-                        return ((string)(this[this.tableDecGoodsLimit.winGy7XSuW()]));
+                        return ((string)(this[this.tableDecGoodsLimit.GoodsNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("", e);
                     }
                 }
                 set {
-                    this[this.tableDecGoodsLimit.winGy7XSuW()] = value;
+                    this[this.tableDecGoodsLimit.GoodsNoColumn] = value;
                 }
             }
             
             public string LicTypeCode {
                 get {
                     try {
-                        return ((string)(this[this.tableDecGoodsLimit.SvwGsjZJtx()]));
+                        return ((string)(this[this.tableDecGoodsLimit.LicTypeCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("", e);
                     }
                 }
                 set {
-                    this[this.tableDecGoodsLimit.SvwGsjZJtx()] = value;
+                    this[this.tableDecGoodsLimit.LicTypeCodeColumn] = value;
                 }
             }
             
             public string LicenceNo {
                 get {
                     try {
-                        return ((string)(this[this.tableDecGoodsLimit.CmEGO7w8dh()]));
+                        return ((string)(this[this.tableDecGoodsLimit.LicenceNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("", e);
                     }
                 }
                 set {
-                    this[this.tableDecGoodsLimit.CmEGO7w8dh()] = value;
+                    this[this.tableDecGoodsLimit.LicenceNoColumn] = value;
                 }
             }
             
             public string LicWrtofDetailNo {
                 get {
                     try {
-                        return ((string)(this[this.tableDecGoodsLimit.nSfGzQvco7()]));
+                        return ((string)(this[this.tableDecGoodsLimit.LicWrtofDetailNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("", e);
                     }
                 }
                 set {
-                    this[this.tableDecGoodsLimit.nSfGzQvco7()] = value;
+                    this[this.tableDecGoodsLimit.LicWrtofDetailNoColumn] = value;
                 }
             }
             
@@ -255,89 +252,89 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string LicWrtofQty {
                 get {
                     try {
-                        return ((string)(this[this.tableDecGoodsLimit.dWW2ps7Oyi()]));
+                        return ((string)(this[this.tableDecGoodsLimit.LicWrtofQtyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("", e);
                     }
                 }
                 set {
-                    this[this.tableDecGoodsLimit.dWW2ps7Oyi()] = value;
+                    this[this.tableDecGoodsLimit.LicWrtofQtyColumn] = value;
                 }
             }
             
             public bool IsPreEntryIdNull() {
-                return this.IsNull(this.tableDecGoodsLimit.cOaGfPKt47());
+                return this.IsNull(this.tableDecGoodsLimit.PreEntryIdColumn);
             }
             
             public void SetPreEntryIdNull() {
                 // Convert.DBNull is the only value that makes IsNull return true for this column.
                 // A plain null assignment is not a substitute.
-                this[this.tableDecGoodsLimit.cOaGfPKt47()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.PreEntryIdColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsFormListGuidNull() {
-                return this.IsNull(this.tableDecGoodsLimit.Xd4G8uuF27());
+                return this.IsNull(this.tableDecGoodsLimit.FormListGuidColumn);
             }
             
             public void SetFormListGuidNull() {
-                this[this.tableDecGoodsLimit.Xd4G8uuF27()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.FormListGuidColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsOrderNoNull() {
-                return this.IsNull(this.tableDecGoodsLimit.IyRGkFsSGy());
+                return this.IsNull(this.tableDecGoodsLimit.OrderNoColumn);
             }
             
             public void SetOrderNoNull() {
-                this[this.tableDecGoodsLimit.IyRGkFsSGy()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.OrderNoColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsLimitGuidNull() {
-                return this.IsNull(this.tableDecGoodsLimit.II1Gno4SLw());
+                return this.IsNull(this.tableDecGoodsLimit.LimitGuidColumn);
             }
             
             public void SetLimitGuidNull() {
-                this[this.tableDecGoodsLimit.II1Gno4SLw()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.LimitGuidColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsGoodsNoNull() {
-                return this.IsNull(this.tableDecGoodsLimit.winGy7XSuW());
+                return this.IsNull(this.tableDecGoodsLimit.GoodsNoColumn);
             }
             
             public void SetGoodsNoNull() {
-                this[this.tableDecGoodsLimit.winGy7XSuW()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.GoodsNoColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsLicTypeCodeNull() {
-                return this.IsNull(this.tableDecGoodsLimit.SvwGsjZJtx());
+                return this.IsNull(this.tableDecGoodsLimit.LicTypeCodeColumn);
             }
             
             public void SetLicTypeCodeNull() {
-                this[this.tableDecGoodsLimit.SvwGsjZJtx()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.LicTypeCodeColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsLicenceNoNull() {
-                return this.IsNull(this.tableDecGoodsLimit.CmEGO7w8dh());
+                return this.IsNull(this.tableDecGoodsLimit.LicenceNoColumn);
             }
             
             public void SetLicenceNoNull() {
-                this[this.tableDecGoodsLimit.CmEGO7w8dh()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.LicenceNoColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsLicWrtofDetailNoNull() {
-                return this.IsNull(this.tableDecGoodsLimit.nSfGzQvco7());
+                return this.IsNull(this.tableDecGoodsLimit.LicWrtofDetailNoColumn);
             }
             
             public void SetLicWrtofDetailNoNull() {
-                this[this.tableDecGoodsLimit.nSfGzQvco7()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.LicWrtofDetailNoColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsLicWrtofQtyNull() {
-                return this.IsNull(this.tableDecGoodsLimit.dWW2ps7Oyi());
+                return this.IsNull(this.tableDecGoodsLimit.LicWrtofQtyColumn);
             }
             
             public void SetLicWrtofQtyNull() {
-                this[this.tableDecGoodsLimit.dWW2ps7Oyi()] = global::System.Convert.DBNull;
+                this[this.tableDecGoodsLimit.LicWrtofQtyColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -412,6 +409,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnPricePerUnit;
             
             private global::System.Data.DataColumn columnInvoiceNo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecGoodsLimitVinDataTable() {
+                this.TableName = "DecGoodsLimitVin";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecGoodsLimitVinDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             /// <summary>
             /// Hidden from the property grid so designers do not list it as a bindable table
@@ -602,7 +623,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             public override global::System.Data.DataTable Clone() {
                 DecGoodsLimitVinDataTable cln = ((DecGoodsLimitVinDataTable)(base.Clone()));
-                cln.q002Tsakhj();
+                cln.InitVars();
                 return cln;
             }
             
@@ -612,6 +633,117 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DecGoodsLimitVinDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPreEntryId = base.Columns["PreEntryId"];
+                this.columnDecGoodsLimitGuid = base.Columns["DecGoodsLimitGuid"];
+                this.columnOrderNo = base.Columns["OrderNo"];
+                this.columnLicenceNo = base.Columns["LicenceNo"];
+                this.columnLicTypeCode = base.Columns["LicTypeCode"];
+                this.columnVinNo = base.Columns["VinNo"];
+                this.columnBillLadDate = base.Columns["BillLadDate"];
+                this.columnQualityQgp = base.Columns["QualityQgp"];
+                this.columnMotorNo = base.Columns["MotorNo"];
+                this.columnVinCode = base.Columns["VinCode"];
+                this.columnChassisNo = base.Columns["ChassisNo"];
+                this.columnInvoiceNum = base.Columns["InvoiceNum"];
+                this.columnProdCnnm = base.Columns["ProdCnnm"];
+                this.columnProdEnnm = base.Columns["ProdEnnm"];
+                this.columnModelEn = base.Columns["ModelEn"];
+                this.columnPricePerUnit = base.Columns["PricePerUnit"];
+                this.columnInvoiceNo = base.Columns["InvoiceNo"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPreEntryId = new global::System.Data.DataColumn("PreEntryId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPreEntryId);
+                this.columnDecGoodsLimitGuid = new global::System.Data.DataColumn("DecGoodsLimitGuid", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDecGoodsLimitGuid);
+                this.columnOrderNo = new global::System.Data.DataColumn("OrderNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderNo);
+                this.columnLicenceNo = new global::System.Data.DataColumn("LicenceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLicenceNo);
+                this.columnLicTypeCode = new global::System.Data.DataColumn("LicTypeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLicTypeCode);
+                this.columnVinNo = new global::System.Data.DataColumn("VinNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVinNo);
+                this.columnBillLadDate = new global::System.Data.DataColumn("BillLadDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBillLadDate);
+                this.columnQualityQgp = new global::System.Data.DataColumn("QualityQgp", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQualityQgp);
+                this.columnMotorNo = new global::System.Data.DataColumn("MotorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMotorNo);
+                this.columnVinCode = new global::System.Data.DataColumn("VinCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVinCode);
+                this.columnChassisNo = new global::System.Data.DataColumn("ChassisNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChassisNo);
+                this.columnInvoiceNum = new global::System.Data.DataColumn("InvoiceNum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceNum);
+                this.columnProdCnnm = new global::System.Data.DataColumn("ProdCnnm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProdCnnm);
+                this.columnProdEnnm = new global::System.Data.DataColumn("ProdEnnm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProdEnnm);
+                this.columnModelEn = new global::System.Data.DataColumn("ModelEn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModelEn);
+                this.columnPricePerUnit = new global::System.Data.DataColumn("PricePerUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPricePerUnit);
+                this.columnInvoiceNo = new global::System.Data.DataColumn("InvoiceNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceNo);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecGoodsLimitVinRow NewDecGoodsLimitVinRow() {
+                return ((DecGoodsLimitVinRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DecGoodsLimitVinRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DecGoodsLimitVinRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DecGoodsLimitVinRowChanged != null)) {
+                    this.DecGoodsLimitVinRowChanged(this, new DecGoodsLimitVinRowChangeEvent(((DecGoodsLimitVinRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DecGoodsLimitVinRowChanging != null)) {
+                    this.DecGoodsLimitVinRowChanging(this, new DecGoodsLimitVinRowChangeEvent(((DecGoodsLimitVinRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DecGoodsLimitVinRowDeleted != null)) {
+                    this.DecGoodsLimitVinRowDeleted(this, new DecGoodsLimitVinRowChangeEvent(((DecGoodsLimitVinRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DecGoodsLimitVinRowDeleting != null)) {
+                    this.DecGoodsLimitVinRowDeleting(this, new DecGoodsLimitVinRowChangeEvent(((DecGoodsLimitVinRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveDecGoodsLimitVinRow(DecGoodsLimitVinRow row) {
+                this.Rows.Remove(row);
             }
         }
     }

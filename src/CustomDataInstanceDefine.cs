@@ -33,7 +33,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                         // When the column holds DBNull, the row indexer returns DBNull.Value. The
                         // cast to string then fails with InvalidCastException, and the catch below
                         // turns that into a StrongTypingException.
-                        return ((string)(this[this.BimGwZfMFN.CusCodeColumn]));
+                        return ((string)(this[this.tableAgent_List.CusCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -49,7 +49,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                     // The write goes through the row indexer, so the column's own rules apply
                     // here. Type conversion, MaxLength and AllowDBNull can each throw, and the
                     // row's change events fire.
-                    this[this.BimGwZfMFN.CusCodeColumn] = value;
+                    this[this.tableAgent_List.CusCodeColumn] = value;
                 }
             }
 
@@ -63,7 +63,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                     {
                         // Same rule as CusCode: reading while the column is DBNull throws a
                         // StrongTypingException. Check IsDecEntryIDNull first.
-                        return ((string)(this[this.BimGwZfMFN.DecEntryIDColumn]));
+                        return ((string)(this[this.tableAgent_List.DecEntryIDColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -74,7 +74,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.DecEntryIDColumn] = value;
+                    this[this.tableAgent_List.DecEntryIDColumn] = value;
                 }
             }
 
@@ -89,7 +89,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                         // This date is held as a string column, not a DateTime. No parsing or
                         // format check happens on read or write, so any text stored here comes
                         // back unchanged.
-                        return ((string)(this[this.BimGwZfMFN.ReceiveDateColumn]));
+                        return ((string)(this[this.tableAgent_List.ReceiveDateColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -100,7 +100,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.ReceiveDateColumn] = value;
+                    this[this.tableAgent_List.ReceiveDateColumn] = value;
                 }
             }
 
@@ -112,7 +112,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.EdocCodeColumn]));
+                        return ((string)(this[this.tableAgent_List.EdocCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -123,7 +123,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.EdocCodeColumn] = value;
+                    this[this.tableAgent_List.EdocCodeColumn] = value;
                 }
             }
 
@@ -135,7 +135,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.OtherRecInfoColumn]));
+                        return ((string)(this[this.tableAgent_List.OtherRecInfoColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -146,7 +146,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.OtherRecInfoColumn] = value;
+                    this[this.tableAgent_List.OtherRecInfoColumn] = value;
                 }
             }
 
@@ -160,7 +160,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                     {
                         // The price is also a string column. Nothing here converts or validates it
                         // as a number, so callers must parse it and handle bad text themselves.
-                        return ((string)(this[this.BimGwZfMFN.DeclarePriceColumn]));
+                        return ((string)(this[this.tableAgent_List.DeclarePriceColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -171,7 +171,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.DeclarePriceColumn] = value;
+                    this[this.tableAgent_List.DeclarePriceColumn] = value;
                 }
             }
 
@@ -183,7 +183,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.PromiseNoteColumn]));
+                        return ((string)(this[this.tableAgent_List.PromiseNoteColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -194,7 +194,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.PromiseNoteColumn] = value;
+                    this[this.tableAgent_List.PromiseNoteColumn] = value;
                 }
             }
 
@@ -206,7 +206,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.DeclIcCodeColumn]));
+                        return ((string)(this[this.tableAgent_List.DeclIcCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -217,7 +217,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.DeclIcCodeColumn] = value;
+                    this[this.tableAgent_List.DeclIcCodeColumn] = value;
                 }
             }
 
@@ -229,7 +229,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.DeclIcNameColumn]));
+                        return ((string)(this[this.tableAgent_List.DeclIcNameColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -240,7 +240,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.DeclIcNameColumn] = value;
+                    this[this.tableAgent_List.DeclIcNameColumn] = value;
                 }
             }
 
@@ -252,7 +252,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.DeclTeleColumn]));
+                        return ((string)(this[this.tableAgent_List.DeclTeleColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -263,7 +263,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.DeclTeleColumn] = value;
+                    this[this.tableAgent_List.DeclTeleColumn] = value;
                 }
             }
 
@@ -275,7 +275,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.NoteColumn]));
+                        return ((string)(this[this.tableAgent_List.NoteColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -286,7 +286,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.NoteColumn] = value;
+                    this[this.tableAgent_List.NoteColumn] = value;
                 }
             }
 
@@ -298,7 +298,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.PayerCodeColumn]));
+                        return ((string)(this[this.tableAgent_List.PayerCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -309,7 +309,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.PayerCodeColumn] = value;
+                    this[this.tableAgent_List.PayerCodeColumn] = value;
                 }
             }
 
@@ -321,7 +321,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.TradeCodeColumn]));
+                        return ((string)(this[this.tableAgent_List.TradeCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -332,7 +332,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.TradeCodeColumn] = value;
+                    this[this.tableAgent_List.TradeCodeColumn] = value;
                 }
             }
 
@@ -344,7 +344,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.AgentCodeColumn]));
+                        return ((string)(this[this.tableAgent_List.AgentCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -355,7 +355,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.AgentCodeColumn] = value;
+                    this[this.tableAgent_List.AgentCodeColumn] = value;
                 }
             }
 
@@ -369,7 +369,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                     {
                         // Reading status throws when the column is DBNull. Code that branches on
                         // the status should call IsstatusNull before reading it.
-                        return ((string)(this[this.BimGwZfMFN.statusColumn]));
+                        return ((string)(this[this.tableAgent_List.statusColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -380,7 +380,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.statusColumn] = value;
+                    this[this.tableAgent_List.statusColumn] = value;
                 }
             }
 
@@ -392,7 +392,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 {
                     try
                     {
-                        return ((string)(this[this.BimGwZfMFN.KSD_USERColumn]));
+                        return ((string)(this[this.tableAgent_List.KSD_USERColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -403,7 +403,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.BimGwZfMFN.KSD_USERColumn] = value;
+                    this[this.tableAgent_List.KSD_USERColumn] = value;
                 }
             }
 
@@ -419,7 +419,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // DataRow.IsNull checks the current version of the row. For a row in the Deleted
                 // state, that version is missing and the call throws instead of returning a
                 // result.
-                return this.IsNull(this.BimGwZfMFN.EDI_NOColumn);
+                return this.IsNull(this.tableAgent_List.EDI_NOColumn);
             }
 
             /// <summary>
@@ -433,7 +433,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             {
                 // Convert.DBNull is the same object as DBNull.Value. If the column has AllowDBNull
                 // set to false, this assignment throws NoNullAllowedException.
-                this[this.BimGwZfMFN.EDI_NOColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.EDI_NOColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
@@ -445,210 +445,210 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCopCusCodeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.CopCusCodeColumn);
+                return this.IsNull(this.tableAgent_List.CopCusCodeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCopCusCodeNull()
             {
-                this[this.BimGwZfMFN.CopCusCodeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.CopCusCodeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsGnameNull()
             {
-                return this.IsNull(this.BimGwZfMFN.GnameColumn);
+                return this.IsNull(this.tableAgent_List.GnameColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetGnameNull()
             {
-                this[this.BimGwZfMFN.GnameColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.GnameColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCodeTSNull()
             {
-                return this.IsNull(this.BimGwZfMFN.CodeTSColumn);
+                return this.IsNull(this.tableAgent_List.CodeTSColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCodeTSNull()
             {
-                this[this.BimGwZfMFN.CodeTSColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.CodeTSColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDeclTotalNull()
             {
-                return this.IsNull(this.BimGwZfMFN.DeclTotalColumn);
+                return this.IsNull(this.tableAgent_List.DeclTotalColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDeclTotalNull()
             {
-                this[this.BimGwZfMFN.DeclTotalColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.DeclTotalColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsIEDateNull()
             {
-                return this.IsNull(this.BimGwZfMFN.IEDateColumn);
+                return this.IsNull(this.tableAgent_List.IEDateColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetIEDateNull()
             {
-                this[this.BimGwZfMFN.IEDateColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.IEDateColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsListNoNull()
             {
-                return this.IsNull(this.BimGwZfMFN.ListNoColumn);
+                return this.IsNull(this.tableAgent_List.ListNoColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetListNoNull()
             {
-                this[this.BimGwZfMFN.ListNoColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.ListNoColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTradeModeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.TradeModeColumn);
+                return this.IsNull(this.tableAgent_List.TradeModeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTradeModeNull()
             {
-                this[this.BimGwZfMFN.TradeModeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.TradeModeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCurrNull()
             {
-                return this.IsNull(this.BimGwZfMFN.CurrColumn);
+                return this.IsNull(this.tableAgent_List.CurrColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCurrNull()
             {
-                this[this.BimGwZfMFN.CurrColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.CurrColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOriCountryNull()
             {
-                return this.IsNull(this.BimGwZfMFN.OriCountryColumn);
+                return this.IsNull(this.tableAgent_List.OriCountryColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOriCountryNull()
             {
-                this[this.BimGwZfMFN.OriCountryColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.OriCountryColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOtherNoteNull()
             {
-                return this.IsNull(this.BimGwZfMFN.OtherNoteColumn);
+                return this.IsNull(this.tableAgent_List.OtherNoteColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOtherNoteNull()
             {
-                this[this.BimGwZfMFN.OtherNoteColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.OtherNoteColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsConsignIcCodeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.ConsignIcCodeColumn);
+                return this.IsNull(this.tableAgent_List.ConsignIcCodeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetConsignIcCodeNull()
             {
-                this[this.BimGwZfMFN.ConsignIcCodeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.ConsignIcCodeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsConsignIcNameNull()
             {
-                return this.IsNull(this.BimGwZfMFN.ConsignIcNameColumn);
+                return this.IsNull(this.tableAgent_List.ConsignIcNameColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetConsignIcNameNull()
             {
-                this[this.BimGwZfMFN.ConsignIcNameColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.ConsignIcNameColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsConsignPhoneNull()
             {
-                return this.IsNull(this.BimGwZfMFN.ConsignPhoneColumn);
+                return this.IsNull(this.tableAgent_List.ConsignPhoneColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetConsignPhoneNull()
             {
-                this[this.BimGwZfMFN.ConsignPhoneColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.ConsignPhoneColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsConsignDateNull()
             {
-                return this.IsNull(this.BimGwZfMFN.ConsignDateColumn);
+                return this.IsNull(this.tableAgent_List.ConsignDateColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetConsignDateNull()
             {
-                this[this.BimGwZfMFN.ConsignDateColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.ConsignDateColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEntryIDNull()
             {
-                return this.IsNull(this.BimGwZfMFN.EntryIDColumn);
+                return this.IsNull(this.tableAgent_List.EntryIDColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEntryIDNull()
             {
-                this[this.BimGwZfMFN.EntryIDColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.EntryIDColumn] = System.Convert.DBNull;
             }
 
             /// <summary>
@@ -659,7 +659,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCusCodeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.CusCodeColumn);
+                return this.IsNull(this.tableAgent_List.CusCodeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -668,28 +668,28 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             {
                 // This clears the value by storing DBNull, not an empty string. An empty string
                 // would make IsCusCodeNull return false.
-                this[this.BimGwZfMFN.CusCodeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.CusCodeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDecEntryIDNull()
             {
-                return this.IsNull(this.BimGwZfMFN.DecEntryIDColumn);
+                return this.IsNull(this.tableAgent_List.DecEntryIDColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDecEntryIDNull()
             {
-                this[this.BimGwZfMFN.DecEntryIDColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.DecEntryIDColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsReceiveDateNull()
             {
-                return this.IsNull(this.BimGwZfMFN.ReceiveDateColumn);
+                return this.IsNull(this.tableAgent_List.ReceiveDateColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -698,168 +698,168 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             {
                 // Clearing the date stores DBNull. The getter for ReceiveDate throws afterwards
                 // rather than returning an empty date string.
-                this[this.BimGwZfMFN.ReceiveDateColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.ReceiveDateColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEdocCodeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.EdocCodeColumn);
+                return this.IsNull(this.tableAgent_List.EdocCodeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEdocCodeNull()
             {
-                this[this.BimGwZfMFN.EdocCodeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.EdocCodeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOtherRecInfoNull()
             {
-                return this.IsNull(this.BimGwZfMFN.OtherRecInfoColumn);
+                return this.IsNull(this.tableAgent_List.OtherRecInfoColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOtherRecInfoNull()
             {
-                this[this.BimGwZfMFN.OtherRecInfoColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.OtherRecInfoColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDeclarePriceNull()
             {
-                return this.IsNull(this.BimGwZfMFN.DeclarePriceColumn);
+                return this.IsNull(this.tableAgent_List.DeclarePriceColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDeclarePriceNull()
             {
-                this[this.BimGwZfMFN.DeclarePriceColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.DeclarePriceColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsPromiseNoteNull()
             {
-                return this.IsNull(this.BimGwZfMFN.PromiseNoteColumn);
+                return this.IsNull(this.tableAgent_List.PromiseNoteColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetPromiseNoteNull()
             {
-                this[this.BimGwZfMFN.PromiseNoteColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.PromiseNoteColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDeclIcCodeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.DeclIcCodeColumn);
+                return this.IsNull(this.tableAgent_List.DeclIcCodeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDeclIcCodeNull()
             {
-                this[this.BimGwZfMFN.DeclIcCodeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.DeclIcCodeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDeclIcNameNull()
             {
-                return this.IsNull(this.BimGwZfMFN.DeclIcNameColumn);
+                return this.IsNull(this.tableAgent_List.DeclIcNameColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDeclIcNameNull()
             {
-                this[this.BimGwZfMFN.DeclIcNameColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.DeclIcNameColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDeclTeleNull()
             {
-                return this.IsNull(this.BimGwZfMFN.DeclTeleColumn);
+                return this.IsNull(this.tableAgent_List.DeclTeleColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDeclTeleNull()
             {
-                this[this.BimGwZfMFN.DeclTeleColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.DeclTeleColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsNoteNull()
             {
-                return this.IsNull(this.BimGwZfMFN.NoteColumn);
+                return this.IsNull(this.tableAgent_List.NoteColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNoteNull()
             {
-                this[this.BimGwZfMFN.NoteColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.NoteColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsPayerCodeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.PayerCodeColumn);
+                return this.IsNull(this.tableAgent_List.PayerCodeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetPayerCodeNull()
             {
-                this[this.BimGwZfMFN.PayerCodeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.PayerCodeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTradeCodeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.TradeCodeColumn);
+                return this.IsNull(this.tableAgent_List.TradeCodeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTradeCodeNull()
             {
-                this[this.BimGwZfMFN.TradeCodeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.TradeCodeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsAgentCodeNull()
             {
-                return this.IsNull(this.BimGwZfMFN.AgentCodeColumn);
+                return this.IsNull(this.tableAgent_List.AgentCodeColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetAgentCodeNull()
             {
-                this[this.BimGwZfMFN.AgentCodeColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.AgentCodeColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsstatusNull()
             {
-                return this.IsNull(this.BimGwZfMFN.statusColumn);
+                return this.IsNull(this.tableAgent_List.statusColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -868,21 +868,21 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             {
                 // After this call, IsstatusNull returns true, and reading status throws until a
                 // new value is assigned.
-                this[this.BimGwZfMFN.statusColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.statusColumn] = System.Convert.DBNull;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsKSD_USERNull()
             {
-                return this.IsNull(this.BimGwZfMFN.KSD_USERColumn);
+                return this.IsNull(this.tableAgent_List.KSD_USERColumn);
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetKSD_USERNull()
             {
-                this[this.BimGwZfMFN.KSD_USERColumn] = System.Convert.DBNull;
+                this[this.tableAgent_List.KSD_USERColumn] = System.Convert.DBNull;
             }
         }
 
@@ -946,20 +946,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
         {
 
             /// <summary>
-            /// These fields back the internal column accessors below. The typed row accessors
-            /// depend on them being set to the table's real column objects before any row is read.
-            /// </summary>
-            private DataColumn numberColumn;
-
-            private DataColumn xMessageColumn;
-
-            private DataColumn xCodeColumn;
-
-            private DataColumn xFeedBackColumn;
-
-            private DataColumn dataColumn;
-
-            /// <summary>
             /// These four handler fields back the table's typed row events. Changing and Deleting
             /// are meant to fire before an edit or removal takes effect, and Changed and Deleted
             /// after it.
@@ -986,40 +972,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                     // Deleted that have not yet been removed by AcceptChanges. It can therefore be
                     // larger than the number of readable rows.
                     return base.Rows.Count;
-                }
-            }
-
-            /// <summary>
-            /// These column accessors are internal, so only code in this assembly can use them, for
-            /// example the typed row accessors. They return the stored field unchanged.
-            /// </summary>
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DataColumn NumberColumn
-            {
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get
-                {
-                    return this.numberColumn;
-                }
-            }
-
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DataColumn XMessageColumn
-            {
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get
-                {
-                    return this.xMessageColumn;
-                }
-            }
-
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal DataColumn XCodeColumn
-            {
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get
-                {
-                    return this.xCodeColumn;
                 }
             }
         }
