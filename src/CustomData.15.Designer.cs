@@ -8,20 +8,20 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         public partial class DecMod_ListDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.BJdJQk8Cfh = new global::System.Data.DataColumn("DMListID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.BJdJQk8Cfh);
-                this.McUJVFQLwY = new global::System.Data.DataColumn("CopDocNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.McUJVFQLwY);
-                this.LJcJxDMjuS = new global::System.Data.DataColumn("ObjectID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.LJcJxDMjuS);
-                this.CkyJqSpo4p = new global::System.Data.DataColumn("ListType", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.CkyJqSpo4p);
-                this.AUdJEDDgJo = new global::System.Data.DataColumn("Gno", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.AUdJEDDgJo);
-                this.DSLJJam8rb = new global::System.Data.DataColumn("DecBillNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.DSLJJam8rb);
-                this.DhPJFp37nG = new global::System.Data.DataColumn("VoyageNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.DhPJFp37nG);
+                this.columnDMListID = new global::System.Data.DataColumn("DMListID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDMListID);
+                this.columnObjectID = new global::System.Data.DataColumn("ObjectID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnObjectID);
+                this.columnListType = new global::System.Data.DataColumn("ListType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnListType);
+                this.columnGno = new global::System.Data.DataColumn("Gno", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGno);
+                this.columnFieldId = new global::System.Data.DataColumn("FieldId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFieldId);
+                this.columnOldValue = new global::System.Data.DataColumn("OldValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOldValue);
+                this.columnNewValue = new global::System.Data.DataColumn("NewValue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNewValue);
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public DecMod_ListRow NewDecMod_ListRow() {
@@ -41,32 +41,32 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.pXHJtdUFMv != null)) {
-                    this.pXHJtdUFMv(this, new DecMod_ListRowChangeEvent(((DecMod_ListRow)(e.Row)), e.Action));
+                if ((this.decMod_ListRowChangedHandler != null)) {
+                    this.decMod_ListRowChangedHandler(this, new DecMod_ListRowChangeEvent(((DecMod_ListRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.RFGJaIDtZh != null)) {
-                    this.RFGJaIDtZh(this, new DecMod_ListRowChangeEvent(((DecMod_ListRow)(e.Row)), e.Action));
+                if ((this.decMod_ListRowChangingHandler != null)) {
+                    this.decMod_ListRowChangingHandler(this, new DecMod_ListRowChangeEvent(((DecMod_ListRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gXLJWkhbLn != null)) {
-                    this.gXLJWkhbLn(this, new DecMod_ListRowChangeEvent(((DecMod_ListRow)(e.Row)), e.Action));
+                if ((this.decMod_ListRowDeletedHandler != null)) {
+                    this.decMod_ListRowDeletedHandler(this, new DecMod_ListRowChangeEvent(((DecMod_ListRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.LymJI8asN5 != null)) {
-                    this.LymJI8asN5(this, new DecMod_ListRowChangeEvent(((DecMod_ListRow)(e.Row)), e.Action));
+                if ((this.decMod_ListRowDeletingHandler != null)) {
+                    this.decMod_ListRowDeletingHandler(this, new DecMod_ListRowChangeEvent(((DecMod_ListRow)(e.Row)), e.Action));
                 }
             }
             
@@ -319,6 +319,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             private global::System.Data.DataColumn columnMemo;
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EPCompareDataTable() {
+                this.TableName = "EPCompare";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal EPCompareDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -515,12 +539,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class EPCompareRow : global::System.Data.DataRow {
-            private EPCompareDataTable tableEPCompare;
+            private EPCompareDataTable EJoFDfN8OP;
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal EPCompareRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableEPCompare = ((EPCompareDataTable)(this.Table));
+                this.EJoFDfN8OP = ((EPCompareDataTable)(this.Table));
             }
         }
         

@@ -92,9 +92,9 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			protected override void OnRowChanged(DataRowChangeEventArgs e)
 			{
 				base.OnRowChanged(e);
-				if (DecMod_EdoRelationRowChanged != null)
+				if (rowChangedHandler != null)
 				{
-					DecMod_EdoRelationRowChanged(this, new DecMod_EdoRelationRowChangeEvent((DecMod_EdoRelationRow)e.Row, e.Action));
+					rowChangedHandler(this, new DecMod_EdoRelationRowChangeEvent((DecMod_EdoRelationRow)e.Row, e.Action));
 				}
 			}
 
@@ -102,9 +102,9 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			protected override void OnRowChanging(DataRowChangeEventArgs e)
 			{
 				base.OnRowChanging(e);
-				if (DecMod_EdoRelationRowChanging != null)
+				if (rowChangingHandler != null)
 				{
-					DecMod_EdoRelationRowChanging(this, new DecMod_EdoRelationRowChangeEvent((DecMod_EdoRelationRow)e.Row, e.Action));
+					rowChangingHandler(this, new DecMod_EdoRelationRowChangeEvent((DecMod_EdoRelationRow)e.Row, e.Action));
 				}
 			}
 
@@ -112,9 +112,9 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			protected override void OnRowDeleted(DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleted(e);
-				if (DecMod_EdoRelationRowDeleted != null)
+				if (rowDeletedHandler != null)
 				{
-					DecMod_EdoRelationRowDeleted(this, new DecMod_EdoRelationRowChangeEvent((DecMod_EdoRelationRow)e.Row, e.Action));
+					rowDeletedHandler(this, new DecMod_EdoRelationRowChangeEvent((DecMod_EdoRelationRow)e.Row, e.Action));
 				}
 			}
 
@@ -122,9 +122,9 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 			protected override void OnRowDeleting(DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleting(e);
-				if (DecMod_EdoRelationRowDeleting != null)
+				if (rowDeletingHandler != null)
 				{
-					DecMod_EdoRelationRowDeleting(this, new DecMod_EdoRelationRowChangeEvent((DecMod_EdoRelationRow)e.Row, e.Action));
+					rowDeletingHandler(this, new DecMod_EdoRelationRowChangeEvent((DecMod_EdoRelationRow)e.Row, e.Action));
 				}
 			}
 
@@ -153,12 +153,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
-					return (string)this[tableDecMod_EdoRelation.GetObjectIDColumn()];
+					return (string)this[tableDecMod_EdoRelation.ObjectIDColumn];
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetObjectIDColumn()] = value;
+					this[tableDecMod_EdoRelation.ObjectIDColumn] = value;
 				}
 			}
 
@@ -169,7 +169,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetENTRY_IDColumn()];
+						return (string)this[tableDecMod_EdoRelation.ENTRY_IDColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -179,7 +179,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetENTRY_IDColumn()] = value;
+					this[tableDecMod_EdoRelation.ENTRY_IDColumn] = value;
 				}
 			}
 
@@ -190,7 +190,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetFILE_NAMEColumn()];
+						return (string)this[tableDecMod_EdoRelation.FILE_NAMEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -200,7 +200,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetFILE_NAMEColumn()] = value;
+					this[tableDecMod_EdoRelation.FILE_NAMEColumn] = value;
 				}
 			}
 
@@ -211,7 +211,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetFILE_TYPEColumn()];
+						return (string)this[tableDecMod_EdoRelation.FILE_TYPEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -221,7 +221,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetFILE_TYPEColumn()] = value;
+					this[tableDecMod_EdoRelation.FILE_TYPEColumn] = value;
 				}
 			}
 
@@ -232,7 +232,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetOPNOTEColumn()];
+						return (string)this[tableDecMod_EdoRelation.OPNOTEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -242,7 +242,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetOPNOTEColumn()] = value;
+					this[tableDecMod_EdoRelation.OPNOTEColumn] = value;
 				}
 			}
 
@@ -253,7 +253,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetFORMAT_TYPEColumn()];
+						return (string)this[tableDecMod_EdoRelation.FORMAT_TYPEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -263,7 +263,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetFORMAT_TYPEColumn()] = value;
+					this[tableDecMod_EdoRelation.FORMAT_TYPEColumn] = value;
 				}
 			}
 
@@ -274,7 +274,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetEDOCCOPIDColumn()];
+						return (string)this[tableDecMod_EdoRelation.EDOCCOPIDColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -284,7 +284,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetEDOCCOPIDColumn()] = value;
+					this[tableDecMod_EdoRelation.EDOCCOPIDColumn] = value;
 				}
 			}
 
@@ -295,7 +295,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetEDOCOWNERCODEColumn()];
+						return (string)this[tableDecMod_EdoRelation.EDOCOWNERCODEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -305,7 +305,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetEDOCOWNERCODEColumn()] = value;
+					this[tableDecMod_EdoRelation.EDOCOWNERCODEColumn] = value;
 				}
 			}
 
@@ -316,7 +316,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetEDOCOWNERNAMEColumn()];
+						return (string)this[tableDecMod_EdoRelation.EDOCOWNERNAMEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -326,7 +326,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetEDOCOWNERNAMEColumn()] = value;
+					this[tableDecMod_EdoRelation.EDOCOWNERNAMEColumn] = value;
 				}
 			}
 
@@ -337,7 +337,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetSIGNUNITColumn()];
+						return (string)this[tableDecMod_EdoRelation.SIGNUNITColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -347,7 +347,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetSIGNUNITColumn()] = value;
+					this[tableDecMod_EdoRelation.SIGNUNITColumn] = value;
 				}
 			}
 
@@ -358,7 +358,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetSIGNTIMEColumn()];
+						return (string)this[tableDecMod_EdoRelation.SIGNTIMEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -368,7 +368,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetSIGNTIMEColumn()] = value;
+					this[tableDecMod_EdoRelation.SIGNTIMEColumn] = value;
 				}
 			}
 
@@ -379,7 +379,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetEDOCSIZEColumn()];
+						return (string)this[tableDecMod_EdoRelation.EDOCSIZEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -389,7 +389,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetEDOCSIZEColumn()] = value;
+					this[tableDecMod_EdoRelation.EDOCSIZEColumn] = value;
 				}
 			}
 
@@ -400,7 +400,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetBIZ_TYPEColumn()];
+						return (string)this[tableDecMod_EdoRelation.BIZ_TYPEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -410,7 +410,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetBIZ_TYPEColumn()] = value;
+					this[tableDecMod_EdoRelation.BIZ_TYPEColumn] = value;
 				}
 			}
 
@@ -421,7 +421,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetTRADE_CODEColumn()];
+						return (string)this[tableDecMod_EdoRelation.TRADE_CODEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -431,7 +431,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetTRADE_CODEColumn()] = value;
+					this[tableDecMod_EdoRelation.TRADE_CODEColumn] = value;
 				}
 			}
 
@@ -442,7 +442,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetGROUP_IDColumn()];
+						return (string)this[tableDecMod_EdoRelation.GROUP_IDColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -452,7 +452,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetGROUP_IDColumn()] = value;
+					this[tableDecMod_EdoRelation.GROUP_IDColumn] = value;
 				}
 			}
 
@@ -463,7 +463,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetTRADE_FILE_NAMEColumn()];
+						return (string)this[tableDecMod_EdoRelation.TRADE_FILE_NAMEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -473,7 +473,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetTRADE_FILE_NAMEColumn()] = value;
+					this[tableDecMod_EdoRelation.TRADE_FILE_NAMEColumn] = value;
 				}
 			}
 
@@ -484,7 +484,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetDECL_TYPEColumn()];
+						return (string)this[tableDecMod_EdoRelation.DECL_TYPEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -494,7 +494,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetDECL_TYPEColumn()] = value;
+					this[tableDecMod_EdoRelation.DECL_TYPEColumn] = value;
 				}
 			}
 
@@ -505,7 +505,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetDECL_CODEColumn()];
+						return (string)this[tableDecMod_EdoRelation.DECL_CODEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -515,7 +515,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetDECL_CODEColumn()] = value;
+					this[tableDecMod_EdoRelation.DECL_CODEColumn] = value;
 				}
 			}
 
@@ -526,7 +526,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetDECL_NAMEColumn()];
+						return (string)this[tableDecMod_EdoRelation.DECL_NAMEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -536,7 +536,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetDECL_NAMEColumn()] = value;
+					this[tableDecMod_EdoRelation.DECL_NAMEColumn] = value;
 				}
 			}
 
@@ -547,7 +547,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetFILE_DIGESTColumn()];
+						return (string)this[tableDecMod_EdoRelation.FILE_DIGESTColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -557,7 +557,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetFILE_DIGESTColumn()] = value;
+					this[tableDecMod_EdoRelation.FILE_DIGESTColumn] = value;
 				}
 			}
 
@@ -568,7 +568,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetSIGN_CERTColumn()];
+						return (string)this[tableDecMod_EdoRelation.SIGN_CERTColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -578,7 +578,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetSIGN_CERTColumn()] = value;
+					this[tableDecMod_EdoRelation.SIGN_CERTColumn] = value;
 				}
 			}
 
@@ -589,7 +589,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetFILE_SIGNColumn()];
+						return (string)this[tableDecMod_EdoRelation.FILE_SIGNColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -599,7 +599,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetFILE_SIGNColumn()] = value;
+					this[tableDecMod_EdoRelation.FILE_SIGNColumn] = value;
 				}
 			}
 
@@ -610,7 +610,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetDATA_STATUSColumn()];
+						return (string)this[tableDecMod_EdoRelation.DATA_STATUSColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -620,7 +620,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetDATA_STATUSColumn()] = value;
+					this[tableDecMod_EdoRelation.DATA_STATUSColumn] = value;
 				}
 			}
 
@@ -631,7 +631,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				{
 					try
 					{
-						return (string)this[tableDecMod_EdoRelation.GetCREATE_TIMEColumn()];
+						return (string)this[tableDecMod_EdoRelation.CREATE_TIMEColumn];
 					}
 					catch (InvalidCastException e)
 					{
@@ -641,56 +641,56 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
-					this[tableDecMod_EdoRelation.GetCREATE_TIMEColumn()] = value;
+					this[tableDecMod_EdoRelation.CREATE_TIMEColumn] = value;
 				}
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsENTRY_IDNull()
 			{
-				return IsNull(tableDecMod_EdoRelation.GetENTRY_IDColumn());
+				return IsNull(tableDecMod_EdoRelation.ENTRY_IDColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetENTRY_IDNull()
 			{
-				this[tableDecMod_EdoRelation.GetENTRY_IDColumn()] = Convert.DBNull;
+				this[tableDecMod_EdoRelation.ENTRY_IDColumn] = Convert.DBNull;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsFILE_NAMENull()
 			{
-				return IsNull(tableDecMod_EdoRelation.GetFILE_NAMEColumn());
+				return IsNull(tableDecMod_EdoRelation.FILE_NAMEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetFILE_NAMENull()
 			{
-				this[tableDecMod_EdoRelation.GetFILE_NAMEColumn()] = Convert.DBNull;
+				this[tableDecMod_EdoRelation.FILE_NAMEColumn] = Convert.DBNull;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsFILE_TYPENull()
 			{
-				return IsNull(tableDecMod_EdoRelation.GetFILE_TYPEColumn());
+				return IsNull(tableDecMod_EdoRelation.FILE_TYPEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetFILE_TYPENull()
 			{
-				this[tableDecMod_EdoRelation.GetFILE_TYPEColumn()] = Convert.DBNull;
+				this[tableDecMod_EdoRelation.FILE_TYPEColumn] = Convert.DBNull;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool IsOPNOTENull()
 			{
-				return IsNull(tableDecMod_EdoRelation.GetOPNOTEColumn());
+				return IsNull(tableDecMod_EdoRelation.OPNOTEColumn);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void SetOPNOTENull()
 			{
-				this[tableDecMod_EdoRelation.GetOPNOTEColumn()] = Convert.DBNull;
+				this[tableDecMod_EdoRelation.OPNOTEColumn] = Convert.DBNull;
 			}
 		}
 	}

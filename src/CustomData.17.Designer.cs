@@ -362,229 +362,229 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFORMAT_TYPENull() {
-                return this.IsNull(this.fxgtATRyg1.FORMAT_TYPEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.FORMAT_TYPEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFORMAT_TYPENull() {
-                this[this.fxgtATRyg1.FORMAT_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.FORMAT_TYPEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEDOCCOPIDNull() {
-                return this.IsNull(this.fxgtATRyg1.EDOCCOPIDColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.EDOCCOPIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEDOCCOPIDNull() {
-                this[this.fxgtATRyg1.EDOCCOPIDColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.EDOCCOPIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEDOCOWNERCODENull() {
-                return this.IsNull(this.fxgtATRyg1.EDOCOWNERCODEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.EDOCOWNERCODEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEDOCOWNERCODENull() {
-                this[this.fxgtATRyg1.EDOCOWNERCODEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.EDOCOWNERCODEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEDOCOWNERNAMENull() {
-                return this.IsNull(this.fxgtATRyg1.EDOCOWNERNAMEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.EDOCOWNERNAMEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEDOCOWNERNAMENull() {
-                this[this.fxgtATRyg1.EDOCOWNERNAMEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.EDOCOWNERNAMEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsSIGNUNITNull() {
-                return this.IsNull(this.fxgtATRyg1.SIGNUNITColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.SIGNUNITColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetSIGNUNITNull() {
-                this[this.fxgtATRyg1.SIGNUNITColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.SIGNUNITColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsSIGNTIMENull() {
-                return this.IsNull(this.fxgtATRyg1.SIGNTIMEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.SIGNTIMEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetSIGNTIMENull() {
-                this[this.fxgtATRyg1.SIGNTIMEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.SIGNTIMEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEDOCSIZENull() {
-                return this.IsNull(this.fxgtATRyg1.EDOCSIZEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.EDOCSIZEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEDOCSIZENull() {
-                this[this.fxgtATRyg1.EDOCSIZEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.EDOCSIZEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsBIZ_TYPENull() {
-                return this.IsNull(this.fxgtATRyg1.BIZ_TYPEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.BIZ_TYPEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetBIZ_TYPENull() {
-                this[this.fxgtATRyg1.BIZ_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.BIZ_TYPEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRADE_CODENull() {
-                return this.IsNull(this.fxgtATRyg1.TRADE_CODEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.TRADE_CODEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRADE_CODENull() {
-                this[this.fxgtATRyg1.TRADE_CODEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.TRADE_CODEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsGROUP_IDNull() {
-                return this.IsNull(this.fxgtATRyg1.GROUP_IDColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.GROUP_IDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetGROUP_IDNull() {
-                this[this.fxgtATRyg1.GROUP_IDColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.GROUP_IDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRADE_FILE_NAMENull() {
-                return this.IsNull(this.fxgtATRyg1.TRADE_FILE_NAMEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.TRADE_FILE_NAMEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRADE_FILE_NAMENull() {
-                this[this.fxgtATRyg1.TRADE_FILE_NAMEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.TRADE_FILE_NAMEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDECL_TYPENull() {
-                return this.IsNull(this.fxgtATRyg1.DECL_TYPEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.DECL_TYPEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDECL_TYPENull() {
-                this[this.fxgtATRyg1.DECL_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.DECL_TYPEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDECL_CODENull() {
-                return this.IsNull(this.fxgtATRyg1.DECL_CODEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.DECL_CODEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDECL_CODENull() {
-                this[this.fxgtATRyg1.DECL_CODEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.DECL_CODEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDECL_NAMENull() {
-                return this.IsNull(this.fxgtATRyg1.DECL_NAMEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.DECL_NAMEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDECL_NAMENull() {
-                this[this.fxgtATRyg1.DECL_NAMEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.DECL_NAMEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFILE_DIGESTNull() {
-                return this.IsNull(this.fxgtATRyg1.FILE_DIGESTColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.FILE_DIGESTColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFILE_DIGESTNull() {
-                this[this.fxgtATRyg1.FILE_DIGESTColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.FILE_DIGESTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsSIGN_CERTNull() {
-                return this.IsNull(this.fxgtATRyg1.SIGN_CERTColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.SIGN_CERTColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetSIGN_CERTNull() {
-                this[this.fxgtATRyg1.SIGN_CERTColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.SIGN_CERTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFILE_SIGNNull() {
-                return this.IsNull(this.fxgtATRyg1.FILE_SIGNColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.FILE_SIGNColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFILE_SIGNNull() {
-                this[this.fxgtATRyg1.FILE_SIGNColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.FILE_SIGNColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDATA_STATUSNull() {
-                return this.IsNull(this.fxgtATRyg1.DATA_STATUSColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.DATA_STATUSColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDATA_STATUSNull() {
-                this[this.fxgtATRyg1.DATA_STATUSColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.DATA_STATUSColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCREATE_TIMENull() {
-                return this.IsNull(this.fxgtATRyg1.CREATE_TIMEColumn);
+                return this.IsNull(this.tableDecMod_EdoRelation.CREATE_TIMEColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCREATE_TIMENull() {
-                this[this.fxgtATRyg1.CREATE_TIMEColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_EdoRelation.CREATE_TIMEColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -346,6 +346,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private DecMod_ResultRowChangeEventHandler DecMod_ResultRowDeletedEvent;
 
             private DecMod_ResultRowChangeEventHandler DecMod_ResultRowDeletingEvent;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMod_ResultDataTable() {
+                this.TableName = "DecMod_Result";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecMod_ResultDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             /// <summary>
             /// Browsable(false) hides Count from designer property grids. It is the same number as
@@ -731,8 +755,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        // A DBNull cell makes this getter throw StrongTypingException. Callers
-                        // have no IsObjectIDNull method to check first.
+                        // A DBNull cell makes this getter throw StrongTypingException. Check
+                        // IsObjectIDNull first.
                         return ((string)(this[this.tableDecMod_Result.ObjectIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {

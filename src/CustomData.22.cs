@@ -12,7 +12,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool IsObjectIDNull() {
                 // True for both DBNull and a column value never set. Check this before reading the
                 // typed ObjectID value.
-                return this.IsNull(this.ayTFWUNS6W.ObjectIDColumn);
+                return this.IsNull(this.tableDecMod_Result.ObjectIDColumn);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -20,70 +20,70 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // Convert.DBNull is DBNull.Value, the database null a DataRow stores. The
                 // assignment raises the row change notifications, and throws
                 // NoNullAllowedException if the column does not allow nulls.
-                this[this.ayTFWUNS6W.ObjectIDColumn] = System.Convert.DBNull;
+                this[this.tableDecMod_Result.ObjectIDColumn] = System.Convert.DBNull;
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsReply_TimeNull() {
                 // Reply_Time can be absent. Test it with this before reading the typed value.
-                return this.IsNull(this.ayTFWUNS6W.Reply_TimeColumn);
+                return this.IsNull(this.tableDecMod_Result.Reply_TimeColumn);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetReply_TimeNull() {
                 // Clears Reply_Time to DBNull. It goes through the same column checks and
                 // notifications as any other assignment.
-                this[this.ayTFWUNS6W.Reply_TimeColumn] = System.Convert.DBNull;
+                this[this.tableDecMod_Result.Reply_TimeColumn] = System.Convert.DBNull;
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsStatusNull() {
                 // Status may be DBNull, for example on a row where it was never filled in.
-                return this.IsNull(this.ayTFWUNS6W.StatusColumn);
+                return this.IsNull(this.tableDecMod_Result.StatusColumn);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetStatusNull() {
                 // Stores DBNull in Status. It fails if the column forbids nulls.
-                this[this.ayTFWUNS6W.StatusColumn] = System.Convert.DBNull;
+                this[this.tableDecMod_Result.StatusColumn] = System.Convert.DBNull;
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsNoteNull() {
                 // Note is often left empty, so test it with this before reading the text.
-                return this.IsNull(this.ayTFWUNS6W.NoteColumn);
+                return this.IsNull(this.tableDecMod_Result.NoteColumn);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNoteNull() {
                 // Resets Note to DBNull instead of an empty string. The two are distinct values
                 // for IsNoteNull.
-                this[this.ayTFWUNS6W.NoteColumn] = System.Convert.DBNull;
+                this[this.tableDecMod_Result.NoteColumn] = System.Convert.DBNull;
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDecModSeqNoNull() {
                 // DecModSeqNo may be unset. This check avoids reading a DBNull as a typed value.
-                return this.IsNull(this.ayTFWUNS6W.DecModSeqNoColumn);
+                return this.IsNull(this.tableDecMod_Result.DecModSeqNoColumn);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDecModSeqNoNull() {
                 // Sets DecModSeqNo to DBNull. Any unique or non-null rule on the column still
                 // applies here.
-                this[this.ayTFWUNS6W.DecModSeqNoColumn] = System.Convert.DBNull;
+                this[this.tableDecMod_Result.DecModSeqNoColumn] = System.Convert.DBNull;
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEntryIdNull() {
                 // EntryId may be DBNull. Test it before using it to match declarations.
-                return this.IsNull(this.ayTFWUNS6W.EntryIdColumn);
+                return this.IsNull(this.tableDecMod_Result.EntryIdColumn);
             }
             
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEntryIdNull() {
                 // Stores DBNull in EntryId. Column constraints are enforced on this assignment.
-                this[this.ayTFWUNS6W.EntryIdColumn] = System.Convert.DBNull;
+                this[this.tableDecMod_Result.EntryIdColumn] = System.Convert.DBNull;
             }
         }
         
@@ -152,6 +152,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private DecMod_EdoRelationRowChangeEventHandler rowChangingHandler;            
             private DecMod_EdoRelationRowChangeEventHandler rowDeletedHandler;            
             private DecMod_EdoRelationRowChangeEventHandler rowDeletingHandler;            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMod_EdoRelationDataTable() {
+                this.TableName = "DecMod_EdoRelation";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecMod_EdoRelationDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             [System.ComponentModel.Browsable(false)]
             public int Count {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
