@@ -20,7 +20,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // string. The getter then wraps that failure in a StrongTypingException
                         // instead of returning null. Callers should check IsFORM_LIST_GUIDNull
                         // first.
-                        return ((string)(this[this.Cypaep3tr4.FORM_LIST_GUIDColumn]));
+                        return ((string)(this[this.tableFORM_ECO.FORM_LIST_GUIDColumn]));
                     }
                     catch (InvalidCastException e) {
                         // The message says the value could not be read because it is null. The
@@ -32,70 +32,70 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 set {
                     // Assigning null stores DBNull in the cell, so a later get throws rather than
                     // returning null.
-                    this[this.Cypaep3tr4.FORM_LIST_GUIDColumn] = value;
+                    this[this.tableFORM_ECO.FORM_LIST_GUIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public bool IsCERT_TYPENull() {
-                return this.IsNull(this.Cypaep3tr4.CERT_TYPEColumn);
+                return this.IsNull(this.tableFORM_ECO.CERT_TYPEColumn);
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public void SetCERT_TYPENull() {
                 // Writing DBNull directly marks the cell as null. The matching Is...Null method
                 // then returns true, and the typed getter throws.
-                this[this.Cypaep3tr4.CERT_TYPEColumn] = System.Convert.DBNull;
+                this[this.tableFORM_ECO.CERT_TYPEColumn] = System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public bool IsECO_CERT_NONull() {
-                return this.IsNull(this.Cypaep3tr4.ECO_CERT_NOColumn);
+                return this.IsNull(this.tableFORM_ECO.ECO_CERT_NOColumn);
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public void SetECO_CERT_NONull() {
-                this[this.Cypaep3tr4.ECO_CERT_NOColumn] = System.Convert.DBNull;
+                this[this.tableFORM_ECO.ECO_CERT_NOColumn] = System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public bool IsDEC_G_NONull() {
-                return this.IsNull(this.Cypaep3tr4.DEC_G_NOColumn);
+                return this.IsNull(this.tableFORM_ECO.DEC_G_NOColumn);
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public void SetDEC_G_NONull() {
-                this[this.Cypaep3tr4.DEC_G_NOColumn] = System.Convert.DBNull;
+                this[this.tableFORM_ECO.DEC_G_NOColumn] = System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public bool IsECO_G_NONull() {
-                return this.IsNull(this.Cypaep3tr4.ECO_G_NOColumn);
+                return this.IsNull(this.tableFORM_ECO.ECO_G_NOColumn);
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public void SetECO_G_NONull() {
-                this[this.Cypaep3tr4.ECO_G_NOColumn] = System.Convert.DBNull;
+                this[this.tableFORM_ECO.ECO_G_NOColumn] = System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public bool IsEXTEND_FILEDNull() {
-                return this.IsNull(this.Cypaep3tr4.EXTEND_FILEDColumn);
+                return this.IsNull(this.tableFORM_ECO.EXTEND_FILEDColumn);
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public void SetEXTEND_FILEDNull() {
-                this[this.Cypaep3tr4.EXTEND_FILEDColumn] = System.Convert.DBNull;
+                this[this.tableFORM_ECO.EXTEND_FILEDColumn] = System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public bool IsFORM_LIST_GUIDNull() {
-                return this.IsNull(this.Cypaep3tr4.FORM_LIST_GUIDColumn);
+                return this.IsNull(this.tableFORM_ECO.FORM_LIST_GUIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public void SetFORM_LIST_GUIDNull() {
-                this[this.Cypaep3tr4.FORM_LIST_GUIDColumn] = System.Convert.DBNull;
+                this[this.tableFORM_ECO.FORM_LIST_GUIDColumn] = System.Convert.DBNull;
             }
         }
         
@@ -279,10 +279,6 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
             }
             
-            /// <summary>
-            /// Only Pre_Entry_ID and Notice_Date have null checks here. For the other columns, use
-            /// IsNull on the column, or catch the exception from the getter.
-            /// </summary>
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             public bool IsPre_Entry_IDNull() {
                 return this.IsNull(this.tableFTYPE_List.Pre_Entry_IDColumn);
@@ -363,6 +359,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private DataColumn columnOperation; //9
             
             private DataColumn columnCreate_Time; //10
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FTYPE_ListDataTable() {
+                this.TableName = "FTYPE_List";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FTYPE_ListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             [System.ComponentModel.Browsable(false)]
             public int Count {

@@ -8,87 +8,87 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         public partial class FTYPE_ListRow : System.Data.DataRow {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNotice_DateNull() {
-                this[this.fQvaOGBoPb.rnoaqLJAXT()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.Notice_DateColumn] = System.Convert.DBNull;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsChannelNull() {
-                return this.IsNull(this.fQvaOGBoPb.pcoaJ1UJSr());
+                return this.IsNull(this.tableFTYPE_List.ChannelColumn);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetChannelNull() {
-                this[this.fQvaOGBoPb.pcoaJ1UJSr()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.ChannelColumn] = System.Convert.DBNull;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsNoteNull() {
-                return this.IsNull(this.fQvaOGBoPb.c3datLXVwI());
+                return this.IsNull(this.tableFTYPE_List.NoteColumn);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNoteNull() {
-                this[this.fQvaOGBoPb.c3datLXVwI()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.NoteColumn] = System.Convert.DBNull;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTransStatusNull() {
-                return this.IsNull(this.fQvaOGBoPb.LoNaWaGnxT());
+                return this.IsNull(this.tableFTYPE_List.TransStatusColumn);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTransStatusNull() {
-                this[this.fQvaOGBoPb.LoNaWaGnxT()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.TransStatusColumn] = System.Convert.DBNull;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDeal_FlagNull() {
-                return this.IsNull(this.fQvaOGBoPb.wyoaSBibIB());
+                return this.IsNull(this.tableFTYPE_List.Deal_FlagColumn);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDeal_FlagNull() {
-                this[this.fQvaOGBoPb.wyoaSBibIB()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.Deal_FlagColumn] = System.Convert.DBNull;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFILE_TYPENull() {
-                return this.IsNull(this.fQvaOGBoPb.CT8abOc5VN());
+                return this.IsNull(this.tableFTYPE_List.FILE_TYPEColumn);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFILE_TYPENull() {
-                this[this.fQvaOGBoPb.CT8abOc5VN()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.FILE_TYPEColumn] = System.Convert.DBNull;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFileType_RequireNull() {
-                return this.IsNull(this.fQvaOGBoPb.aq1aY0MdPk());
+                return this.IsNull(this.tableFTYPE_List.FileType_RequireColumn);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFileType_RequireNull() {
-                this[this.fQvaOGBoPb.aq1aY0MdPk()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.FileType_RequireColumn] = System.Convert.DBNull;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOperationNull() {
-                return this.IsNull(this.fQvaOGBoPb.XZJaoFwpxp());
+                return this.IsNull(this.tableFTYPE_List.OperationColumn);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOperationNull() {
-                this[this.fQvaOGBoPb.XZJaoFwpxp()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.OperationColumn] = System.Convert.DBNull;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCreate_TimeNull() {
-                return this.IsNull(this.fQvaOGBoPb.ssya27CNpa());
+                return this.IsNull(this.tableFTYPE_List.Create_TimeColumn);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCreate_TimeNull() {
-                this[this.fQvaOGBoPb.ssya27CNpa()] = System.Convert.DBNull;
+                this[this.tableFTYPE_List.Create_TimeColumn] = System.Convert.DBNull;
             }
         }
         
@@ -139,6 +139,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private DataColumn columnstatus;
             
             private DataColumn columndate_Result;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CIC_DataDataTable() {
+                this.TableName = "CIC_Data";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CIC_DataDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
 
 
             /// <summary>
