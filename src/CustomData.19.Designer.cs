@@ -12,85 +12,85 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsAffirmIdNull() {
-                return this.IsNull(this.eQZd3uB6x5.AffirmIdColumn);
+                return this.IsNull(this.tableDecMod_List_Cus.AffirmIdColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetAffirmIdNull() {
-                this[this.eQZd3uB6x5.AffirmIdColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_List_Cus.AffirmIdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsListTypeNull() {
-                return this.IsNull(this.eQZd3uB6x5.ListTypeColumn);
+                return this.IsNull(this.tableDecMod_List_Cus.ListTypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetListTypeNull() {
-                this[this.eQZd3uB6x5.ListTypeColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_List_Cus.ListTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsGnoNull() {
-                return this.IsNull(this.eQZd3uB6x5.GnoColumn);
+                return this.IsNull(this.tableDecMod_List_Cus.GnoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetGnoNull() {
-                this[this.eQZd3uB6x5.GnoColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_List_Cus.GnoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFieldCodeNull() {
-                return this.IsNull(this.eQZd3uB6x5.FieldCodeColumn);
+                return this.IsNull(this.tableDecMod_List_Cus.FieldCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFieldCodeNull() {
-                this[this.eQZd3uB6x5.FieldCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_List_Cus.FieldCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFieldNameNull() {
-                return this.IsNull(this.eQZd3uB6x5.FieldNameColumn);
+                return this.IsNull(this.tableDecMod_List_Cus.FieldNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFieldNameNull() {
-                this[this.eQZd3uB6x5.FieldNameColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_List_Cus.FieldNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOldValueNull() {
-                return this.IsNull(this.eQZd3uB6x5.OldValueColumn);
+                return this.IsNull(this.tableDecMod_List_Cus.OldValueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOldValueNull() {
-                this[this.eQZd3uB6x5.OldValueColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_List_Cus.OldValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsNewValueNull() {
-                return this.IsNull(this.eQZd3uB6x5.NewValueColumn);
+                return this.IsNull(this.tableDecMod_List_Cus.NewValueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNewValueNull() {
-                this[this.eQZd3uB6x5.NewValueColumn] = global::System.Convert.DBNull;
+                this[this.tableDecMod_List_Cus.NewValueColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -138,6 +138,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             private global::System.Data.DataColumn columnAckTime;
 
             private global::System.Data.DataColumn columnNote_S;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMod_Result_CusDataTable() {
+                this.TableName = "DecMod_Result_Cus";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecMod_Result_CusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn FormCodeColumn {

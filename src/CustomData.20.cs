@@ -536,8 +536,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         public partial class DecMod_ListDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             /// <summary>
-            /// These column fields are null until InitVars runs; every typed accessor and the
-            /// Column properties depend on it.
+            /// These column fields are set by InitClass and rebound by InitVars; every typed
+            /// accessor and the Column properties depend on them.
             /// </summary>
             private global::System.Data.DataColumn columnDMListID;
             

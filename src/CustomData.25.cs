@@ -7,6 +7,195 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         
         public partial class DecMod_Head_CusDataTable : System.Data.DataTable, System.Collections.IEnumerable {
             
+            private System.Data.DataColumn XrkS0HPCMO;
+            private System.Data.DataColumn ko0SB6B6Dl;
+            private System.Data.DataColumn Y0RSwcBS8w;
+            private System.Data.DataColumn AeMSTgIN9G;
+            private System.Data.DataColumn zFoSehPtrZ;
+            private System.Data.DataColumn SwbSNIxH3c;
+            private System.Data.DataColumn TDRSg0glfs;
+            private System.Data.DataColumn Fv1S6cH5xs;
+            private System.Data.DataColumn GJDSQvb3kI;
+            private System.Data.DataColumn daoSVYLqvX;
+            private System.Data.DataColumn MJNSxrs4y3;
+            private System.Data.DataColumn fxjSqGCcZX;
+            private System.Data.DataColumn uYvSEnAAaU;
+            private System.Data.DataColumn SyCSJeXr1y;
+            private System.Data.DataColumn Ap2SFCJyns;
+            private System.Data.DataColumn o4QStW0xXM;
+            private System.Data.DataColumn xAtSa0QcxC;
+            private System.Data.DataColumn YHvSW4tRuo;
+
+            private DecMod_Head_CusRowChangeEventHandler H5oSI4lbsd;
+            private DecMod_Head_CusRowChangeEventHandler Tx9SSZx6kj;
+            private DecMod_Head_CusRowChangeEventHandler KBPSdmwR4P;
+            private DecMod_Head_CusRowChangeEventHandler l46SbinqwU;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMod_Head_CusDataTable() {
+                this.TableName = "DecMod_Head_Cus";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecMod_Head_CusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [System.ComponentModel.Browsable(false)]
+            public int Count {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            internal System.Data.DataColumn AffirmIdColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.XrkS0HPCMO;
+                }
+            }
+
+            internal System.Data.DataColumn FormtypeCodeColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.ko0SB6B6Dl;
+                }
+            }
+
+            internal System.Data.DataColumn FormCodeColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.Y0RSwcBS8w;
+                }
+            }
+
+            internal System.Data.DataColumn AffirmDeptNameColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.AeMSTgIN9G;
+                }
+            }
+
+            internal System.Data.DataColumn AffirmOpCusCodeColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.zFoSehPtrZ;
+                }
+            }
+
+            internal System.Data.DataColumn AffirmOpNameColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.SwbSNIxH3c;
+                }
+            }
+
+            internal System.Data.DataColumn AffirmTeleColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.TDRSg0glfs;
+                }
+            }
+
+            internal System.Data.DataColumn AffirmTimeColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.Fv1S6cH5xs;
+                }
+            }
+
+            internal System.Data.DataColumn EntryIdColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.GJDSQvb3kI;
+                }
+            }
+
+            internal System.Data.DataColumn ReasonColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.daoSVYLqvX;
+                }
+            }
+
+            internal System.Data.DataColumn Note_otherColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.MJNSxrs4y3;
+                }
+            }
+
+            internal System.Data.DataColumn statusColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.fxjSqGCcZX;
+                }
+            }
+
+            internal System.Data.DataColumn remark2Column {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.uYvSEnAAaU;
+                }
+            }
+
+            internal System.Data.DataColumn remark3Column {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.SyCSJeXr1y;
+                }
+            }
+
+            internal System.Data.DataColumn remark4Column {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.Ap2SFCJyns;
+                }
+            }
+
+            internal System.Data.DataColumn remark5Column {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.o4QStW0xXM;
+                }
+            }
+
+            internal System.Data.DataColumn remark6Column {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.xAtSa0QcxC;
+                }
+            }
+
+            internal System.Data.DataColumn User_NameColumn {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return this.YHvSW4tRuo;
+                }
+            }
+
+            public DecMod_Head_CusRow this[int index] {
+                [System.Diagnostics.DebuggerNonUserCode()]
+                get {
+                    return ((DecMod_Head_CusRow)(this.Rows[index]));
+                }
+            }
+
             /// <summary>
             /// Handlers are kept in a private delegate that OnRowChanged invokes with the typed row
             /// and the action taken.
@@ -257,7 +446,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             internal DecMod_Head_CusRow(System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 // The owning table is cached once when the row is built, so every accessor reads
-                // its column through that table's helper methods.
+                // its column through that table's column properties.
                 this.tableDecMod_Head_Cus = ((DecMod_Head_CusDataTable)(this.Table));
             }
             
@@ -266,12 +455,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     // AffirmId has no null handling because the column forbids DBNull, so a row
                     // taken from this table always holds a string here.
-                    return ((string)(this[this.tableDecMod_Head_Cus.HyQIG3EI2M()]));
+                    return ((string)(this[this.tableDecMod_Head_Cus.AffirmIdColumn]));
                 }
                 set {
                     // Setting the key to a value already held by another row in the table throws,
                     // because the column is unique.
-                    this[this.tableDecMod_Head_Cus.HyQIG3EI2M()] = value;
+                    this[this.tableDecMod_Head_Cus.AffirmIdColumn] = value;
                 }
             }
             
@@ -283,7 +472,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // the column, so callers must handle that exception before reading a column
                     // that may be empty.
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.yX5IRaGHVu()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.FormtypeCodeColumn]));
                     }
                     catch (InvalidCastException e) {
                         // The message says a NULL value was read into the typed field and that
@@ -293,7 +482,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.yX5IRaGHVu()] = value;
+                    this[this.tableDecMod_Head_Cus.FormtypeCodeColumn] = value;
                 }
             }
             
@@ -301,7 +490,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string FormCode {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.Al3IhLSI9N()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.FormCodeColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'FormCode\' 的 DBNull 值" +
@@ -309,7 +498,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.Al3IhLSI9N()] = value;
+                    this[this.tableDecMod_Head_Cus.FormCodeColumn] = value;
                 }
             }
             
@@ -317,7 +506,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string AffirmDeptName {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.VxZIHnnYnd()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.AffirmDeptNameColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'AffirmDeptName\' 的 DBNu" +
@@ -325,7 +514,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.VxZIHnnYnd()] = value;
+                    this[this.tableDecMod_Head_Cus.AffirmDeptNameColumn] = value;
                 }
             }
             
@@ -333,7 +522,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string AffirmOpCusCode {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.RtuIcBIN9D()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.AffirmOpCusCodeColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'AffirmOpCusCode\' 的 DB" +
@@ -341,7 +530,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.RtuIcBIN9D()] = value;
+                    this[this.tableDecMod_Head_Cus.AffirmOpCusCodeColumn] = value;
                 }
             }
             
@@ -349,7 +538,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string AffirmOpName {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.AilIAnkZHm()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.AffirmOpNameColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'AffirmOpName\' 的 DBNull" +
@@ -357,7 +546,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.AilIAnkZHm()] = value;
+                    this[this.tableDecMod_Head_Cus.AffirmOpNameColumn] = value;
                 }
             }
             
@@ -365,7 +554,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string AffirmTele {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.VCHIUD5G9r()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.AffirmTeleColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'AffirmTele\' 的 DBNull " +
@@ -373,7 +562,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.VCHIUD5G9r()] = value;
+                    this[this.tableDecMod_Head_Cus.AffirmTeleColumn] = value;
                 }
             }
             
@@ -381,7 +570,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string AffirmTime {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.jJYIPYVE0G()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.AffirmTimeColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'AffirmTime\' 的 DBNul" +
@@ -389,7 +578,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.jJYIPYVE0G()] = value;
+                    this[this.tableDecMod_Head_Cus.AffirmTimeColumn] = value;
                 }
             }
             
@@ -397,7 +586,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string EntryId {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.SYgIMXkgQi()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.EntryIdColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'EntryId\' 的 DBNull 值" +
@@ -405,7 +594,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.SYgIMXkgQi()] = value;
+                    this[this.tableDecMod_Head_Cus.EntryIdColumn] = value;
                 }
             }
             
@@ -413,7 +602,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Reason {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.UUWI1khhmg()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.ReasonColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'Reason\' 的 DBNull 值" +
@@ -421,7 +610,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.UUWI1khhmg()] = value;
+                    this[this.tableDecMod_Head_Cus.ReasonColumn] = value;
                 }
             }
             
@@ -429,7 +618,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Note_other {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.XuOSlMksjX()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.Note_otherColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'Note_other\' 的 DBNull" +
@@ -437,7 +626,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.XuOSlMksjX()] = value;
+                    this[this.tableDecMod_Head_Cus.Note_otherColumn] = value;
                 }
             }
             
@@ -445,7 +634,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string status {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.cLVS5j22js()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.statusColumn]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'status\' 的 DBNull 值转" +
@@ -453,7 +642,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.cLVS5j22js()] = value;
+                    this[this.tableDecMod_Head_Cus.statusColumn] = value;
                 }
             }
             
@@ -461,7 +650,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string remark2 {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.cSQSvW6CY7()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.remark2Column]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'remark2\' 的 DBNull 值" +
@@ -469,7 +658,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.cSQSvW6CY7()] = value;
+                    this[this.tableDecMod_Head_Cus.remark2Column] = value;
                 }
             }
             
@@ -477,7 +666,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string remark3 {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.UTmS3wguOM()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.remark3Column]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'remark3\' 的 DBNull 值" +
@@ -485,7 +674,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.UTmS3wguOM()] = value;
+                    this[this.tableDecMod_Head_Cus.remark3Column] = value;
                 }
             }
             
@@ -493,7 +682,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string remark4 {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.lwiSCLQjGp()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.remark4Column]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'remark4\' 的 DBNull 值" +
@@ -501,7 +690,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.lwiSCLQjGp()] = value;
+                    this[this.tableDecMod_Head_Cus.remark4Column] = value;
                 }
             }
             
@@ -509,7 +698,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string remark5 {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.WHoSXd3SsG()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.remark5Column]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'remark5\' 的 DBNull 值" +
@@ -517,7 +706,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.WHoSXd3SsG()] = value;
+                    this[this.tableDecMod_Head_Cus.remark5Column] = value;
                 }
             }
             
@@ -525,7 +714,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string remark6 {
                 get {
                     try {
-                        return ((string)(this[this.tableDecMod_Head_Cus.K3uS99LhGa()]));
+                        return ((string)(this[this.tableDecMod_Head_Cus.remark6Column]));
                     }
                     catch (InvalidCastException e) {
                         throw new System.Data.StrongTypingException("在 NULL 值被选入类型化有效范围内时导致错误。 必须将 column \'remark6\' 的 DBNull 值" +
@@ -533,7 +722,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     }
                 }
                 set {
-                    this[this.tableDecMod_Head_Cus.K3uS99LhGa()] = value;
+                    this[this.tableDecMod_Head_Cus.remark6Column] = value;
                 }
             }
         }

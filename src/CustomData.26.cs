@@ -411,6 +411,30 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             private global::System.Data.DataColumn columnNewValue;
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DecMod_List_CusDataTable() {
+                this.TableName = "DecMod_List_Cus";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DecMod_List_CusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
             /// <summary>
             /// The typed column fields are set either by InitClass when the table is built or by
             /// InitVars after cloning. A field stays null if neither has run.
@@ -685,8 +709,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // As with the header row, a DBNull here makes the cast fail and the getter
-                        // throw StrongTypingException. No Is...Null helpers are shown for this row
-                        // type, so callers can test IsNull on the column directly.
+                        // throw StrongTypingException. Callers should test IsAffirmIdNull first.
                         return ((string)(this[this.tableDecMod_List_Cus.AffirmIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
