@@ -29,23 +29,33 @@ static class Program
             return 2;
         }
 
-        string step = "new CusdeciDataAdapter";
+        Adapter adapter = new Adapter();
         try
         {
-            Adapter adapter = new Adapter();
-            step = "Init";
             adapter.Init(new Host(args[0]));
-            step = args[1];
+        }
+        catch (Exception e)
+        {
+            // A host would stop here; the job is still called to show how far it gets.
+            Report("Init", e);
+        }
+
+        try
+        {
             Print(Run(adapter, args[1], args));
             return 0;
         }
         catch (Exception e)
         {
-            Console.Error.WriteLine(step + " failed: " + e.GetType().FullName + ": " + e.Message);
-            Console.Error.WriteLine("  at " + (e.TargetSite == null ? "?" : e.TargetSite.DeclaringType + "." + e.TargetSite.Name));
-            Console.Error.WriteLine(e.StackTrace);
+            Report(args[1], e);
             return 1;
         }
+    }
+
+    static void Report(string step, Exception e)
+    {
+        Console.Error.WriteLine(step + " failed: " + e.GetType().FullName + ": " + e.Message);
+        Console.Error.WriteLine(e.StackTrace);
     }
 
     static string Arg(string[] args, int i) { return i < args.Length ? args[i] : ""; }

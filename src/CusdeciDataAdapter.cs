@@ -834,6 +834,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
         public static void Init(string strConnPath)
         {
             connectionString = strConnPath;
+            // A new data source takes effect on the next GetConnection.
+            connection = null;
             initialized = true;
         }
 
