@@ -92,6 +92,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 }
                 return ds;
             }
+            conn.Close();
             return null;
         }
 

@@ -1,0 +1,30 @@
+using System.Data;
+using com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter;
+using Xunit;
+
+[Collection("ConnPool")]
+public class DataMgrTests
+{
+    [Fact]
+    public void UserInfoComesBackAsXml()
+    {
+        TestDb db = new TestDb();
+        db.Execute("INSERT INTO UserInfo (ObjectID, User_Name, Remark) VALUES (1, ?, ?), (2, NULL, ?)", "张 三", "r1", "r2");
+        ConnPool.Init(db.ConnectionString);
+
+        string xml = new DataMgr(new MemoryPara()).CheckUserInfo();
+
+        Assert.Equal("<wrongItem name=\"用户信息数据\"><message name=\"用户信息数据有异常信息！\"/>"
+            + "<data><User_Name>张_x0020_三</User_Name><Remark>r1</Remark></data>"
+            + "<data><User_Name></User_Name><Remark>r2</Remark></data></wrongItem>", xml);
+    }
+
+    [Fact]
+    public void DeclarationListWithAnUnknownModeReturnsNullAndClosesTheConnection()
+    {
+        ConnPool.Init(new TestDb().ConnectionString);
+
+        Assert.Null(new DataMgr(new MemoryPara()).GetIEDeclarationHead("2026-01-01", "2026-01-31", "x"));
+        Assert.Equal(ConnectionState.Closed, ConnPool.GetConnection().State);
+    }
+}
