@@ -1,8 +1,16 @@
 namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
     
     
+    /// <summary>
+    ///表示类型化数据集。
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class CustomData : global::System.Data.DataSet {
         
+                [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                 public partial class Form_HeadDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
                         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
