@@ -3,10 +3,14 @@
 // precedence over the framework's; CS0436 is silenced) and hand the work on to SQLite through
 // Mono.Data.Sqlite. The connection string's "Data Source" names the SQLite file; '?' parameters
 // bind by position, as OleDb's do. Filling and updating run through ADO.NET's own DbDataAdapter.
+// The SQL Server construct CONVERT(DATE, x, 112) that the given SQL uses is read: it becomes a call
+// of the registered function cusdeci_date112, which gives the date of x as text yyyy-MM-dd.
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -20,6 +24,11 @@ namespace System.Data.OleDb
     {
         internal readonly SqliteConnection Inner = new SqliteConnection();
         private string connectionString;
+
+        static OleDbConnection()
+        {
+            SqliteFunction.RegisterFunction(typeof(Date112Function));
+        }
 
         public OleDbConnection(string connectionString)
         {
@@ -183,7 +192,8 @@ namespace System.Data.OleDb
         // Builds the SQLite command: unnamed parameters, added in order, bind to the '?' marks.
         private SqliteCommand ToSqlite()
         {
-            SqliteCommand command = new SqliteCommand(CommandText, Connection.Inner);
+            string sql = Regex.Replace(CommandText, @"CONVERT\s*\(\s*DATE\s*,\s*([^,()]+?)\s*,\s*112\s*\)", "cusdeci_date112($1)", RegexOptions.IgnoreCase);
+            SqliteCommand command = new SqliteCommand(sql, Connection.Inner);
             if (Transaction != null)
             {
                 command.Transaction = Transaction.Inner;
@@ -202,6 +212,27 @@ namespace System.Data.OleDb
         public new OleDbDataReader ExecuteReader() { return ExecuteReader(CommandBehavior.Default); }
         public new OleDbDataReader ExecuteReader(CommandBehavior behavior) { return new OleDbDataReader(ToSqlite().ExecuteReader(behavior)); }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return ExecuteReader(behavior); }
+    }
+
+    /// <summary>
+    /// CONVERT(DATE, x, 112): the first eight characters as yyyyMMdd, what follows ignored; text in
+    /// another form is read as a date; NULL stays NULL.
+    /// </summary>
+    [SqliteFunction(Name = "cusdeci_date112", Arguments = 1, FuncType = FunctionType.Scalar)]
+    internal sealed class Date112Function : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            if (args[0] == null || args[0] is DBNull) return null;
+            string text = Convert.ToString(args[0], CultureInfo.InvariantCulture).Trim();
+            DateTime date;
+            if (text.Length < 8 || !DateTime.TryParseExact(text.Substring(0, 8), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+            {
+                date = DateTime.Parse(text, CultureInfo.InvariantCulture);
+            }
+
+            return date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+        }
     }
 
     public sealed class OleDbDataReader : DbDataReader

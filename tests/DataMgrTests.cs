@@ -1,4 +1,6 @@
 using System.Data;
+using System.Linq;
+using System.Net;
 using com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter;
 using Xunit;
 
@@ -26,5 +28,26 @@ public class DataMgrTests
 
         Assert.Null(new DataMgr(new MemoryPara()).GetIEDeclarationHead("2026-01-01", "2026-01-31", "x"));
         Assert.Equal(ConnectionState.Closed, ConnPool.GetConnection().State);
+    }
+
+    [Theory]
+    [InlineData("f", "2026-01-01", "2026-01-31", "P1,P2")]
+    [InlineData("q", "2026-01-01", "2026-01-31", "P1,P2")]
+    [InlineData("f", "2025-01-01", "2025-01-31", "")]
+    public void DeclarationListKeepsTheDatesInRangeInDateOrder(string mode, string begin, string end, string expected)
+    {
+        TestDb db = new TestDb();
+        db.Execute("INSERT INTO Cusdeci_Head (PRE_ENTRY_ID, DecDeclDate) VALUES ('P2', '20260120 10:00:00'), ('P3', '20260210'), ('P1', '20260105')");
+        ConnPool.Init(db.ConnectionString);
+
+        DataSet ds = new DataMgr(new MemoryPara()).GetIEDeclarationHead(begin, end, mode);
+
+        Assert.Equal(expected, string.Join(",", ds.Tables[0].Rows.Cast<DataRow>().Select(row => row["PRE_ENTRY_ID"])));
+    }
+
+    [Fact]
+    public void DataSourceNameIsThisMachinesName()
+    {
+        Assert.Equal(Dns.GetHostName(), new CusdeciDataAdapter().GetDataSourceName());
     }
 }
