@@ -15,8 +15,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             m_strName = strName.Trim();
             m_strFilePathName = m_strName;
             // The directory is everything before the last separator in the name; with no separator
-            // it stays empty, and Open would then fail when trying to create a directory for a
-            // file that is missing.
+            // it stays empty, and Open then creates a missing file without creating a directory.
             int index = m_strFilePathName.LastIndexOf(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(6034));
             if (index != -1)
             {
@@ -43,12 +42,18 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
         }
 
         /// <summary>
-        /// Saving from the finalizer runs on the finalizer thread at an unpredictable time; an
-        /// exception thrown there ends the process, so callers should call Close themselves.
+        /// Saving from the finalizer runs on the finalizer thread at an unpredictable time; a
+        /// failure there is ignored and the changes are lost, so callers should call Close themselves.
         /// </summary>
         ~CConfig()
         {
-            Close();
+            try
+            {
+                Close();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         public void Open()
@@ -59,7 +64,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // the file always exists on disk and m_xmlDoc is always loaded.
                 if (false == File.Exists(m_strFilePathName))
                 {
-                    if (false == Directory.Exists(m_strDirectory))
+                    if (m_strDirectory.Length > 0 && false == Directory.Exists(m_strDirectory))
                     {
                         Directory.CreateDirectory(m_strDirectory);
                     }
@@ -188,10 +193,9 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // Splitting on a single quote matches the list format that the byte-list
                 // SetProperty writes, one number per entry followed by a separator.
                 string[] arrStr = strTemp.Split(new char[] { '\'' });
-                byte[] arrBytTemp = new byte[arrStr.Length];
-                // The last split piece is skipped and its slot stays 0, so a value ending in the
-                // separator yields one extra trailing zero byte; a value without a trailing
-                // separator loses its last number.
+                byte[] arrBytTemp = new byte[arrStr.Length - 1];
+                // The last split piece, the empty text after the final separator, is skipped; a
+                // value without a trailing separator loses its last number.
                 for (int i = 0; i < arrStr.Length - 1; i++)
                 {
                     arrBytTemp[i] = byte.Parse(arrStr[i]);
@@ -243,11 +247,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             catch (Exception)
             {
                 // A failed write removes the entry instead of leaving it half built, and the error
-                // is swallowed; the caller cannot tell that the value was not stored.
+                // is passed on to the caller.
                 if (HaveProPerty(strName))
                 {
                     RemoveProperty(strName);
                 }
+                throw;
             }
         }
 
