@@ -778,15 +778,15 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             {
                 directoryInfo.Create();
                 FileInfo fileInfo = new FileInfo(dataPath + StringTable.Get(5954));
-                // FileInfo.Create returns an open FileStream, and that stream is not closed here.
-                fileInfo.Create();
+                // FileInfo.Create returns an open FileStream, and that stream is closed right away.
+                fileInfo.Create().Close();
             }
             else
             {
                 FileInfo fileInfo = new FileInfo(dataPath + StringTable.Get(5984));
                 if (!fileInfo.Exists)
                 {
-                    fileInfo.Create();
+                    fileInfo.Create().Close();
                 }
             }
         }

@@ -54,6 +54,10 @@ public class SettingDialogTests
         });
 
         Assert.Equal("Data Source=stored.db", shown);
+        // The file the dialog's data-link setup made in the new folder is left closed.
+        using (new FileStream(para.DataPath + StringTable.Get(5954), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+        {
+        }
     }
 
     [Fact]
