@@ -131,49 +131,49 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 da.Fill(customData.Form_Head);
 
                 //获取Form_List
-                commond.CommandText = "SELECT *	FROM Form_List WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + " ))";
+                commond.CommandText = "SELECT *	FROM Form_List WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + " ))";
                 da.Fill(customData.Form_List);
                 //获取Container_number
 
-                commond.CommandText = "SELECT *	FROM Container_number WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Container_number WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.Container_number);
 
                 //获取Cert_List
-                commond.CommandText = "SELECT *	FROM Cert_List WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Cert_List WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.Cert_List);
 
                 //获取Customs_Result
-                commond.CommandText = "SELECT *	FROM Customs_Result WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Customs_Result WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.Customs_Result);
 
                 //Form_Cert
-                commond.CommandText = "SELECT *	FROM Form_Cert WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Form_Cert WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.Form_Cert);
 
                 //FORM_ECOM
-                commond.CommandText = "SELECT *	FROM FORM_ECOM WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM FORM_ECOM WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.FORM_ECO);
 
                 //DecRequestCert
-                commond.CommandText = "SELECT *	FROM Dec_Request_Cert WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Dec_Request_Cert WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.DecRequestCert);
                 //DecGoodsLimit
-                commond.CommandText = "SELECT *	FROM Dec_Goods_Limit WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Dec_Goods_Limit WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.DecGoodsLimit);
                 //DecGoodsLimitVin
-                commond.CommandText = "SELECT *	FROM Dec_Goods_Limit_Vin WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Dec_Goods_Limit_Vin WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.DecGoodsLimitVin);
                 //DecOtherPack
-                commond.CommandText = "SELECT *	FROM Dec_Other_Pack WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Dec_Other_Pack WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.DecOtherPack);
                 //DecCopLimit
-                commond.CommandText = "SELECT *	FROM Dec_Cop_Limit WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Dec_Cop_Limit WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.DecCopLimit);
                 //DecUser
-                commond.CommandText = "SELECT *	FROM Dec_User WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Dec_User WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.DecUser);
                 //DecCopPromise
-                commond.CommandText = "SELECT *	FROM Dec_Cop_Promise WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head" + _str + "))";
+                commond.CommandText = "SELECT *	FROM Dec_Cop_Promise WHERE	( PRE_ENTRY_ID IN ( SELECT PRE_ENTRY_ID FROM Form_Head " + _str + "))";
                 da.Fill(customData.DecCopPromise);
                 //分库解密
                 #region
