@@ -188,18 +188,11 @@ namespace IKjKtPEmmpRCPtKYiO
 
         private static string ComputeVerificationCode()
         {
-            try
-            {
-                // The verification code is the first 20 of the 40 hex characters. It depends on
-                // both the per-user registry identity and the database value looked up by the
-                // stored code, so a change to either one gives a different code.
-                return CombineHashes(GetFinalId(),
-                                                QueryKeyById(GetStoredCode())).Substring(0, 20);
-            }
-            catch
-            {
-                return string.Empty;
-            }
+            // The verification code is the first 20 of the 40 hex characters. It depends on
+            // both the per-user registry identity and the database value looked up by the
+            // stored code, so a change to either one gives a different code.
+            return CombineHashes(GetFinalId(),
+                                            QueryKeyById(GetStoredCode())).Substring(0, 20);
         }
 
 
@@ -298,11 +291,19 @@ namespace IKjKtPEmmpRCPtKYiO
                     {
                         SetStoredCode(QueryConnectionId());
 
-                        // The code is computed only after SetStoredCode, because
-                        // ComputeVerificationCode reads the stored code back from the registry.
-                        string newCode = ComputeVerificationCode();
+                        try
+                        {
+                            // The code is computed only after SetStoredCode, because
+                            // ComputeVerificationCode reads the stored code back from the registry.
+                            string newCode = ComputeVerificationCode();
 
-                        WriteKey(exe_path, string.Empty, newCode);
+                            WriteKey(exe_path, string.Empty, newCode);
+                        }
+                        catch
+                        {
+                            SetStoredCode(string.Empty);
+                            throw;
+                        }
 
                         return ComputeVerificationCode();
                     }
@@ -321,13 +322,22 @@ namespace IKjKtPEmmpRCPtKYiO
                             // WriteKey opens the database with the old code and then sets the new
                             // one.
                             string oldCode = ComputeVerificationCode();
+                            string oldStoredCode = GetStoredCode();
                             SetStoredCode(QueryConnectionId());
 
-                            string newCode = ComputeVerificationCode();
+                            // If the new code or WriteKey fails, the previous stored code is put
+                            // back and the error is passed on.
+                            try
+                            {
+                                string newCode = ComputeVerificationCode();
 
-                            // WriteKey swallows its own errors, so a failed re-key is not reported
-                            // here. The new code is still returned.
-                            WriteKey(exe_path, oldCode, newCode);
+                                WriteKey(exe_path, oldCode, newCode);
+                            }
+                            catch
+                            {
+                                SetStoredCode(oldStoredCode);
+                                throw;
+                            }
                             return ComputeVerificationCode();
                         }
                     }
@@ -428,7 +438,7 @@ namespace IKjKtPEmmpRCPtKYiO
         /// <summary>
         /// Opens the database with the old code, or with no password when the old code is empty,
         /// and runs the re-key statement formatted with the new code first and the old code second.
-        /// All exceptions are discarded.
+        /// Any exception is passed on to the caller.
         /// </summary>
         private static void WriteKey(string path, string oldCode, string newCode)
         {
@@ -440,9 +450,6 @@ namespace IKjKtPEmmpRCPtKYiO
                     myConnection.Open();
                     myCommand.CommandText = String.Format(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(85562), newCode, oldCode);
                     myCommand.ExecuteNonQuery();
-                }
-                catch (Exception)
-                {
                 }
                 finally
                 {
