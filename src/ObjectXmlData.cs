@@ -42,7 +42,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             // The element order is what goes out. is_status is written under the first ie_flag
             // element, and the row's ie_flag under the second. The latest notice date goes under
             // cert_no.
-            return "<DocPiece_Header val=\"05190002\" />"
+            return "<DocPiece_Header val=\"05190002\"><control_info><sys_head>"
               + "<ie_flag val=\"" + isstatus + "\" />"
               + "<cert_no val=\"" + noticedate + "\" />"
               + "<cutcom_id val=\"" + grpid + "\" />"
