@@ -16,11 +16,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class Customs_ResultRow : DataRow {
             
-            private Customs_ResultDataTable suRv27ZU05;
+            private Customs_ResultDataTable tableCustoms_Result;
             
             internal Customs_ResultRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.suRv27ZU05 = ((Customs_ResultDataTable)(this.Table));
+                this.tableCustoms_Result = ((Customs_ResultDataTable)(this.Table));
             }
             
             ///<summary>
@@ -29,14 +29,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Entry_ID {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.Entry_IDColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Entry_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Entry_ID”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Entry_IDColumn] = value;
+                    this[this.tableCustoms_Result.Entry_IDColumn] = value;
                 }
             }
             
@@ -46,14 +46,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Note {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.NoteColumn]));
+                        return ((string)(this[this.tableCustoms_Result.NoteColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Note”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.NoteColumn] = value;
+                    this[this.tableCustoms_Result.NoteColumn] = value;
                 }
             }
             
@@ -63,14 +63,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Decl_Port {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.Decl_PortColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Decl_PortColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Decl_Port”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Decl_PortColumn] = value;
+                    this[this.tableCustoms_Result.Decl_PortColumn] = value;
                 }
             }
             
@@ -80,14 +80,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Agent_Name {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.Agent_NameColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Agent_NameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Agent_Name”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Agent_NameColumn] = value;
+                    this[this.tableCustoms_Result.Agent_NameColumn] = value;
                 }
             }
             
@@ -97,14 +97,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Declare_No {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.Declare_NoColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Declare_NoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Declare_No”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Declare_NoColumn] = value;
+                    this[this.tableCustoms_Result.Declare_NoColumn] = value;
                 }
             }
             
@@ -114,14 +114,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Trade_Co {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.Trade_CoColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Trade_CoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Trade_Co”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Trade_CoColumn] = value;
+                    this[this.tableCustoms_Result.Trade_CoColumn] = value;
                 }
             }
             
@@ -131,14 +131,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Customs_Field {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.Customs_FieldColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Customs_FieldColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Customs_Field”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Customs_FieldColumn] = value;
+                    this[this.tableCustoms_Result.Customs_FieldColumn] = value;
                 }
             }
             
@@ -148,14 +148,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Bonded_No {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.Bonded_NoColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Bonded_NoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Bonded_No”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Bonded_NoColumn] = value;
+                    this[this.tableCustoms_Result.Bonded_NoColumn] = value;
                 }
             }
             
@@ -168,7 +168,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // A DBNull stored in the column cannot be cast to string, so the cast
                         // throws InvalidCastException here instead of returning null. Call
                         // IsI_E_DateNull first when the column may be empty.
-                        return ((string)(this[this.suRv27ZU05.I_E_DateColumn]));
+                        return ((string)(this[this.tableCustoms_Result.I_E_DateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // Rewraps the cast failure as StrongTypingException and keeps the original
@@ -180,7 +180,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 set {
                     // Writes through the row indexer, so the row's normal validation and change
                     // events run on every assignment.
-                    this[this.suRv27ZU05.I_E_DateColumn] = value;
+                    this[this.tableCustoms_Result.I_E_DateColumn] = value;
                 }
             }
             
@@ -192,14 +192,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Throws for DBNull just as I_E_Date does. Check IsPack_NoNull before
                         // reading.
-                        return ((string)(this[this.suRv27ZU05.Pack_NoColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Pack_NoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Pack_No”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Pack_NoColumn] = value;
+                    this[this.tableCustoms_Result.Pack_NoColumn] = value;
                 }
             }
             
@@ -210,14 +210,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws for DBNull. Check IsBill_NoNull before reading.
-                        return ((string)(this[this.suRv27ZU05.Bill_NoColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Bill_NoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Bill_No”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Bill_NoColumn] = value;
+                    this[this.tableCustoms_Result.Bill_NoColumn] = value;
                 }
             }
             
@@ -228,14 +228,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws for DBNull. Check IsTraf_ModeNull before reading.
-                        return ((string)(this[this.suRv27ZU05.Traf_ModeColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Traf_ModeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Traf_Mode”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Traf_ModeColumn] = value;
+                    this[this.tableCustoms_Result.Traf_ModeColumn] = value;
                 }
             }
             
@@ -246,14 +246,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws for DBNull. Check IsVoyage_NoNull before reading.
-                        return ((string)(this[this.suRv27ZU05.Voyage_NoColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Voyage_NoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Voyage_No”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Voyage_NoColumn] = value;
+                    this[this.tableCustoms_Result.Voyage_NoColumn] = value;
                 }
             }
             
@@ -266,14 +266,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // The weight is held and returned as a string, not a number, so any
                         // numeric parsing is left to the caller. Throws for DBNull, so check
                         // IsNet_WTNull first.
-                        return ((string)(this[this.suRv27ZU05.Net_WTColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Net_WTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Net_WT”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Net_WTColumn] = value;
+                    this[this.tableCustoms_Result.Net_WTColumn] = value;
                 }
             }
             
@@ -285,14 +285,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Also returned as a string, and it throws for DBNull. Check
                         // IsCross_WTNull first.
-                        return ((string)(this[this.suRv27ZU05.Cross_WTColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Cross_WTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Cross_WT”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Cross_WTColumn] = value;
+                    this[this.tableCustoms_Result.Cross_WTColumn] = value;
                 }
             }
             
@@ -304,14 +304,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // The date comes back as raw text and is not parsed here. Throws for
                         // DBNull, so check IsD_DateNull first.
-                        return ((string)(this[this.suRv27ZU05.D_DateColumn]));
+                        return ((string)(this[this.tableCustoms_Result.D_DateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“D_Date”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.D_DateColumn] = value;
+                    this[this.tableCustoms_Result.D_DateColumn] = value;
                 }
             }
             
@@ -322,14 +322,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws for DBNull. Check IsSUP_RESULT_INFONull before reading.
-                        return ((string)(this[this.suRv27ZU05.SUP_RESULT_INFOColumn]));
+                        return ((string)(this[this.tableCustoms_Result.SUP_RESULT_INFOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“SUP_RESULT_INFO”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.SUP_RESULT_INFOColumn] = value;
+                    this[this.tableCustoms_Result.SUP_RESULT_INFOColumn] = value;
                 }
             }
             
@@ -340,14 +340,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws for DBNull. Check IsEDI_NONull before reading.
-                        return ((string)(this[this.suRv27ZU05.EDI_NOColumn]));
+                        return ((string)(this[this.tableCustoms_Result.EDI_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“EDI_NO”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.EDI_NOColumn] = value;
+                    this[this.tableCustoms_Result.EDI_NOColumn] = value;
                 }
             }
             
@@ -358,14 +358,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws for DBNull. Check IsTODO_FLAGNull before reading.
-                        return ((string)(this[this.suRv27ZU05.TODO_FLAGColumn]));
+                        return ((string)(this[this.tableCustoms_Result.TODO_FLAGColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“TODO_FLAG”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.TODO_FLAGColumn] = value;
+                    this[this.tableCustoms_Result.TODO_FLAGColumn] = value;
                 }
             }
             
@@ -376,14 +376,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Throws for DBNull. Check IsCUS_CIQ_NONull before reading.
-                        return ((string)(this[this.suRv27ZU05.CUS_CIQ_NOColumn]));
+                        return ((string)(this[this.tableCustoms_Result.CUS_CIQ_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“CUS_CIQ_NO”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.CUS_CIQ_NOColumn] = value;
+                    this[this.tableCustoms_Result.CUS_CIQ_NOColumn] = value;
                 }
             }
             
@@ -393,14 +393,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string Notice_Date {
                 get {
                     try {
-                        return ((string)(this[this.suRv27ZU05.Notice_DateColumn]));
+                        return ((string)(this[this.tableCustoms_Result.Notice_DateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("“Notice_Date”列中的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.suRv27ZU05.Notice_DateColumn] = value;
+                    this[this.tableCustoms_Result.Notice_DateColumn] = value;
                 }
             }
             
@@ -409,7 +409,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsEntry_IDNull() {
                 // This is the way to test Entry_ID for DBNull without risking an exception.
-                return this.IsNull(this.suRv27ZU05.Entry_IDColumn);
+                return this.IsNull(this.tableCustoms_Result.Entry_IDColumn);
             }
             
             ///<summary>
@@ -418,7 +418,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void SetEntry_IDNull() {
                 // Writing Convert.DBNull marks the column empty, so IsEntry_IDNull returns true
                 // afterwards.
-                this[this.suRv27ZU05.Entry_IDColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Entry_IDColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -426,7 +426,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsNoteNull() {
                 // Tests for DBNull without reading the value.
-                return this.IsNull(this.suRv27ZU05.NoteColumn);
+                return this.IsNull(this.tableCustoms_Result.NoteColumn);
             }
             
             ///<summary>
@@ -434,91 +434,91 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetNoteNull() {
                 // Stores DBNull, so IsNoteNull reports true afterwards.
-                this[this.suRv27ZU05.NoteColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.NoteColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
             ///获取一个值，该值指示“Decl_Port”列中是否存在空值。
             ///</summary>
             public bool IsDecl_PortNull() {
-                return this.IsNull(this.suRv27ZU05.Decl_PortColumn);
+                return this.IsNull(this.tableCustoms_Result.Decl_PortColumn);
             }
             
             ///<summary>
             ///向“Decl_Port”列中加入空值。
             ///</summary>
             public void SetDecl_PortNull() {
-                this[this.suRv27ZU05.Decl_PortColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Decl_PortColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
             ///获取一个值，该值指示“Agent_Name”列中是否存在空值。
             ///</summary>
             public bool IsAgent_NameNull() {
-                return this.IsNull(this.suRv27ZU05.Agent_NameColumn);
+                return this.IsNull(this.tableCustoms_Result.Agent_NameColumn);
             }
             
             ///<summary>
             ///向“Agent_Name”列中加入空值。
             ///</summary>
             public void SetAgent_NameNull() {
-                this[this.suRv27ZU05.Agent_NameColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Agent_NameColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
             ///获取一个值，该值指示“Declare_No”列中是否存在空值。
             ///</summary>
             public bool IsDeclare_NoNull() {
-                return this.IsNull(this.suRv27ZU05.Declare_NoColumn);
+                return this.IsNull(this.tableCustoms_Result.Declare_NoColumn);
             }
             
             ///<summary>
             ///向“Declare_No”列中加入空值。
             ///</summary>
             public void SetDeclare_NoNull() {
-                this[this.suRv27ZU05.Declare_NoColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Declare_NoColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
             ///获取一个值，该值指示“Trade_Co”列中是否存在空值。
             ///</summary>
             public bool IsTrade_CoNull() {
-                return this.IsNull(this.suRv27ZU05.Trade_CoColumn);
+                return this.IsNull(this.tableCustoms_Result.Trade_CoColumn);
             }
             
             ///<summary>
             ///向“Trade_Co”列中加入空值。
             ///</summary>
             public void SetTrade_CoNull() {
-                this[this.suRv27ZU05.Trade_CoColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Trade_CoColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
             ///获取一个值，该值指示“Customs_Field”列中是否存在空值。
             ///</summary>
             public bool IsCustoms_FieldNull() {
-                return this.IsNull(this.suRv27ZU05.Customs_FieldColumn);
+                return this.IsNull(this.tableCustoms_Result.Customs_FieldColumn);
             }
             
             ///<summary>
             ///向“Customs_Field”列中加入空值。
             ///</summary>
             public void SetCustoms_FieldNull() {
-                this[this.suRv27ZU05.Customs_FieldColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Customs_FieldColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
             ///获取一个值，该值指示“Bonded_No”列中是否存在空值。
             ///</summary>
             public bool IsBonded_NoNull() {
-                return this.IsNull(this.suRv27ZU05.Bonded_NoColumn);
+                return this.IsNull(this.tableCustoms_Result.Bonded_NoColumn);
             }
             
             ///<summary>
             ///向“Bonded_No”列中加入空值。
             ///</summary>
             public void SetBonded_NoNull() {
-                this[this.suRv27ZU05.Bonded_NoColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Bonded_NoColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -526,7 +526,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsI_E_DateNull() {
                 // Call this before the I_E_Date getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.I_E_DateColumn);
+                return this.IsNull(this.tableCustoms_Result.I_E_DateColumn);
             }
             
             ///<summary>
@@ -535,7 +535,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void SetI_E_DateNull() {
                 // After this call, reading I_E_Date throws StrongTypingException until a value is
                 // assigned again.
-                this[this.suRv27ZU05.I_E_DateColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.I_E_DateColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -543,7 +543,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsPack_NoNull() {
                 // Call this before the Pack_No getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.Pack_NoColumn);
+                return this.IsNull(this.tableCustoms_Result.Pack_NoColumn);
             }
             
             ///<summary>
@@ -551,7 +551,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetPack_NoNull() {
                 // After this call, reading Pack_No throws until a value is assigned again.
-                this[this.suRv27ZU05.Pack_NoColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Pack_NoColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -559,7 +559,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsBill_NoNull() {
                 // Call this before the Bill_No getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.Bill_NoColumn);
+                return this.IsNull(this.tableCustoms_Result.Bill_NoColumn);
             }
             
             ///<summary>
@@ -567,7 +567,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetBill_NoNull() {
                 // After this call, reading Bill_No throws until a value is assigned again.
-                this[this.suRv27ZU05.Bill_NoColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Bill_NoColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -575,7 +575,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsTraf_ModeNull() {
                 // Call this before the Traf_Mode getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.Traf_ModeColumn);
+                return this.IsNull(this.tableCustoms_Result.Traf_ModeColumn);
             }
             
             ///<summary>
@@ -583,7 +583,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetTraf_ModeNull() {
                 // After this call, reading Traf_Mode throws until a value is assigned again.
-                this[this.suRv27ZU05.Traf_ModeColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Traf_ModeColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -591,7 +591,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsVoyage_NoNull() {
                 // Call this before the Voyage_No getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.Voyage_NoColumn);
+                return this.IsNull(this.tableCustoms_Result.Voyage_NoColumn);
             }
             
             ///<summary>
@@ -599,7 +599,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetVoyage_NoNull() {
                 // After this call, reading Voyage_No throws until a value is assigned again.
-                this[this.suRv27ZU05.Voyage_NoColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Voyage_NoColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -607,7 +607,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsNet_WTNull() {
                 // Call this before the Net_WT getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.Net_WTColumn);
+                return this.IsNull(this.tableCustoms_Result.Net_WTColumn);
             }
             
             ///<summary>
@@ -615,7 +615,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetNet_WTNull() {
                 // After this call, reading Net_WT throws until a value is assigned again.
-                this[this.suRv27ZU05.Net_WTColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Net_WTColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -623,7 +623,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsCross_WTNull() {
                 // Call this before the Cross_WT getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.Cross_WTColumn);
+                return this.IsNull(this.tableCustoms_Result.Cross_WTColumn);
             }
             
             ///<summary>
@@ -631,7 +631,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetCross_WTNull() {
                 // After this call, reading Cross_WT throws until a value is assigned again.
-                this[this.suRv27ZU05.Cross_WTColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.Cross_WTColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -639,7 +639,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsD_DateNull() {
                 // Call this before the D_Date getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.D_DateColumn);
+                return this.IsNull(this.tableCustoms_Result.D_DateColumn);
             }
             
             ///<summary>
@@ -647,7 +647,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetD_DateNull() {
                 // After this call, reading D_Date throws until a value is assigned again.
-                this[this.suRv27ZU05.D_DateColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.D_DateColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -656,7 +656,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool IsSUP_RESULT_INFONull() {
                 // Call this before the SUP_RESULT_INFO getter. The getter throws when this returns
                 // true.
-                return this.IsNull(this.suRv27ZU05.SUP_RESULT_INFOColumn);
+                return this.IsNull(this.tableCustoms_Result.SUP_RESULT_INFOColumn);
             }
             
             ///<summary>
@@ -664,7 +664,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetSUP_RESULT_INFONull() {
                 // After this call, reading SUP_RESULT_INFO throws until a value is assigned again.
-                this[this.suRv27ZU05.SUP_RESULT_INFOColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.SUP_RESULT_INFOColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -672,7 +672,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public bool IsEDI_NONull() {
                 // Call this before the EDI_NO getter. The getter throws when this returns true.
-                return this.IsNull(this.suRv27ZU05.EDI_NOColumn);
+                return this.IsNull(this.tableCustoms_Result.EDI_NOColumn);
             }
             
             ///<summary>
@@ -680,21 +680,21 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetEDI_NONull() {
                 // After this call, reading EDI_NO throws until a value is assigned again.
-                this[this.suRv27ZU05.EDI_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.EDI_NOColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
             ///获取一个值，该值指示“TODO_FLAG”列中是否存在空值。
             ///</summary>
             public bool IsTODO_FLAGNull() {
-                return this.IsNull(this.suRv27ZU05.TODO_FLAGColumn);
+                return this.IsNull(this.tableCustoms_Result.TODO_FLAGColumn);
             }
             
             ///<summary>
             ///向“TODO_FLAG”列中加入空值。
             ///</summary>
             public void SetTODO_FLAGNull() {
-                this[this.suRv27ZU05.TODO_FLAGColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.TODO_FLAGColumn] = global::System.Convert.DBNull;
             }
             
             ///<summary>
@@ -703,7 +703,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool IsCUS_CIQ_NONull() {
                 // Call this before the CUS_CIQ_NO getter. The getter throws when this returns
                 // true.
-                return this.IsNull(this.suRv27ZU05.CUS_CIQ_NOColumn);
+                return this.IsNull(this.tableCustoms_Result.CUS_CIQ_NOColumn);
             }
             
             ///<summary>
@@ -711,7 +711,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             ///</summary>
             public void SetCUS_CIQ_NONull() {
                 // After this call, reading CUS_CIQ_NO throws until a value is assigned again.
-                this[this.suRv27ZU05.CUS_CIQ_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableCustoms_Result.CUS_CIQ_NOColumn] = global::System.Convert.DBNull;
             }
         }
         

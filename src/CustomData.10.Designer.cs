@@ -7,602 +7,602 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setother_currNull() {
-                        this[this.nYL0ET0juA.other_currColumn] = global::System.Convert.DBNull;
+                        this[this.tableForm_Head.other_currColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Ispack_noNull() {
-                return this.IsNull(this.nYL0ET0juA.pack_noColumn);
+                return this.IsNull(this.tableForm_Head.pack_noColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setpack_noNull() {
-                this[this.nYL0ET0juA.pack_noColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.pack_noColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Iswrap_typeNull() {
-                return this.IsNull(this.nYL0ET0juA.wrap_typeColumn);
+                return this.IsNull(this.tableForm_Head.wrap_typeColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setwrap_typeNull() {
-                this[this.nYL0ET0juA.wrap_typeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.wrap_typeColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsRaDeclNoNull() {
-                return this.IsNull(this.nYL0ET0juA.RaDeclNoColumn);
+                return this.IsNull(this.tableForm_Head.RaDeclNoColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetRaDeclNoNull() {
-                this[this.nYL0ET0juA.RaDeclNoColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.RaDeclNoColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsRaManualNoNull() {
-                return this.IsNull(this.nYL0ET0juA.RaManualNoColumn);
+                return this.IsNull(this.tableForm_Head.RaManualNoColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetRaManualNoNull() {
-                this[this.nYL0ET0juA.RaManualNoColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.RaManualNoColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsStoreNoNull() {
-                return this.IsNull(this.nYL0ET0juA.StoreNoColumn);
+                return this.IsNull(this.tableForm_Head.StoreNoColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetStoreNoNull() {
-                this[this.nYL0ET0juA.StoreNoColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.StoreNoColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsPrdtIDNull() {
-                return this.IsNull(this.nYL0ET0juA.PrdtIDColumn);
+                return this.IsNull(this.tableForm_Head.PrdtIDColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetPrdtIDNull() {
-                this[this.nYL0ET0juA.PrdtIDColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.PrdtIDColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isi_e_portNull() {
-                return this.IsNull(this.nYL0ET0juA.i_e_portColumn);
+                return this.IsNull(this.tableForm_Head.i_e_portColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Seti_e_portNull() {
-                this[this.nYL0ET0juA.i_e_portColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.i_e_portColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isprint_dateNull() {
-                return this.IsNull(this.nYL0ET0juA.print_dateColumn);
+                return this.IsNull(this.tableForm_Head.print_dateColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setprint_dateNull() {
-                this[this.nYL0ET0juA.print_dateColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.print_dateColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isnote_sNull() {
-                return this.IsNull(this.nYL0ET0juA.note_sColumn);
+                return this.IsNull(this.tableForm_Head.note_sColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setnote_sNull() {
-                this[this.nYL0ET0juA.note_sColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.note_sColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsSUP_FLAGNull() {
-                return this.IsNull(this.nYL0ET0juA.SUP_FLAGColumn);
+                return this.IsNull(this.tableForm_Head.SUP_FLAGColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetSUP_FLAGNull() {
-                this[this.nYL0ET0juA.SUP_FLAGColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.SUP_FLAGColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCollectTaxNull() {
-                return this.IsNull(this.nYL0ET0juA.CollectTaxColumn);
+                return this.IsNull(this.tableForm_Head.CollectTaxColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCollectTaxNull() {
-                this[this.nYL0ET0juA.CollectTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.CollectTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTwo_AuditNull() {
-                return this.IsNull(this.nYL0ET0juA.Two_AuditColumn);
+                return this.IsNull(this.tableForm_Head.Two_AuditColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTwo_AuditNull() {
-                this[this.nYL0ET0juA.Two_AuditColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.Two_AuditColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Ischk_suretyNull() {
-                return this.IsNull(this.nYL0ET0juA.chk_suretyColumn);
+                return this.IsNull(this.tableForm_Head.chk_suretyColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setchk_suretyNull() {
-                this[this.nYL0ET0juA.chk_suretyColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.chk_suretyColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsBILL_TYPENull() {
-                return this.IsNull(this.nYL0ET0juA.BILL_TYPEColumn);
+                return this.IsNull(this.tableForm_Head.BILL_TYPEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetBILL_TYPENull() {
-                this[this.nYL0ET0juA.BILL_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.BILL_TYPEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsPaperLessTaxNull() {
-                return this.IsNull(this.nYL0ET0juA.PaperLessTaxColumn);
+                return this.IsNull(this.tableForm_Head.PaperLessTaxColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetPaperLessTaxNull() {
-                this[this.nYL0ET0juA.PaperLessTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.PaperLessTaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTax_AmountNull() {
-                return this.IsNull(this.nYL0ET0juA.Tax_AmountColumn);
+                return this.IsNull(this.tableForm_Head.Tax_AmountColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTax_AmountNull() {
-                this[this.nYL0ET0juA.Tax_AmountColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.Tax_AmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isis_status_oldNull() {
-                return this.IsNull(this.nYL0ET0juA.is_status_oldColumn);
+                return this.IsNull(this.tableForm_Head.is_status_oldColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setis_status_oldNull() {
-                this[this.nYL0ET0juA.is_status_oldColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.is_status_oldColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTax_NoNull() {
-                return this.IsNull(this.nYL0ET0juA.Tax_NoColumn);
+                return this.IsNull(this.tableForm_Head.Tax_NoColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTax_NoNull() {
-                this[this.nYL0ET0juA.Tax_NoColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.Tax_NoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCBENull() {
-                return this.IsNull(this.nYL0ET0juA.CBEColumn);
+                return this.IsNull(this.tableForm_Head.CBEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCBENull() {
-                this[this.nYL0ET0juA.CBEColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.CBEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRADE_CO_SCCNull() {
-                return this.IsNull(this.nYL0ET0juA.TRADE_CO_SCCColumn);
+                return this.IsNull(this.tableForm_Head.TRADE_CO_SCCColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRADE_CO_SCCNull() {
-                this[this.nYL0ET0juA.TRADE_CO_SCCColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TRADE_CO_SCCColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsAGENT_CODE_SCCNull() {
-                return this.IsNull(this.nYL0ET0juA.AGENT_CODE_SCCColumn);
+                return this.IsNull(this.tableForm_Head.AGENT_CODE_SCCColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetAGENT_CODE_SCCNull() {
-                this[this.nYL0ET0juA.AGENT_CODE_SCCColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.AGENT_CODE_SCCColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOWNER_CODE_SCCNull() {
-                return this.IsNull(this.nYL0ET0juA.OWNER_CODE_SCCColumn);
+                return this.IsNull(this.tableForm_Head.OWNER_CODE_SCCColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOWNER_CODE_SCCNull() {
-                this[this.nYL0ET0juA.OWNER_CODE_SCCColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OWNER_CODE_SCCColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsPROMISE_ITMESNull() {
-                return this.IsNull(this.nYL0ET0juA.PROMISE_ITMESColumn);
+                return this.IsNull(this.tableForm_Head.PROMISE_ITMESColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetPROMISE_ITMESNull() {
-                this[this.nYL0ET0juA.PROMISE_ITMESColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.PROMISE_ITMESColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRADE_AREA_CODENull() {
-                return this.IsNull(this.nYL0ET0juA.TRADE_AREA_CODEColumn);
+                return this.IsNull(this.tableForm_Head.TRADE_AREA_CODEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRADE_AREA_CODENull() {
-                this[this.nYL0ET0juA.TRADE_AREA_CODEColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TRADE_AREA_CODEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEDI_REMARK_2Null() {
-                return this.IsNull(this.nYL0ET0juA.EDI_REMARK_2Column);
+                return this.IsNull(this.tableForm_Head.EDI_REMARK_2Column);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEDI_REMARK_2Null() {
-                this[this.nYL0ET0juA.EDI_REMARK_2Column] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.EDI_REMARK_2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEDI_NONull() {
-                return this.IsNull(this.nYL0ET0juA.EDI_NOColumn);
+                return this.IsNull(this.tableForm_Head.EDI_NOColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEDI_NONull() {
-                this[this.nYL0ET0juA.EDI_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.EDI_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCOP_NONull() {
-                return this.IsNull(this.nYL0ET0juA.COP_NOColumn);
+                return this.IsNull(this.tableForm_Head.COP_NOColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCOP_NONull() {
-                this[this.nYL0ET0juA.COP_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.COP_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDECL_PORTNull() {
-                return this.IsNull(this.nYL0ET0juA.DECL_PORTColumn);
+                return this.IsNull(this.tableForm_Head.DECL_PORTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDECL_PORTNull() {
-                this[this.nYL0ET0juA.DECL_PORTColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.DECL_PORTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsIntermodalityNull() {
-                return this.IsNull(this.nYL0ET0juA.IntermodalityColumn);
+                return this.IsNull(this.tableForm_Head.IntermodalityColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetIntermodalityNull() {
-                this[this.nYL0ET0juA.IntermodalityColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.IntermodalityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCheckFlowNull() {
-                return this.IsNull(this.nYL0ET0juA.CheckFlowColumn);
+                return this.IsNull(this.tableForm_Head.CheckFlowColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCheckFlowNull() {
-                this[this.nYL0ET0juA.CheckFlowColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.CheckFlowColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isis_telNull() {
-                return this.IsNull(this.nYL0ET0juA.is_telColumn);
+                return this.IsNull(this.tableForm_Head.is_telColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setis_telNull() {
-                this[this.nYL0ET0juA.is_telColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.is_telColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IstelNull() {
-                return this.IsNull(this.nYL0ET0juA.telColumn);
+                return this.IsNull(this.tableForm_Head.telColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SettelNull() {
-                this[this.nYL0ET0juA.telColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.telColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCUS_CIQ_NONull() {
-                return this.IsNull(this.nYL0ET0juA.CUS_CIQ_NOColumn);
+                return this.IsNull(this.tableForm_Head.CUS_CIQ_NOColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCUS_CIQ_NONull() {
-                this[this.nYL0ET0juA.CUS_CIQ_NOColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.CUS_CIQ_NOColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRADE_CONTACTNull() {
-                return this.IsNull(this.nYL0ET0juA.TRADE_CONTACTColumn);
+                return this.IsNull(this.tableForm_Head.TRADE_CONTACTColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRADE_CONTACTNull() {
-                this[this.nYL0ET0juA.TRADE_CONTACTColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TRADE_CONTACTColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTRADE_ADDRESSNull() {
-                return this.IsNull(this.nYL0ET0juA.TRADE_ADDRESSColumn);
+                return this.IsNull(this.tableForm_Head.TRADE_ADDRESSColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTRADE_ADDRESSNull() {
-                this[this.nYL0ET0juA.TRADE_ADDRESSColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TRADE_ADDRESSColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCHANNEL_TYPENull() {
-                return this.IsNull(this.nYL0ET0juA.CHANNEL_TYPEColumn);
+                return this.IsNull(this.tableForm_Head.CHANNEL_TYPEColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCHANNEL_TYPENull() {
-                this[this.nYL0ET0juA.CHANNEL_TYPEColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.CHANNEL_TYPEColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsversionNull() {
-                return this.IsNull(this.nYL0ET0juA.versionColumn);
+                return this.IsNull(this.tableForm_Head.versionColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetversionNull() {
-                this[this.nYL0ET0juA.versionColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.versionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTaxAaminMarkNull() {
-                return this.IsNull(this.nYL0ET0juA.TaxAaminMarkColumn);
+                return this.IsNull(this.tableForm_Head.TaxAaminMarkColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTaxAaminMarkNull() {
-                this[this.nYL0ET0juA.TaxAaminMarkColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TaxAaminMarkColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTradeCountryStdNull() {
-                return this.IsNull(this.nYL0ET0juA.TradeCountryStdColumn);
+                return this.IsNull(this.tableForm_Head.TradeCountryStdColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTradeCountryStdNull() {
-                this[this.nYL0ET0juA.TradeCountryStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TradeCountryStdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTradeAreaCodeStdNull() {
-                return this.IsNull(this.nYL0ET0juA.TradeAreaCodeStdColumn);
+                return this.IsNull(this.tableForm_Head.TradeAreaCodeStdColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTradeAreaCodeStdNull() {
-                this[this.nYL0ET0juA.TradeAreaCodeStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TradeAreaCodeStdColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDistinatePortStdNull() {
-                return this.IsNull(this.nYL0ET0juA.DistinatePortStdColumn);
+                return this.IsNull(this.tableForm_Head.DistinatePortStdColumn);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDistinatePortStdNull() {
-                this[this.nYL0ET0juA.DistinatePortStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.DistinatePortStdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTrafModeStdNull() {
-                return this.IsNull(this.nYL0ET0juA.TrafModeStdColumn);
+                return this.IsNull(this.tableForm_Head.TrafModeStdColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTrafModeStdNull() {
-                this[this.nYL0ET0juA.TrafModeStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TrafModeStdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTradeModeStdNull() {
-                return this.IsNull(this.nYL0ET0juA.TradeModeStdColumn);
+                return this.IsNull(this.tableForm_Head.TradeModeStdColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTradeModeStdNull() {
-                this[this.nYL0ET0juA.TradeModeStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TradeModeStdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsWrapTypeStdNull() {
-                return this.IsNull(this.nYL0ET0juA.WrapTypeStdColumn);
+                return this.IsNull(this.tableForm_Head.WrapTypeStdColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetWrapTypeStdNull() {
-                this[this.nYL0ET0juA.WrapTypeStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.WrapTypeStdColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsMarkNoNull() {
-                return this.IsNull(this.nYL0ET0juA.MarkNoColumn);
+                return this.IsNull(this.tableForm_Head.MarkNoColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetMarkNoNull() {
-                this[this.nYL0ET0juA.MarkNoColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.MarkNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDespPortCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.DespPortCodeColumn);
+                return this.IsNull(this.tableForm_Head.DespPortCodeColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDespPortCodeNull() {
-                this[this.nYL0ET0juA.DespPortCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.DespPortCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEntyPortCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.EntyPortCodeColumn);
+                return this.IsNull(this.tableForm_Head.EntyPortCodeColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEntyPortCodeNull() {
-                this[this.nYL0ET0juA.EntyPortCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.EntyPortCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsGoodsPlaceNull() {
-                return this.IsNull(this.nYL0ET0juA.GoodsPlaceColumn);
+                return this.IsNull(this.tableForm_Head.GoodsPlaceColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetGoodsPlaceNull() {
-                this[this.nYL0ET0juA.GoodsPlaceColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.GoodsPlaceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsBLNoNull() {
-                return this.IsNull(this.nYL0ET0juA.BLNoColumn);
+                return this.IsNull(this.tableForm_Head.BLNoColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetBLNoNull() {
-                this[this.nYL0ET0juA.BLNoColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.BLNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsInspOrgCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.InspOrgCodeColumn);
+                return this.IsNull(this.tableForm_Head.InspOrgCodeColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetInspOrgCodeNull() {
-                this[this.nYL0ET0juA.InspOrgCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.InspOrgCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsSpecDeclFlagNull() {
-                return this.IsNull(this.nYL0ET0juA.SpecDeclFlagColumn);
+                return this.IsNull(this.tableForm_Head.SpecDeclFlagColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetSpecDeclFlagNull() {
-                this[this.nYL0ET0juA.SpecDeclFlagColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.SpecDeclFlagColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsPurpOrgCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.PurpOrgCodeColumn);
+                return this.IsNull(this.tableForm_Head.PurpOrgCodeColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetPurpOrgCodeNull() {
-                this[this.nYL0ET0juA.PurpOrgCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.PurpOrgCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDespDateNull() {
-                return this.IsNull(this.nYL0ET0juA.DespDateColumn);
+                return this.IsNull(this.tableForm_Head.DespDateColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDespDateNull() {
-                this[this.nYL0ET0juA.DespDateColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.DespDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCmplDschrgDtNull() {
-                return this.IsNull(this.nYL0ET0juA.CmplDschrgDtColumn);
+                return this.IsNull(this.tableForm_Head.CmplDschrgDtColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCmplDschrgDtNull() {
-                this[this.nYL0ET0juA.CmplDschrgDtColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.CmplDschrgDtColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCorrelationReasonFlagNull() {
-                return this.IsNull(this.nYL0ET0juA.CorrelationReasonFlagColumn);
+                return this.IsNull(this.tableForm_Head.CorrelationReasonFlagColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCorrelationReasonFlagNull() {
-                this[this.nYL0ET0juA.CorrelationReasonFlagColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.CorrelationReasonFlagColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsVsaOrgCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.VsaOrgCodeColumn);
+                return this.IsNull(this.tableForm_Head.VsaOrgCodeColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetVsaOrgCodeNull() {
-                this[this.nYL0ET0juA.VsaOrgCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.VsaOrgCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOrigBoxFlagNull() {
-                return this.IsNull(this.nYL0ET0juA.OrigBoxFlagColumn);
+                return this.IsNull(this.tableForm_Head.OrigBoxFlagColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOrigBoxFlagNull() {
-                this[this.nYL0ET0juA.OrigBoxFlagColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OrigBoxFlagColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDeclareNameNull() {
-                return this.IsNull(this.nYL0ET0juA.DeclareNameColumn);
+                return this.IsNull(this.tableForm_Head.DeclareNameColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDeclareNameNull() {
-                this[this.nYL0ET0juA.DeclareNameColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.DeclareNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsNoOtherPackNull() {
-                return this.IsNull(this.nYL0ET0juA.NoOtherPackColumn);
+                return this.IsNull(this.tableForm_Head.NoOtherPackColumn);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetNoOtherPackNull() {
-                this[this.nYL0ET0juA.NoOtherPackColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.NoOtherPackColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOrgCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.OrgCodeColumn);
+                return this.IsNull(this.tableForm_Head.OrgCodeColumn);
             }
         }
     }

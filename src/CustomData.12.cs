@@ -780,7 +780,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         [global::System.Diagnostics.DebuggerStepThrough()]
         public partial class ORIGINAL_SUPRow : global::System.Data.DataRow {
             
-            private ORIGINAL_SUPDataTable m1LNNJ5kMO;
+            private ORIGINAL_SUPDataTable tableORIGINAL_SUP;
             
             /// <summary>
             /// The builder has already attached the row to its table. The typed table is cached
@@ -789,16 +789,16 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             internal ORIGINAL_SUPRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.m1LNNJ5kMO = ((ORIGINAL_SUPDataTable)(this.Table));
+                this.tableORIGINAL_SUP = ((ORIGINAL_SUPDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public int ID {
                 get {
-                    return ((int)(this[this.m1LNNJ5kMO.IDColumn]));
+                    return ((int)(this[this.tableORIGINAL_SUP.IDColumn]));
                 }
                 set {
-                    this[this.m1LNNJ5kMO.IDColumn] = value;
+                    this[this.tableORIGINAL_SUP.IDColumn] = value;
                 }
             }
             
@@ -814,14 +814,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // Callers that expect empty values must test the column for DBNull before
                         // reading, because this getter never returns null for a missing value.
-                        return ((string)(this[this.m1LNNJ5kMO.SUP_IDColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.SUP_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'SUP_ID\' column value is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.m1LNNJ5kMO.SUP_IDColumn] = value;
+                    this[this.tableORIGINAL_SUP.SUP_IDColumn] = value;
                 }
             }
             
@@ -829,14 +829,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string PRE_SUP_ID {
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.PRE_SUP_IDColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.PRE_SUP_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'PRE_SUP_ID\' column value is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.m1LNNJ5kMO.PRE_SUP_IDColumn] = value;
+                    this[this.tableORIGINAL_SUP.PRE_SUP_IDColumn] = value;
                 }
             }
             
@@ -844,14 +844,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string ENTRY_ID {
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.ENTRY_IDColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.ENTRY_IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'ENTRY_ID\' column value is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.m1LNNJ5kMO.ENTRY_IDColumn] = value;
+                    this[this.tableORIGINAL_SUP.ENTRY_IDColumn] = value;
                 }
             }
             
@@ -859,14 +859,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string BRAND_CN {
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.BRAND_CNColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.BRAND_CNColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'BRAND_CN\' column value is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.m1LNNJ5kMO.BRAND_CNColumn] = value;
+                    this[this.tableORIGINAL_SUP.BRAND_CNColumn] = value;
                 }
             }
         }

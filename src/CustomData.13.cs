@@ -7,7 +7,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             /// <summary>
             /// Every property of this row follows one pattern. The getter reads the cell through
-            /// the column object taken from m1LNNJ5kMO and casts it to string. The setter writes
+            /// the column object taken from tableORIGINAL_SUP and casts it to string. The setter writes
             /// the value back through the same column. All values are held as text, including
             /// dates, flags and the GUID, so nothing is parsed or format-checked at this level.
             /// </summary>
@@ -22,7 +22,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // An empty string is a valid value and comes back unchanged. Only DBNull
                         // fails the cast, so empty and null are distinct states and must be
                         // checked separately. Nothing here trims or normalises the text.
-                        return ((string)(this[this.m1LNNJ5kMO.BRAND_ENColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.BRAND_ENColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // Only InvalidCastException is wrapped, and the original stays as the
@@ -41,7 +41,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // MaxLength, ReadOnly or AllowDBNull, and moves an Unchanged row to Modified.
                     // Between BeginEdit and EndEdit the new value is held as the proposed version,
                     // and CancelEdit discards it.
-                    this[this.m1LNNJ5kMO.BRAND_ENColumn] = value;
+                    this[this.tableORIGINAL_SUP.BRAND_ENColumn] = value;
                 }
             }
             
@@ -54,7 +54,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.BUYERColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.BUYERColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The message key passed to ResourceStrings.Decoder is different for every
@@ -67,7 +67,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.BUYERColumn] = value;
+                    this[this.tableORIGINAL_SUP.BUYERColumn] = value;
                 }
             }
             
@@ -75,7 +75,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.BUYER_CONTACTColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.BUYER_CONTACTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(42756))), e);
@@ -83,7 +83,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.BUYER_CONTACTColumn] = value;
+                    this[this.tableORIGINAL_SUP.BUYER_CONTACTColumn] = value;
                 }
             }
             
@@ -91,7 +91,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.BUYER_ADDRColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.BUYER_ADDRColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(42796))), e);
@@ -99,7 +99,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.BUYER_ADDRColumn] = value;
+                    this[this.tableORIGINAL_SUP.BUYER_ADDRColumn] = value;
                 }
             }
             
@@ -111,7 +111,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.BUYER_TELColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.BUYER_TELColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(42836))), e);
@@ -119,7 +119,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.BUYER_TELColumn] = value;
+                    this[this.tableORIGINAL_SUP.BUYER_TELColumn] = value;
                 }
             }
             
@@ -131,7 +131,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.SELLERColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.SELLERColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(42876))), e);
@@ -139,7 +139,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.SELLERColumn] = value;
+                    this[this.tableORIGINAL_SUP.SELLERColumn] = value;
                 }
             }
             
@@ -147,7 +147,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.SELLER_CONTACTColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.SELLER_CONTACTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(42916))), e);
@@ -155,7 +155,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.SELLER_CONTACTColumn] = value;
+                    this[this.tableORIGINAL_SUP.SELLER_CONTACTColumn] = value;
                 }
             }
             
@@ -163,7 +163,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.SELLER_ADDRColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.SELLER_ADDRColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(42956))), e);
@@ -171,7 +171,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.SELLER_ADDRColumn] = value;
+                    this[this.tableORIGINAL_SUP.SELLER_ADDRColumn] = value;
                 }
             }
             
@@ -179,7 +179,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.SELLER_TELColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.SELLER_TELColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(42996))), e);
@@ -187,7 +187,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.SELLER_TELColumn] = value;
+                    this[this.tableORIGINAL_SUP.SELLER_TELColumn] = value;
                 }
             }
             
@@ -199,7 +199,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.FACTORYColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.FACTORYColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43036))), e);
@@ -207,7 +207,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.FACTORYColumn] = value;
+                    this[this.tableORIGINAL_SUP.FACTORYColumn] = value;
                 }
             }
             
@@ -215,7 +215,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.FACTORY_CONTACTColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.FACTORY_CONTACTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43076))), e);
@@ -223,7 +223,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.FACTORY_CONTACTColumn] = value;
+                    this[this.tableORIGINAL_SUP.FACTORY_CONTACTColumn] = value;
                 }
             }
             
@@ -231,7 +231,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.FACTORY_ADDRColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.FACTORY_ADDRColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43116))), e);
@@ -239,7 +239,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.FACTORY_ADDRColumn] = value;
+                    this[this.tableORIGINAL_SUP.FACTORY_ADDRColumn] = value;
                 }
             }
             
@@ -247,7 +247,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.FACTORY_TELColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.FACTORY_TELColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43156))), e);
@@ -255,7 +255,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.FACTORY_TELColumn] = value;
+                    this[this.tableORIGINAL_SUP.FACTORY_TELColumn] = value;
                 }
             }
             
@@ -268,7 +268,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.CONTR_DATEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.CONTR_DATEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43196))), e);
@@ -276,7 +276,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.CONTR_DATEColumn] = value;
+                    this[this.tableORIGINAL_SUP.CONTR_DATEColumn] = value;
                 }
             }
             
@@ -288,7 +288,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.INVOICE_NOColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.INVOICE_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43236))), e);
@@ -296,7 +296,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.INVOICE_NOColumn] = value;
+                    this[this.tableORIGINAL_SUP.INVOICE_NOColumn] = value;
                 }
             }
             
@@ -308,7 +308,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.INVOICE_DATEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.INVOICE_DATEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43276))), e);
@@ -316,7 +316,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.INVOICE_DATEColumn] = value;
+                    this[this.tableORIGINAL_SUP.INVOICE_DATEColumn] = value;
                 }
             }
             
@@ -328,7 +328,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.TRAF_MODEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.TRAF_MODEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43316))), e);
@@ -336,7 +336,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.TRAF_MODEColumn] = value;
+                    this[this.tableORIGINAL_SUP.TRAF_MODEColumn] = value;
                 }
             }
             
@@ -348,7 +348,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.IS_DIRECT_TRAFColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.IS_DIRECT_TRAFColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43356))), e);
@@ -356,7 +356,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.IS_DIRECT_TRAFColumn] = value;
+                    this[this.tableORIGINAL_SUP.IS_DIRECT_TRAFColumn] = value;
                 }
             }
             
@@ -368,7 +368,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.TRANSIT_COUNTRYColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.TRANSIT_COUNTRYColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43396))), e);
@@ -376,7 +376,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.TRANSIT_COUNTRYColumn] = value;
+                    this[this.tableORIGINAL_SUP.TRANSIT_COUNTRYColumn] = value;
                 }
             }
             
@@ -388,7 +388,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.ORIGIN_COUNTRYColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.ORIGIN_COUNTRYColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43436))), e);
@@ -396,7 +396,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.ORIGIN_COUNTRYColumn] = value;
+                    this[this.tableORIGINAL_SUP.ORIGIN_COUNTRYColumn] = value;
                 }
             }
             
@@ -407,7 +407,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.ORIGIN_MARKColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.ORIGIN_MARKColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43476))), e);
@@ -415,7 +415,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.ORIGIN_MARKColumn] = value;
+                    this[this.tableORIGINAL_SUP.ORIGIN_MARKColumn] = value;
                 }
             }
             
@@ -423,7 +423,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.CERT_COUNTRYColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.CERT_COUNTRYColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43516))), e);
@@ -431,7 +431,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.CERT_COUNTRYColumn] = value;
+                    this[this.tableORIGINAL_SUP.CERT_COUNTRYColumn] = value;
                 }
             }
             
@@ -443,7 +443,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.CERT_NOColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.CERT_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43556))), e);
@@ -451,7 +451,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.CERT_NOColumn] = value;
+                    this[this.tableORIGINAL_SUP.CERT_NOColumn] = value;
                 }
             }
             
@@ -459,7 +459,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.CERT_STANDARDColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.CERT_STANDARDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43596))), e);
@@ -467,7 +467,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.CERT_STANDARDColumn] = value;
+                    this[this.tableORIGINAL_SUP.CERT_STANDARDColumn] = value;
                 }
             }
             
@@ -479,7 +479,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.OTHER_NOTEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.OTHER_NOTEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43636))), e);
@@ -487,7 +487,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.OTHER_NOTEColumn] = value;
+                    this[this.tableORIGINAL_SUP.OTHER_NOTEColumn] = value;
                 }
             }
             
@@ -498,7 +498,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.IS_SECRETColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.IS_SECRETColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43676))), e);
@@ -506,7 +506,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.IS_SECRETColumn] = value;
+                    this[this.tableORIGINAL_SUP.IS_SECRETColumn] = value;
                 }
             }
             
@@ -518,7 +518,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.DECL_NOColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.DECL_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43716))), e);
@@ -526,7 +526,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.DECL_NOColumn] = value;
+                    this[this.tableORIGINAL_SUP.DECL_NOColumn] = value;
                 }
             }
             
@@ -538,7 +538,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.DECL_DATEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.DECL_DATEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43756))), e);
@@ -546,7 +546,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.DECL_DATEColumn] = value;
+                    this[this.tableORIGINAL_SUP.DECL_DATEColumn] = value;
                 }
             }
             
@@ -558,7 +558,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.DECL_ADDRColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.DECL_ADDRColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43796))), e);
@@ -566,7 +566,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.DECL_ADDRColumn] = value;
+                    this[this.tableORIGINAL_SUP.DECL_ADDRColumn] = value;
                 }
             }
             
@@ -578,7 +578,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.AGENT_NAMEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.AGENT_NAMEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43836))), e);
@@ -586,7 +586,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.AGENT_NAMEColumn] = value;
+                    this[this.tableORIGINAL_SUP.AGENT_NAMEColumn] = value;
                 }
             }
             
@@ -594,7 +594,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.AGENT_CODEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.AGENT_CODEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43876))), e);
@@ -602,7 +602,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.AGENT_CODEColumn] = value;
+                    this[this.tableORIGINAL_SUP.AGENT_CODEColumn] = value;
                 }
             }
             
@@ -610,7 +610,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.DECL_POSTColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.DECL_POSTColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43916))), e);
@@ -618,7 +618,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.DECL_POSTColumn] = value;
+                    this[this.tableORIGINAL_SUP.DECL_POSTColumn] = value;
                 }
             }
             
@@ -626,7 +626,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.DECL_TELColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.DECL_TELColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43956))), e);
@@ -634,7 +634,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.DECL_TELColumn] = value;
+                    this[this.tableORIGINAL_SUP.DECL_TELColumn] = value;
                 }
             }
             
@@ -645,7 +645,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.AGENT_TYPEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.AGENT_TYPEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(43996))), e);
@@ -653,7 +653,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.AGENT_TYPEColumn] = value;
+                    this[this.tableORIGINAL_SUP.AGENT_TYPEColumn] = value;
                 }
             }
             
@@ -665,7 +665,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.FLAGColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.FLAGColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(44036))), e);
@@ -673,7 +673,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.FLAGColumn] = value;
+                    this[this.tableORIGINAL_SUP.FLAGColumn] = value;
                 }
             }
             
@@ -685,7 +685,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.SUP_OVER_DATEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.SUP_OVER_DATEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(44076))), e);
@@ -693,7 +693,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.SUP_OVER_DATEColumn] = value;
+                    this[this.tableORIGINAL_SUP.SUP_OVER_DATEColumn] = value;
                 }
             }
             
@@ -701,7 +701,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.SUP_DEC_DATEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.SUP_DEC_DATEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(44116))), e);
@@ -709,7 +709,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.SUP_DEC_DATEColumn] = value;
+                    this[this.tableORIGINAL_SUP.SUP_DEC_DATEColumn] = value;
                 }
             }
             
@@ -721,7 +721,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.DEC_FLAGColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.DEC_FLAGColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(44156))), e);
@@ -729,7 +729,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.DEC_FLAGColumn] = value;
+                    this[this.tableORIGINAL_SUP.DEC_FLAGColumn] = value;
                 }
             }
             
@@ -743,7 +743,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.FORM_LIST_GUIDColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.FORM_LIST_GUIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(44196))), e);
@@ -751,7 +751,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.FORM_LIST_GUIDColumn] = value;
+                    this[this.tableORIGINAL_SUP.FORM_LIST_GUIDColumn] = value;
                 }
             }
             
@@ -762,7 +762,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.NOTICE_DATEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.NOTICE_DATEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(44236))), e);
@@ -770,7 +770,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.NOTICE_DATEColumn] = value;
+                    this[this.tableORIGINAL_SUP.NOTICE_DATEColumn] = value;
                 }
             }
             
@@ -782,7 +782,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.m1LNNJ5kMO.DECL_NAMEColumn]));
+                        return ((string)(this[this.tableORIGINAL_SUP.DECL_NAMEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(((string)(ResourceStrings.Decoder.GetString(44276))), e);
@@ -790,7 +790,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.m1LNNJ5kMO.DECL_NAMEColumn] = value;
+                    this[this.tableORIGINAL_SUP.DECL_NAMEColumn] = value;
                 }
             }
         }

@@ -539,12 +539,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public partial class EPCompareRow : global::System.Data.DataRow {
-            private EPCompareDataTable EJoFDfN8OP;
+            private EPCompareDataTable tableEPCompare;
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal EPCompareRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.EJoFDfN8OP = ((EPCompareDataTable)(this.Table));
+                this.tableEPCompare = ((EPCompareDataTable)(this.Table));
             }
         }
         

@@ -380,25 +380,25 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// internal accessors below return these fields unchanged, so they stay null until the
             /// table has created its columns.
             /// </summary>
-            private global::System.Data.DataColumn LR8x6FUlv7;
-            private global::System.Data.DataColumn Cx4xQEtNHN;
-            private global::System.Data.DataColumn uuixVlyLUM;
-            private global::System.Data.DataColumn K18xxuWaIq;
-            private global::System.Data.DataColumn JrjxqBexiN;
-            private global::System.Data.DataColumn zhRxEIl8Lh;
-            private global::System.Data.DataColumn OvSxJMeINc;
-            private global::System.Data.DataColumn cn2xF6DnBL;
-            private global::System.Data.DataColumn Yi1xt8E0wj;
-            private global::System.Data.DataColumn zRqxaZV9X1;
-            private global::System.Data.DataColumn nmNxWwH3gJ;
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnPRE_SUP_ID;
+            private global::System.Data.DataColumn columnSUP_ID;
+            private global::System.Data.DataColumn columnENTRY_ID;
+            private global::System.Data.DataColumn columnG_NO;
+            private global::System.Data.DataColumn columnSUP_TYPE;
+            private global::System.Data.DataColumn columnNOTICE_DATE;
+            private global::System.Data.DataColumn columnCHANNEL;
+            private global::System.Data.DataColumn columnFINAL_DATE;
+            private global::System.Data.DataColumn columnNOTE;
+            private global::System.Data.DataColumn columnFORM_LIST_GUID;
             /// <summary>
             /// Each event keeps its own delegate chain. Handlers added to the Changed event are
             /// never called for Changing, Deleting or Deleted.
             /// </summary>
-            private SUP_RESULTRowChangeEventHandler QIOxIk3Hhd;
-            private SUP_RESULTRowChangeEventHandler V3XxS2MRd5;
-            private SUP_RESULTRowChangeEventHandler Yr6xddHmgi;
-            private SUP_RESULTRowChangeEventHandler OYhxbPG9xs;
+            private SUP_RESULTRowChangeEventHandler SUP_RESULTRowChangedHandler;
+            private SUP_RESULTRowChangeEventHandler SUP_RESULTRowChangingHandler;
+            private SUP_RESULTRowChangeEventHandler SUP_RESULTRowDeletedHandler;
+            private SUP_RESULTRowChangeEventHandler SUP_RESULTRowDeletingHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SUP_RESULTDataTable() {
@@ -428,13 +428,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 add {
                     // Delegate.Combine returns a new chain rather than changing the old one.
                     // Adding the same handler twice makes it run twice for each event.
-                    this.QIOxIk3Hhd = (SUP_RESULTRowChangeEventHandler)global::System.Delegate.Combine(this.QIOxIk3Hhd, value);
+                    this.SUP_RESULTRowChangedHandler = (SUP_RESULTRowChangeEventHandler)global::System.Delegate.Combine(this.SUP_RESULTRowChangedHandler, value);
                 }
                 remove {
                     // Delegate.Remove takes off the last matching copy only. Removing a handler
                     // that was never added leaves the chain as it was, and removing the last one
                     // leaves it null.
-                    this.QIOxIk3Hhd = (SUP_RESULTRowChangeEventHandler)global::System.Delegate.Remove(this.QIOxIk3Hhd, value);
+                    this.SUP_RESULTRowChangedHandler = (SUP_RESULTRowChangeEventHandler)global::System.Delegate.Remove(this.SUP_RESULTRowChangedHandler, value);
                 }
             }
             /// <summary>
@@ -456,67 +456,67 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             internal global::System.Data.DataColumn IDColumn {
                 get {
-                    return this.LR8x6FUlv7;
+                    return this.columnID;
                 }
             }
             
             internal global::System.Data.DataColumn PRE_SUP_IDColumn {
                 get {
-                    return this.Cx4xQEtNHN;
+                    return this.columnPRE_SUP_ID;
                 }
             }
             
             internal global::System.Data.DataColumn SUP_IDColumn {
                 get {
-                    return this.uuixVlyLUM;
+                    return this.columnSUP_ID;
                 }
             }
             
             internal global::System.Data.DataColumn ENTRY_IDColumn {
                 get {
-                    return this.K18xxuWaIq;
+                    return this.columnENTRY_ID;
                 }
             }
             
             internal global::System.Data.DataColumn G_NOColumn {
                 get {
-                    return this.JrjxqBexiN;
+                    return this.columnG_NO;
                 }
             }
             
             internal global::System.Data.DataColumn SUP_TYPEColumn {
                 get {
-                    return this.zhRxEIl8Lh;
+                    return this.columnSUP_TYPE;
                 }
             }
             
             internal global::System.Data.DataColumn NOTICE_DATEColumn {
                 get {
-                    return this.OvSxJMeINc;
+                    return this.columnNOTICE_DATE;
                 }
             }
             
             internal global::System.Data.DataColumn CHANNELColumn {
                 get {
-                    return this.cn2xF6DnBL;
+                    return this.columnCHANNEL;
                 }
             }
             
             internal global::System.Data.DataColumn FINAL_DATEColumn {
                 get {
-                    return this.Yi1xt8E0wj;
+                    return this.columnFINAL_DATE;
                 }
             }
             
             internal global::System.Data.DataColumn NOTEColumn {
                 get {
-                    return this.zRqxaZV9X1;
+                    return this.columnNOTE;
                 }
             }
             
             internal global::System.Data.DataColumn FORM_LIST_GUIDColumn {
                 get {
-                    return this.nmNxWwH3gJ;
+                    return this.columnFORM_LIST_GUID;
                 }
             }
             

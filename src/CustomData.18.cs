@@ -18,10 +18,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             /// </summary>
             public event SUP_RESULTRowChangeEventHandler SUP_RESULTRowChanging {
                 add {
-                    this.V3XxS2MRd5 += value;
+                    this.SUP_RESULTRowChangingHandler += value;
                 }
                 remove {
-                    this.V3XxS2MRd5 -= value;
+                    this.SUP_RESULTRowChangingHandler -= value;
                 }
             }
             
@@ -30,10 +30,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             /// </summary>
             public event SUP_RESULTRowChangeEventHandler SUP_RESULTRowDeleted {
                 add {
-                    this.Yr6xddHmgi += value;
+                    this.SUP_RESULTRowDeletedHandler += value;
                 }
                 remove {
-                    this.Yr6xddHmgi -= value;
+                    this.SUP_RESULTRowDeletedHandler -= value;
                 }
             }
             
@@ -42,10 +42,10 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             /// </summary>
             public event SUP_RESULTRowChangeEventHandler SUP_RESULTRowDeleting {
                 add {
-                    this.OYhxbPG9xs += value;
+                    this.SUP_RESULTRowDeletingHandler += value;
                 }
                 remove {
-                    this.OYhxbPG9xs -= value;
+                    this.SUP_RESULTRowDeletingHandler -= value;
                 }
             }
             
@@ -126,57 +126,57 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // Columns are looked up by name, so these names must match the ones created in
                 // InitClass exactly. A name missing from the schema leaves its field null, and the
                 // typed accessors for that column then fail.
-                this.LR8x6FUlv7 = base.Columns["ID"];
-                this.Cx4xQEtNHN = base.Columns["PRE_SUP_ID"];
-                this.uuixVlyLUM = base.Columns["SUP_ID"];
-                this.K18xxuWaIq = base.Columns["ENTRY_ID"];
-                this.JrjxqBexiN = base.Columns["G_NO"];
-                this.zhRxEIl8Lh = base.Columns["SUP_TYPE"];
-                this.OvSxJMeINc = base.Columns["NOTICE_DATE"];
-                this.cn2xF6DnBL = base.Columns["CHANNEL"];
-                this.Yi1xt8E0wj = base.Columns["FINAL_DATE"];
-                this.zRqxaZV9X1 = base.Columns["NOTE"];
-                this.nmNxWwH3gJ = base.Columns["FORM_LIST_GUID"];
+                this.columnID = base.Columns["ID"];
+                this.columnPRE_SUP_ID = base.Columns["PRE_SUP_ID"];
+                this.columnSUP_ID = base.Columns["SUP_ID"];
+                this.columnENTRY_ID = base.Columns["ENTRY_ID"];
+                this.columnG_NO = base.Columns["G_NO"];
+                this.columnSUP_TYPE = base.Columns["SUP_TYPE"];
+                this.columnNOTICE_DATE = base.Columns["NOTICE_DATE"];
+                this.columnCHANNEL = base.Columns["CHANNEL"];
+                this.columnFINAL_DATE = base.Columns["FINAL_DATE"];
+                this.columnNOTE = base.Columns["NOTE"];
+                this.columnFORM_LIST_GUID = base.Columns["FORM_LIST_GUID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.LR8x6FUlv7 = new DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.LR8x6FUlv7);
+                this.columnID = new DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
                 // String columns keep AllowDBNull at its default of true. A null passed to
                 // AddSUP_RESULTRow is therefore stored as DBNull, and reading it through the typed
                 // property then throws.
-                this.Cx4xQEtNHN = new DataColumn("PRE_SUP_ID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Cx4xQEtNHN);
-                this.uuixVlyLUM = new DataColumn("SUP_ID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.uuixVlyLUM);
-                this.K18xxuWaIq = new DataColumn("ENTRY_ID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.K18xxuWaIq);
-                this.JrjxqBexiN = new DataColumn("G_NO", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.JrjxqBexiN);
-                this.zhRxEIl8Lh = new DataColumn("SUP_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zhRxEIl8Lh);
-                this.OvSxJMeINc = new DataColumn("NOTICE_DATE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.OvSxJMeINc);
-                this.cn2xF6DnBL = new DataColumn("CHANNEL", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.cn2xF6DnBL);
-                this.Yi1xt8E0wj = new DataColumn("FINAL_DATE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Yi1xt8E0wj);
-                this.zRqxaZV9X1 = new DataColumn("NOTE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zRqxaZV9X1);
-                this.nmNxWwH3gJ = new DataColumn("FORM_LIST_GUID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.nmNxWwH3gJ);
+                this.columnPRE_SUP_ID = new DataColumn("PRE_SUP_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPRE_SUP_ID);
+                this.columnSUP_ID = new DataColumn("SUP_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSUP_ID);
+                this.columnENTRY_ID = new DataColumn("ENTRY_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENTRY_ID);
+                this.columnG_NO = new DataColumn("G_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnG_NO);
+                this.columnSUP_TYPE = new DataColumn("SUP_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSUP_TYPE);
+                this.columnNOTICE_DATE = new DataColumn("NOTICE_DATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTICE_DATE);
+                this.columnCHANNEL = new DataColumn("CHANNEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCHANNEL);
+                this.columnFINAL_DATE = new DataColumn("FINAL_DATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFINAL_DATE);
+                this.columnNOTE = new DataColumn("NOTE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTE);
+                this.columnFORM_LIST_GUID = new DataColumn("FORM_LIST_GUID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORM_LIST_GUID);
                 // Passing true makes ID the table's primary key. Rows.Find in FindByID depends on
                 // this: without a primary key Find throws instead of searching.
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
-                                this.LR8x6FUlv7}, true));
+                                this.columnID}, true));
                 // AutoIncrement keeps its default seed of 0 and step of 1, so the first three rows
                 // added get IDs 0, 1 and 2. An ID set explicitly on a row can collide with a later
                 // generated one, and then the unique constraint rejects that row.
-                this.LR8x6FUlv7.AutoIncrement = true;
-                this.LR8x6FUlv7.AllowDBNull = false;
-                this.LR8x6FUlv7.Unique = true;
+                this.columnID.AutoIncrement = true;
+                this.columnID.AllowDBNull = false;
+                this.columnID.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -205,8 +205,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // The base handlers run first, then the typed subscribers. The null check skips
                 // building the event object when no one has subscribed.
                 base.OnRowChanged(e);
-                if ((this.QIOxIk3Hhd != null)) {
-                    this.QIOxIk3Hhd(this, new SUP_RESULTRowChangeEvent(((SUP_RESULTRow)(e.Row)), e.Action));
+                if ((this.SUP_RESULTRowChangedHandler != null)) {
+                    this.SUP_RESULTRowChangedHandler(this, new SUP_RESULTRowChangeEvent(((SUP_RESULTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -216,8 +216,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // The typed changing event is raised after the base notification. A subscriber
                 // that throws here stops the pending change.
                 base.OnRowChanging(e);
-                if ((this.V3XxS2MRd5 != null)) {
-                    this.V3XxS2MRd5(this, new SUP_RESULTRowChangeEvent(((SUP_RESULTRow)(e.Row)), e.Action));
+                if ((this.SUP_RESULTRowChangingHandler != null)) {
+                    this.SUP_RESULTRowChangingHandler(this, new SUP_RESULTRowChangeEvent(((SUP_RESULTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -227,8 +227,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // e.Row may already be in Deleted state here. Subscribers should not read its
                 // current column values.
                 base.OnRowDeleted(e);
-                if ((this.Yr6xddHmgi != null)) {
-                    this.Yr6xddHmgi(this, new SUP_RESULTRowChangeEvent(((SUP_RESULTRow)(e.Row)), e.Action));
+                if ((this.SUP_RESULTRowDeletedHandler != null)) {
+                    this.SUP_RESULTRowDeletedHandler(this, new SUP_RESULTRowChangeEvent(((SUP_RESULTRow)(e.Row)), e.Action));
                 }
             }
             
@@ -238,8 +238,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
                 // Raised before the delete takes effect, so the row's values can still be read
                 // here.
                 base.OnRowDeleting(e);
-                if ((this.OYhxbPG9xs != null)) {
-                    this.OYhxbPG9xs(this, new SUP_RESULTRowChangeEvent(((SUP_RESULTRow)(e.Row)), e.Action));
+                if ((this.SUP_RESULTRowDeletingHandler != null)) {
+                    this.SUP_RESULTRowDeletingHandler(this, new SUP_RESULTRowChangeEvent(((SUP_RESULTRow)(e.Row)), e.Action));
                 }
             }
             

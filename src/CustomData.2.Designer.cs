@@ -571,12 +571,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 		[DebuggerStepThrough]
 		public partial class CO_TYPEDataTable : DataTable, IEnumerable
 		{
-			private DataColumn sWe5xa8o0Q;
-			private DataColumn K695qGIMQ9;
-			private CO_TYPERowChangeEventHandler OmQ5JK3TXM;
-			private CO_TYPERowChangeEventHandler hLh5E80cQ9;
-			private CO_TYPERowChangeEventHandler aps5t3WttL;
-			private CO_TYPERowChangeEventHandler aDQ5FIyRWM;
+			private DataColumn columnCO_OWNER;
+			private DataColumn columnCO_OWNERSH;
+			private CO_TYPERowChangeEventHandler CO_TYPERowChangingHandler;
+			private CO_TYPERowChangeEventHandler CO_TYPERowChangedHandler;
+			private CO_TYPERowChangeEventHandler CO_TYPERowDeletingHandler;
+			private CO_TYPERowChangeEventHandler CO_TYPERowDeletedHandler;
 			[Browsable(false)]
 			public int Count
 			{
@@ -592,7 +592,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
-					return sWe5xa8o0Q;
+					return columnCO_OWNER;
 				}
 			}
 
@@ -601,7 +601,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
-					return K695qGIMQ9;
+					return columnCO_OWNERSH;
 				}
 			}
 

@@ -40,44 +40,44 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // several threads cannot lose a subscription to a race on the delegate field.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hLh5E80cQ9 += value;
+                    this.CO_TYPERowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hLh5E80cQ9 -= value;
+                    this.CO_TYPERowChangedHandler -= value;
                 }
             }
             
             public event CO_TYPERowChangeEventHandler CO_TYPERowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.OmQ5JK3TXM += value;
+                    this.CO_TYPERowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.OmQ5JK3TXM -= value;
+                    this.CO_TYPERowChangingHandler -= value;
                 }
             }
             
             public event CO_TYPERowChangeEventHandler CO_TYPERowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aDQ5FIyRWM += value;
+                    this.CO_TYPERowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aDQ5FIyRWM -= value;
+                    this.CO_TYPERowDeletedHandler -= value;
                 }
             }
             
             public event CO_TYPERowChangeEventHandler CO_TYPERowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aps5t3WttL += value;
+                    this.CO_TYPERowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aps5t3WttL -= value;
+                    this.CO_TYPERowDeletingHandler -= value;
                 }
             }
             
@@ -130,19 +130,19 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// InitClass, or the field ends up null.
             /// </summary>
             internal void InitVars() {
-                this.sWe5xa8o0Q = base.Columns["CO_OWNER"];
-                this.K695qGIMQ9 = base.Columns["CO_OWNERSH"];
+                this.columnCO_OWNER = base.Columns["CO_OWNER"];
+                this.columnCO_OWNERSH = base.Columns["CO_OWNERSH"];
             }
             
             private void InitClass() {
-                this.sWe5xa8o0Q = new global::System.Data.DataColumn("CO_OWNER", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.sWe5xa8o0Q);
-                this.K695qGIMQ9 = new global::System.Data.DataColumn("CO_OWNERSH", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.K695qGIMQ9);
+                this.columnCO_OWNER = new global::System.Data.DataColumn("CO_OWNER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCO_OWNER);
+                this.columnCO_OWNERSH = new global::System.Data.DataColumn("CO_OWNERSH", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCO_OWNERSH);
                 // Set after the columns are added. A row with a null owner or ownership value is
                 // refused when it is added or changed.
-                this.sWe5xa8o0Q.AllowDBNull = false;
-                this.K695qGIMQ9.AllowDBNull = false;
+                this.columnCO_OWNER.AllowDBNull = false;
+                this.columnCO_OWNERSH.AllowDBNull = false;
             }
             
             public CO_TYPERow NewCO_TYPERow() {
@@ -165,31 +165,31 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // The base handler runs first, then the typed event fires. The typed event fires
                 // only while at least one handler is subscribed.
                 base.OnRowChanged(e);
-                if ((this.hLh5E80cQ9 != null)) {
+                if ((this.CO_TYPERowChangedHandler != null)) {
                     // The cast holds because NewRowFromBuilder creates every row of this table as
                     // a CO_TYPERow.
-                    this.hLh5E80cQ9(this, new CO_TYPERowChangeEvent(((CO_TYPERow)(e.Row)), e.Action));
+                    this.CO_TYPERowChangedHandler(this, new CO_TYPERowChangeEvent(((CO_TYPERow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.OmQ5JK3TXM != null)) {
-                    this.OmQ5JK3TXM(this, new CO_TYPERowChangeEvent(((CO_TYPERow)(e.Row)), e.Action));
+                if ((this.CO_TYPERowChangingHandler != null)) {
+                    this.CO_TYPERowChangingHandler(this, new CO_TYPERowChangeEvent(((CO_TYPERow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.aDQ5FIyRWM != null)) {
-                    this.aDQ5FIyRWM(this, new CO_TYPERowChangeEvent(((CO_TYPERow)(e.Row)), e.Action));
+                if ((this.CO_TYPERowDeletedHandler != null)) {
+                    this.CO_TYPERowDeletedHandler(this, new CO_TYPERowChangeEvent(((CO_TYPERow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aps5t3WttL != null)) {
-                    this.aps5t3WttL(this, new CO_TYPERowChangeEvent(((CO_TYPERow)(e.Row)), e.Action));
+                if ((this.CO_TYPERowDeletingHandler != null)) {
+                    this.CO_TYPERowDeletingHandler(this, new CO_TYPERowChangeEvent(((CO_TYPERow)(e.Row)), e.Action));
                 }
             }
             

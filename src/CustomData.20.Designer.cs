@@ -10,79 +10,79 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class SDD_TAX_HEADDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
-            private global::System.Data.DataColumn BopKmuti8j;
+            private global::System.Data.DataColumn columnPRE_ENTRY_ID;
 
-            private global::System.Data.DataColumn yf6KC6JXo7;
+            private global::System.Data.DataColumn columnFILE_NAME;
 
-            private global::System.Data.DataColumn JMwKioNZ1F;
+            private global::System.Data.DataColumn columnSEQ_NO;
 
-            private global::System.Data.DataColumn TK1KXS3hrN;
+            private global::System.Data.DataColumn columnSDD_NO;
 
-            private global::System.Data.DataColumn vmPKLSSjbD;
+            private global::System.Data.DataColumn columnI_E_FLAG;
 
-            private global::System.Data.DataColumn O1gK9Phnuq;
+            private global::System.Data.DataColumn columnDECL_PORT;
 
-            private global::System.Data.DataColumn zxKKjLBd1T;
+            private global::System.Data.DataColumn columnD_DATE;
 
-            private global::System.Data.DataColumn tKXKrgCF3k;
+            private global::System.Data.DataColumn columnTRADE_CO;
 
-            private global::System.Data.DataColumn jiSK7nxG8k;
+            private global::System.Data.DataColumn columnTRADE_NAME;
 
-            private global::System.Data.DataColumn gNvK0XdOLC;
+            private global::System.Data.DataColumn columnIN_RATIO;
 
-            private global::System.Data.DataColumn vtgKBBhIUD;
+            private global::System.Data.DataColumn columnTRADE_MODE;
 
-            private global::System.Data.DataColumn UO4KwRy557;
+            private global::System.Data.DataColumn columnCUT_MODE;
 
-            private global::System.Data.DataColumn t9jKTut9sN;
+            private global::System.Data.DataColumn columnTRANS_MODE;
 
-            private global::System.Data.DataColumn yShKekxZq1;
+            private global::System.Data.DataColumn columnFEE_MARK;
 
-            private global::System.Data.DataColumn egTKNsINh4;
+            private global::System.Data.DataColumn columnFEE_CURR;
 
-            private global::System.Data.DataColumn OKiKggA2aE;
+            private global::System.Data.DataColumn columnFEE_RATE;
 
-            private global::System.Data.DataColumn OgRK637sLA;
+            private global::System.Data.DataColumn columnINSUR_MARK;
 
-            private global::System.Data.DataColumn noZKQeROVL;
+            private global::System.Data.DataColumn columnINSUR_CURR;
 
-            private global::System.Data.DataColumn zVBKV4l9uI;
+            private global::System.Data.DataColumn columnINSUR_RATE;
 
-            private global::System.Data.DataColumn c3jKxx3W5E;
+            private global::System.Data.DataColumn columnOTHER_MARK;
 
-            private global::System.Data.DataColumn JELKqZkoVY;
+            private global::System.Data.DataColumn columnOTHER_CURR;
 
-            private global::System.Data.DataColumn YKVKEt3Q8k;
+            private global::System.Data.DataColumn columnOTHER_RATE;
 
-            private global::System.Data.DataColumn crCKJDeHjL;
+            private global::System.Data.DataColumn columnMANUAL_NO;
 
-            private global::System.Data.DataColumn XPyKFLu76B;
+            private global::System.Data.DataColumn columnTRADE_CO_SCC;
 
-            private global::System.Data.DataColumn FD4KtFnfFP;
+            private global::System.Data.DataColumn columnGROSS_WT;
 
-            private global::System.Data.DataColumn C4nKaPyZDV;
+            private global::System.Data.DataColumn columnNOTE_S;
 
-            private global::System.Data.DataColumn H81KWHg4KN;
+            private global::System.Data.DataColumn columnLEGAL_LIABILITY;
 
-            private global::System.Data.DataColumn mtaKIfXfhV;
+            private global::System.Data.DataColumn columnSIGN;
 
-            private global::System.Data.DataColumn P9kKSuk511;
+            private global::System.Data.DataColumn columnMESS_ID;
 
-            private global::System.Data.DataColumn GhrKdTDg0w;
+            private global::System.Data.DataColumn columnCERT_SEQ_NO;
 
-            private global::System.Data.DataColumn fshKbNvnjn;
+            private global::System.Data.DataColumn columnSTATUS;
 
-            private global::System.Data.DataColumn apaKK9rqXq;
+            private global::System.Data.DataColumn columnF_DATE;
 
-            private global::System.Data.DataColumn iJWKYhkSQA;
+            private global::System.Data.DataColumn columnTAX_NO;
 
-            private SDD_TAX_HEADRowChangeEventHandler tvGKu3oBgn;
+            private SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowChangedHandler;
 
-            private SDD_TAX_HEADRowChangeEventHandler yIFKoTWKlM;
+            private SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowChangingHandler;
 
-            private SDD_TAX_HEADRowChangeEventHandler Os2KGACtEP;
+            private SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowDeletedHandler;
 
-            private SDD_TAX_HEADRowChangeEventHandler GuqK2Ut6ak;
+            private SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowDeletingHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SDD_TAX_HEADDataTable() {
@@ -111,231 +111,231 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn PRE_ENTRY_IDColumn {
                 get {
-                    return this.BopKmuti8j;
+                    return this.columnPRE_ENTRY_ID;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn FILE_NAMEColumn {
                 get {
-                    return this.yf6KC6JXo7;
+                    return this.columnFILE_NAME;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn SEQ_NOColumn {
                 get {
-                    return this.JMwKioNZ1F;
+                    return this.columnSEQ_NO;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn SDD_NOColumn {
                 get {
-                    return this.TK1KXS3hrN;
+                    return this.columnSDD_NO;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn I_E_FLAGColumn {
                 get {
-                    return this.vmPKLSSjbD;
+                    return this.columnI_E_FLAG;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DECL_PORTColumn {
                 get {
-                    return this.O1gK9Phnuq;
+                    return this.columnDECL_PORT;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn D_DATEColumn {
                 get {
-                    return this.zxKKjLBd1T;
+                    return this.columnD_DATE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn TRADE_COColumn {
                 get {
-                    return this.tKXKrgCF3k;
+                    return this.columnTRADE_CO;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn TRADE_NAMEColumn {
                 get {
-                    return this.jiSK7nxG8k;
+                    return this.columnTRADE_NAME;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn IN_RATIOColumn {
                 get {
-                    return this.gNvK0XdOLC;
+                    return this.columnIN_RATIO;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn TRADE_MODEColumn {
                 get {
-                    return this.vtgKBBhIUD;
+                    return this.columnTRADE_MODE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn CUT_MODEColumn {
                 get {
-                    return this.UO4KwRy557;
+                    return this.columnCUT_MODE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn TRANS_MODEColumn {
                 get {
-                    return this.t9jKTut9sN;
+                    return this.columnTRANS_MODE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn FEE_MARKColumn {
                 get {
-                    return this.yShKekxZq1;
+                    return this.columnFEE_MARK;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn FEE_CURRColumn {
                 get {
-                    return this.egTKNsINh4;
+                    return this.columnFEE_CURR;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn FEE_RATEColumn {
                 get {
-                    return this.OKiKggA2aE;
+                    return this.columnFEE_RATE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn INSUR_MARKColumn {
                 get {
-                    return this.OgRK637sLA;
+                    return this.columnINSUR_MARK;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn INSUR_CURRColumn {
                 get {
-                    return this.noZKQeROVL;
+                    return this.columnINSUR_CURR;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn INSUR_RATEColumn {
                 get {
-                    return this.zVBKV4l9uI;
+                    return this.columnINSUR_RATE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn OTHER_MARKColumn {
                 get {
-                    return this.c3jKxx3W5E;
+                    return this.columnOTHER_MARK;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn OTHER_CURRColumn {
                 get {
-                    return this.JELKqZkoVY;
+                    return this.columnOTHER_CURR;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn OTHER_RATEColumn {
                 get {
-                    return this.YKVKEt3Q8k;
+                    return this.columnOTHER_RATE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn MANUAL_NOColumn {
                 get {
-                    return this.crCKJDeHjL;
+                    return this.columnMANUAL_NO;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn TRADE_CO_SCCColumn {
                 get {
-                    return this.XPyKFLu76B;
+                    return this.columnTRADE_CO_SCC;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn GROSS_WTColumn {
                 get {
-                    return this.FD4KtFnfFP;
+                    return this.columnGROSS_WT;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn NOTE_SColumn {
                 get {
-                    return this.C4nKaPyZDV;
+                    return this.columnNOTE_S;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn LEGAL_LIABILITYColumn {
                 get {
-                    return this.H81KWHg4KN;
+                    return this.columnLEGAL_LIABILITY;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn SIGNColumn {
                 get {
-                    return this.mtaKIfXfhV;
+                    return this.columnSIGN;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn MESS_IDColumn {
                 get {
-                    return this.P9kKSuk511;
+                    return this.columnMESS_ID;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn CERT_SEQ_NOColumn {
                 get {
-                    return this.GhrKdTDg0w;
+                    return this.columnCERT_SEQ_NO;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn STATUSColumn {
                 get {
-                    return this.fshKbNvnjn;
+                    return this.columnSTATUS;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn F_DATEColumn {
                 get {
-                    return this.apaKK9rqXq;
+                    return this.columnF_DATE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn TAX_NOColumn {
                 get {
-                    return this.iJWKYhkSQA;
+                    return this.columnTAX_NO;
                 }
             }
 
@@ -360,11 +360,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public event SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.tvGKu3oBgn = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.tvGKu3oBgn, value)));
+                    this.SDD_TAX_HEADRowChangedHandler = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.SDD_TAX_HEADRowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.tvGKu3oBgn = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.tvGKu3oBgn, value)));
+                    this.SDD_TAX_HEADRowChangedHandler = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.SDD_TAX_HEADRowChangedHandler, value)));
                 }
             }
 
@@ -374,11 +374,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public event SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yIFKoTWKlM = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.yIFKoTWKlM, value)));
+                    this.SDD_TAX_HEADRowChangingHandler = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.SDD_TAX_HEADRowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yIFKoTWKlM = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.yIFKoTWKlM, value)));
+                    this.SDD_TAX_HEADRowChangingHandler = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.SDD_TAX_HEADRowChangingHandler, value)));
                 }
             }
             
@@ -388,11 +388,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public event SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.Os2KGACtEP = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.Os2KGACtEP, value)));
+                    this.SDD_TAX_HEADRowDeletedHandler = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.SDD_TAX_HEADRowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.Os2KGACtEP = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.Os2KGACtEP, value)));
+                    this.SDD_TAX_HEADRowDeletedHandler = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.SDD_TAX_HEADRowDeletedHandler, value)));
                 }
             }
             
@@ -402,11 +402,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public event SDD_TAX_HEADRowChangeEventHandler SDD_TAX_HEADRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.GuqK2Ut6ak = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.GuqK2Ut6ak, value)));
+                    this.SDD_TAX_HEADRowDeletingHandler = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Combine(this.SDD_TAX_HEADRowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.GuqK2Ut6ak = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.GuqK2Ut6ak, value)));
+                    this.SDD_TAX_HEADRowDeletingHandler = ((SDD_TAX_HEADRowChangeEventHandler)(global::System.Delegate.Remove(this.SDD_TAX_HEADRowDeletingHandler, value)));
                 }
             }
             
@@ -476,109 +476,109 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
-                this.BopKmuti8j = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68562)];
-                this.yf6KC6JXo7 = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68590)];
-                this.JMwKioNZ1F = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68612)];
-                this.TK1KXS3hrN = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68628)];
-                this.vmPKLSSjbD = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68644)];
-                this.O1gK9Phnuq = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68664)];
-                this.zxKKjLBd1T = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68686)];
-                this.tKXKrgCF3k = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68702)];
-                this.jiSK7nxG8k = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68722)];
-                this.gNvK0XdOLC = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68746)];
-                this.vtgKBBhIUD = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68766)];
-                this.UO4KwRy557 = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68790)];
-                this.t9jKTut9sN = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68810)];
-                this.yShKekxZq1 = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68834)];
-                this.egTKNsINh4 = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68854)];
-                this.OKiKggA2aE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68874)];
-                this.OgRK637sLA = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68894)];
-                this.noZKQeROVL = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68918)];
-                this.zVBKV4l9uI = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68942)];
-                this.c3jKxx3W5E = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68966)];
-                this.JELKqZkoVY = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68990)];
-                this.YKVKEt3Q8k = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69014)];
-                this.crCKJDeHjL = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69038)];
-                this.XPyKFLu76B = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69060)];
-                this.FD4KtFnfFP = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69088)];
-                this.C4nKaPyZDV = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69108)];
-                this.H81KWHg4KN = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69124)];
-                this.mtaKIfXfhV = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69158)];
-                this.P9kKSuk511 = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69170)];
-                this.GhrKdTDg0w = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69188)];
-                this.fshKbNvnjn = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69214)];
-                this.apaKK9rqXq = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69230)];
-                this.iJWKYhkSQA = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69246)];
+                this.columnPRE_ENTRY_ID = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68562)];
+                this.columnFILE_NAME = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68590)];
+                this.columnSEQ_NO = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68612)];
+                this.columnSDD_NO = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68628)];
+                this.columnI_E_FLAG = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68644)];
+                this.columnDECL_PORT = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68664)];
+                this.columnD_DATE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68686)];
+                this.columnTRADE_CO = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68702)];
+                this.columnTRADE_NAME = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68722)];
+                this.columnIN_RATIO = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68746)];
+                this.columnTRADE_MODE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68766)];
+                this.columnCUT_MODE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68790)];
+                this.columnTRANS_MODE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68810)];
+                this.columnFEE_MARK = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68834)];
+                this.columnFEE_CURR = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68854)];
+                this.columnFEE_RATE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68874)];
+                this.columnINSUR_MARK = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68894)];
+                this.columnINSUR_CURR = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68918)];
+                this.columnINSUR_RATE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68942)];
+                this.columnOTHER_MARK = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68966)];
+                this.columnOTHER_CURR = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(68990)];
+                this.columnOTHER_RATE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69014)];
+                this.columnMANUAL_NO = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69038)];
+                this.columnTRADE_CO_SCC = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69060)];
+                this.columnGROSS_WT = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69088)];
+                this.columnNOTE_S = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69108)];
+                this.columnLEGAL_LIABILITY = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69124)];
+                this.columnSIGN = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69158)];
+                this.columnMESS_ID = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69170)];
+                this.columnCERT_SEQ_NO = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69188)];
+                this.columnSTATUS = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69214)];
+                this.columnF_DATE = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69230)];
+                this.columnTAX_NO = base.Columns[global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69246)];
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.BopKmuti8j = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69262), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.BopKmuti8j);
-                this.yf6KC6JXo7 = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69290), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.yf6KC6JXo7);
-                this.JMwKioNZ1F = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69312), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.JMwKioNZ1F);
-                this.TK1KXS3hrN = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69328), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.TK1KXS3hrN);
-                this.vmPKLSSjbD = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69344), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vmPKLSSjbD);
-                this.O1gK9Phnuq = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69364), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.O1gK9Phnuq);
-                this.zxKKjLBd1T = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69386), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zxKKjLBd1T);
-                this.tKXKrgCF3k = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69402), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.tKXKrgCF3k);
-                this.jiSK7nxG8k = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69422), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.jiSK7nxG8k);
-                this.gNvK0XdOLC = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69446), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.gNvK0XdOLC);
-                this.vtgKBBhIUD = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69466), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vtgKBBhIUD);
-                this.UO4KwRy557 = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69490), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.UO4KwRy557);
-                this.t9jKTut9sN = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69510), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.t9jKTut9sN);
-                this.yShKekxZq1 = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69534), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.yShKekxZq1);
-                this.egTKNsINh4 = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69554), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.egTKNsINh4);
-                this.OKiKggA2aE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69574), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.OKiKggA2aE);
-                this.OgRK637sLA = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69594), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.OgRK637sLA);
-                this.noZKQeROVL = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69618), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.noZKQeROVL);
-                this.zVBKV4l9uI = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69642), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zVBKV4l9uI);
-                this.c3jKxx3W5E = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69666), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.c3jKxx3W5E);
-                this.JELKqZkoVY = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69690), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.JELKqZkoVY);
-                this.YKVKEt3Q8k = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69714), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.YKVKEt3Q8k);
-                this.crCKJDeHjL = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69738), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.crCKJDeHjL);
-                this.XPyKFLu76B = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69760), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.XPyKFLu76B);
-                this.FD4KtFnfFP = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69788), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.FD4KtFnfFP);
-                this.C4nKaPyZDV = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69808), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.C4nKaPyZDV);
-                this.H81KWHg4KN = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69824), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.H81KWHg4KN);
-                this.mtaKIfXfhV = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69858), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.mtaKIfXfhV);
-                this.P9kKSuk511 = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69870), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.P9kKSuk511);
-                this.GhrKdTDg0w = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69888), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.GhrKdTDg0w);
-                this.fshKbNvnjn = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69914), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.fshKbNvnjn);
-                this.apaKK9rqXq = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69930), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.apaKK9rqXq);
-                this.iJWKYhkSQA = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69946), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.iJWKYhkSQA);
+                this.columnPRE_ENTRY_ID = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69262), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPRE_ENTRY_ID);
+                this.columnFILE_NAME = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69290), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_NAME);
+                this.columnSEQ_NO = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69312), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQ_NO);
+                this.columnSDD_NO = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69328), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSDD_NO);
+                this.columnI_E_FLAG = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69344), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI_E_FLAG);
+                this.columnDECL_PORT = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69364), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECL_PORT);
+                this.columnD_DATE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69386), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnD_DATE);
+                this.columnTRADE_CO = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69402), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_CO);
+                this.columnTRADE_NAME = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69422), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_NAME);
+                this.columnIN_RATIO = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69446), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIN_RATIO);
+                this.columnTRADE_MODE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69466), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_MODE);
+                this.columnCUT_MODE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69490), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUT_MODE);
+                this.columnTRANS_MODE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69510), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRANS_MODE);
+                this.columnFEE_MARK = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69534), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFEE_MARK);
+                this.columnFEE_CURR = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69554), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFEE_CURR);
+                this.columnFEE_RATE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69574), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFEE_RATE);
+                this.columnINSUR_MARK = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69594), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSUR_MARK);
+                this.columnINSUR_CURR = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69618), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSUR_CURR);
+                this.columnINSUR_RATE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69642), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSUR_RATE);
+                this.columnOTHER_MARK = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69666), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTHER_MARK);
+                this.columnOTHER_CURR = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69690), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTHER_CURR);
+                this.columnOTHER_RATE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69714), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTHER_RATE);
+                this.columnMANUAL_NO = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69738), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMANUAL_NO);
+                this.columnTRADE_CO_SCC = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69760), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTRADE_CO_SCC);
+                this.columnGROSS_WT = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69788), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGROSS_WT);
+                this.columnNOTE_S = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69808), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTE_S);
+                this.columnLEGAL_LIABILITY = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69824), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLEGAL_LIABILITY);
+                this.columnSIGN = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69858), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIGN);
+                this.columnMESS_ID = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69870), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMESS_ID);
+                this.columnCERT_SEQ_NO = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69888), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCERT_SEQ_NO);
+                this.columnSTATUS = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69914), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTATUS);
+                this.columnF_DATE = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69930), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF_DATE);
+                this.columnTAX_NO = new global::System.Data.DataColumn(global::nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(69946), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTAX_NO);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -599,32 +599,32 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.tvGKu3oBgn != null)) {
-                    this.tvGKu3oBgn(this, new SDD_TAX_HEADRowChangeEvent(((SDD_TAX_HEADRow)(e.Row)), e.Action));
+                if ((this.SDD_TAX_HEADRowChangedHandler != null)) {
+                    this.SDD_TAX_HEADRowChangedHandler(this, new SDD_TAX_HEADRowChangeEvent(((SDD_TAX_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.yIFKoTWKlM != null)) {
-                    this.yIFKoTWKlM(this, new SDD_TAX_HEADRowChangeEvent(((SDD_TAX_HEADRow)(e.Row)), e.Action));
+                if ((this.SDD_TAX_HEADRowChangingHandler != null)) {
+                    this.SDD_TAX_HEADRowChangingHandler(this, new SDD_TAX_HEADRowChangeEvent(((SDD_TAX_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.Os2KGACtEP != null)) {
-                    this.Os2KGACtEP(this, new SDD_TAX_HEADRowChangeEvent(((SDD_TAX_HEADRow)(e.Row)), e.Action));
+                if ((this.SDD_TAX_HEADRowDeletedHandler != null)) {
+                    this.SDD_TAX_HEADRowDeletedHandler(this, new SDD_TAX_HEADRowChangeEvent(((SDD_TAX_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.GuqK2Ut6ak != null)) {
-                    this.GuqK2Ut6ak(this, new SDD_TAX_HEADRowChangeEvent(((SDD_TAX_HEADRow)(e.Row)), e.Action));
+                if ((this.SDD_TAX_HEADRowDeletingHandler != null)) {
+                    this.SDD_TAX_HEADRowDeletingHandler(this, new SDD_TAX_HEADRowChangeEvent(((SDD_TAX_HEADRow)(e.Row)), e.Action));
                 }
             }
             

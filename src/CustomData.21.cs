@@ -16,7 +16,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // A cell that holds DBNull fails this cast with InvalidCastException. That
                         // exception is rethrown as StrongTypingException, so callers should check
                         // IsFieldIdNull before reading.
-                        return ((string)(this[this.EJoFDfN8OP.FieldIdColumn]));
+                        return ((string)(this[this.tableEPCompare.FieldIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The original cast exception is kept as the inner exception, so the
@@ -30,7 +30,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // Writing through the row indexer raises the table's row-changing and
                     // row-changed events. A handler that throws during the changing event can stop
                     // the write.
-                    this[this.EJoFDfN8OP.FieldIdColumn] = value;
+                    this[this.tableEPCompare.FieldIdColumn] = value;
                 }
             }
             
@@ -45,7 +45,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // As with FieldId, a DBNull cell makes this getter throw
                         // StrongTypingException instead of returning null. Check
                         // IsQP_FieldCodeNull first.
-                        return ((string)(this[this.EJoFDfN8OP.QP_FieldCodeColumn]));
+                        return ((string)(this[this.tableEPCompare.QP_FieldCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::StringTable.Get(58654), e);
@@ -54,7 +54,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.EJoFDfN8OP.QP_FieldCodeColumn] = value;
+                    this[this.tableEPCompare.QP_FieldCodeColumn] = value;
                 }
             }
             
@@ -68,7 +68,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // This getter throws StrongTypingException when the cell holds DBNull. Use
                         // IsQP_FieldNameNull to test for that case.
-                        return ((string)(this[this.EJoFDfN8OP.QP_FieldNameColumn]));
+                        return ((string)(this[this.tableEPCompare.QP_FieldNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::StringTable.Get(58694), e);
@@ -77,7 +77,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.EJoFDfN8OP.QP_FieldNameColumn] = value;
+                    this[this.tableEPCompare.QP_FieldNameColumn] = value;
                 }
             }
             
@@ -91,7 +91,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // This getter throws StrongTypingException when the cell holds DBNull. Use
                         // IsEP_TableNameNull to test for that case.
-                        return ((string)(this[this.EJoFDfN8OP.EP_TableNameColumn]));
+                        return ((string)(this[this.tableEPCompare.EP_TableNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::StringTable.Get(58734), e);
@@ -100,7 +100,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.EJoFDfN8OP.EP_TableNameColumn] = value;
+                    this[this.tableEPCompare.EP_TableNameColumn] = value;
                 }
             }
             
@@ -114,7 +114,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // This getter throws StrongTypingException when the cell holds DBNull. Use
                         // IsEP_FieldCodeNull to test for that case.
-                        return ((string)(this[this.EJoFDfN8OP.EP_FieldCodeColumn]));
+                        return ((string)(this[this.tableEPCompare.EP_FieldCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::StringTable.Get(58774), e);
@@ -123,7 +123,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.EJoFDfN8OP.EP_FieldCodeColumn] = value;
+                    this[this.tableEPCompare.EP_FieldCodeColumn] = value;
                 }
             }
             
@@ -137,7 +137,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // This getter throws StrongTypingException when the cell holds DBNull. Use
                         // IsEP_Ctrl_NameNull to test for that case.
-                        return ((string)(this[this.EJoFDfN8OP.EP_Ctrl_NameColumn]));
+                        return ((string)(this[this.tableEPCompare.EP_Ctrl_NameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::StringTable.Get(58814), e);
@@ -146,7 +146,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.EJoFDfN8OP.EP_Ctrl_NameColumn] = value;
+                    this[this.tableEPCompare.EP_Ctrl_NameColumn] = value;
                 }
             }
             
@@ -160,7 +160,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // This getter throws StrongTypingException when the cell holds DBNull. Use
                         // IsMemoNull to test for that case.
-                        return ((string)(this[this.EJoFDfN8OP.MemoColumn]));
+                        return ((string)(this[this.tableEPCompare.MemoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::StringTable.Get(58854), e);
@@ -169,7 +169,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Diagnostics.DebuggerNonUserCode()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.EJoFDfN8OP.MemoColumn] = value;
+                    this[this.tableEPCompare.MemoColumn] = value;
                 }
             }
             
@@ -181,7 +181,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool IsFieldIdNull() {
                 // This is the only way to read a possibly empty FieldId without an exception,
                 // because the typed getter throws on DBNull.
-                return this.IsNull(this.EJoFDfN8OP.FieldIdColumn);
+                return this.IsNull(this.tableEPCompare.FieldIdColumn);
             }
             
             /// <summary>
@@ -191,7 +191,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFieldIdNull() {
                 // After this call the FieldId getter throws until a string is stored again.
-                this[this.EJoFDfN8OP.FieldIdColumn] = global::System.Convert.DBNull;
+                this[this.tableEPCompare.FieldIdColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -200,7 +200,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsQP_FieldCodeNull() {
-                return this.IsNull(this.EJoFDfN8OP.QP_FieldCodeColumn);
+                return this.IsNull(this.tableEPCompare.QP_FieldCodeColumn);
             }
             
             /// <summary>
@@ -210,7 +210,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetQP_FieldCodeNull() {
                 // After this call the QP_FieldCode getter throws until a value is stored again.
-                this[this.EJoFDfN8OP.QP_FieldCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableEPCompare.QP_FieldCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -219,7 +219,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsQP_FieldNameNull() {
-                return this.IsNull(this.EJoFDfN8OP.QP_FieldNameColumn);
+                return this.IsNull(this.tableEPCompare.QP_FieldNameColumn);
             }
             
             /// <summary>
@@ -229,7 +229,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetQP_FieldNameNull() {
                 // After this call the QP_FieldName getter throws until a value is stored again.
-                this[this.EJoFDfN8OP.QP_FieldNameColumn] = global::System.Convert.DBNull;
+                this[this.tableEPCompare.QP_FieldNameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -238,7 +238,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEP_TableNameNull() {
-                return this.IsNull(this.EJoFDfN8OP.EP_TableNameColumn);
+                return this.IsNull(this.tableEPCompare.EP_TableNameColumn);
             }
             
             /// <summary>
@@ -248,7 +248,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEP_TableNameNull() {
                 // After this call the EP_TableName getter throws until a value is stored again.
-                this[this.EJoFDfN8OP.EP_TableNameColumn] = global::System.Convert.DBNull;
+                this[this.tableEPCompare.EP_TableNameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -257,7 +257,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEP_FieldCodeNull() {
-                return this.IsNull(this.EJoFDfN8OP.EP_FieldCodeColumn);
+                return this.IsNull(this.tableEPCompare.EP_FieldCodeColumn);
             }
             
             /// <summary>
@@ -267,7 +267,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEP_FieldCodeNull() {
                 // After this call the EP_FieldCode getter throws until a value is stored again.
-                this[this.EJoFDfN8OP.EP_FieldCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableEPCompare.EP_FieldCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -276,7 +276,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsEP_Ctrl_NameNull() {
-                return this.IsNull(this.EJoFDfN8OP.EP_Ctrl_NameColumn);
+                return this.IsNull(this.tableEPCompare.EP_Ctrl_NameColumn);
             }
             
             /// <summary>
@@ -286,7 +286,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetEP_Ctrl_NameNull() {
                 // After this call the EP_Ctrl_Name getter throws until a value is stored again.
-                this[this.EJoFDfN8OP.EP_Ctrl_NameColumn] = global::System.Convert.DBNull;
+                this[this.tableEPCompare.EP_Ctrl_NameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -295,7 +295,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsMemoNull() {
-                return this.IsNull(this.EJoFDfN8OP.MemoColumn);
+                return this.IsNull(this.tableEPCompare.MemoColumn);
             }
             
             /// <summary>
@@ -305,7 +305,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetMemoNull() {
                 // After this call the Memo getter throws until a value is stored again.
-                this[this.EJoFDfN8OP.MemoColumn] = global::System.Convert.DBNull;
+                this[this.tableEPCompare.MemoColumn] = global::System.Convert.DBNull;
             }
         }
         

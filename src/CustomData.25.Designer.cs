@@ -12,15 +12,15 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         ///</summary>
         public partial class Agent_ResultDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn qsiGWrGZw9;
+            private global::System.Data.DataColumn columnEDI_NO;
 
-            private global::System.Data.DataColumn o4cGIeoWHc;
+            private global::System.Data.DataColumn columnConSignNo;
 
-            private global::System.Data.DataColumn BTuGSl5TGf;
+            private global::System.Data.DataColumn columnResponseCode;
 
-            private global::System.Data.DataColumn YFBGdZWx2Z;
+            private global::System.Data.DataColumn columnResponseNotes;
 
-            private global::System.Data.DataColumn qTsGbaiPG9;
+            private global::System.Data.DataColumn columndata_Result;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Agent_ResultDataTable() {
@@ -49,35 +49,35 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn EDI_NOColumn {
                 get {
-                    return this.qsiGWrGZw9;
+                    return this.columnEDI_NO;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn ConSignNoColumn {
                 get {
-                    return this.o4cGIeoWHc;
+                    return this.columnConSignNo;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn ResponseCodeColumn {
                 get {
-                    return this.BTuGSl5TGf;
+                    return this.columnResponseCode;
                 }
             }
             
             internal global::System.Data.DataColumn ResponseNotesColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.YFBGdZWx2Z;
+                    return this.columnResponseNotes;
                 }
             }
             
             internal global::System.Data.DataColumn data_ResultColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.qTsGbaiPG9;
+                    return this.columndata_Result;
                 }
             }
 
@@ -91,44 +91,44 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public event Agent_ResultRowChangeEventHandler Agent_ResultRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.qZAGKchNG3 = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.qZAGKchNG3, value)));
+                    this.Agent_ResultRowChangedHandler = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.Agent_ResultRowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.qZAGKchNG3 = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.qZAGKchNG3, value)));
+                    this.Agent_ResultRowChangedHandler = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.Agent_ResultRowChangedHandler, value)));
                 }
             }
             
             public event Agent_ResultRowChangeEventHandler Agent_ResultRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.UqwGYxtUKL = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.UqwGYxtUKL, value)));
+                    this.Agent_ResultRowChangingHandler = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.Agent_ResultRowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.UqwGYxtUKL = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.UqwGYxtUKL, value)));
+                    this.Agent_ResultRowChangingHandler = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.Agent_ResultRowChangingHandler, value)));
                 }
             }
             
             public event Agent_ResultRowChangeEventHandler Agent_ResultRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.opQGueQD4O = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.opQGueQD4O, value)));
+                    this.Agent_ResultRowDeletedHandler = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.Agent_ResultRowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.opQGueQD4O = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.opQGueQD4O, value)));
+                    this.Agent_ResultRowDeletedHandler = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.Agent_ResultRowDeletedHandler, value)));
                 }
             }
             
             public event Agent_ResultRowChangeEventHandler Agent_ResultRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pviGo9Mhrc = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.pviGo9Mhrc, value)));
+                    this.Agent_ResultRowDeletingHandler = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Combine(this.Agent_ResultRowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pviGo9Mhrc = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.pviGo9Mhrc, value)));
+                    this.Agent_ResultRowDeletingHandler = ((Agent_ResultRowChangeEventHandler)(global::System.Delegate.Remove(this.Agent_ResultRowDeletingHandler, value)));
                 }
             }
             
@@ -170,25 +170,25 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
-                this.qsiGWrGZw9 = base.Columns["EDI_NO"];
-                this.o4cGIeoWHc = base.Columns["ConSignNo"];
-                this.BTuGSl5TGf = base.Columns["ResponseCode"];
-                this.YFBGdZWx2Z = base.Columns["ResponseNotes"];
-                this.qTsGbaiPG9 = base.Columns["data_Result"];
+                this.columnEDI_NO = base.Columns["EDI_NO"];
+                this.columnConSignNo = base.Columns["ConSignNo"];
+                this.columnResponseCode = base.Columns["ResponseCode"];
+                this.columnResponseNotes = base.Columns["ResponseNotes"];
+                this.columndata_Result = base.Columns["data_Result"];
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.qsiGWrGZw9 = new global::System.Data.DataColumn("EDI_NO", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.qsiGWrGZw9);
-                this.o4cGIeoWHc = new global::System.Data.DataColumn("ConSignNo", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.o4cGIeoWHc);
-                this.BTuGSl5TGf = new global::System.Data.DataColumn("ResponseCode", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.BTuGSl5TGf);
-                this.YFBGdZWx2Z = new global::System.Data.DataColumn("ResponseNotes", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.YFBGdZWx2Z);
-                this.qTsGbaiPG9 = new global::System.Data.DataColumn("data_Result", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.qTsGbaiPG9);
+                this.columnEDI_NO = new global::System.Data.DataColumn("EDI_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEDI_NO);
+                this.columnConSignNo = new global::System.Data.DataColumn("ConSignNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConSignNo);
+                this.columnResponseCode = new global::System.Data.DataColumn("ResponseCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResponseCode);
+                this.columnResponseNotes = new global::System.Data.DataColumn("ResponseNotes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResponseNotes);
+                this.columndata_Result = new global::System.Data.DataColumn("data_Result", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndata_Result);
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -209,32 +209,32 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.qZAGKchNG3 != null)) {
-                    this.qZAGKchNG3(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
+                if ((this.Agent_ResultRowChangedHandler != null)) {
+                    this.Agent_ResultRowChangedHandler(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.UqwGYxtUKL != null)) {
-                    this.UqwGYxtUKL(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
+                if ((this.Agent_ResultRowChangingHandler != null)) {
+                    this.Agent_ResultRowChangingHandler(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.opQGueQD4O != null)) {
-                    this.opQGueQD4O(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
+                if ((this.Agent_ResultRowDeletedHandler != null)) {
+                    this.Agent_ResultRowDeletedHandler(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.pviGo9Mhrc != null)) {
-                    this.pviGo9Mhrc(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
+                if ((this.Agent_ResultRowDeletingHandler != null)) {
+                    this.Agent_ResultRowDeletingHandler(this, new Agent_ResultRowChangeEvent(((Agent_ResultRow)(e.Row)), e.Action));
                 }
             }
             

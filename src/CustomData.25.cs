@@ -7,29 +7,29 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         
         public partial class DecMod_Head_CusDataTable : System.Data.DataTable, System.Collections.IEnumerable {
             
-            private System.Data.DataColumn XrkS0HPCMO;
-            private System.Data.DataColumn ko0SB6B6Dl;
-            private System.Data.DataColumn Y0RSwcBS8w;
-            private System.Data.DataColumn AeMSTgIN9G;
-            private System.Data.DataColumn zFoSehPtrZ;
-            private System.Data.DataColumn SwbSNIxH3c;
-            private System.Data.DataColumn TDRSg0glfs;
-            private System.Data.DataColumn Fv1S6cH5xs;
-            private System.Data.DataColumn GJDSQvb3kI;
-            private System.Data.DataColumn daoSVYLqvX;
-            private System.Data.DataColumn MJNSxrs4y3;
-            private System.Data.DataColumn fxjSqGCcZX;
-            private System.Data.DataColumn uYvSEnAAaU;
-            private System.Data.DataColumn SyCSJeXr1y;
-            private System.Data.DataColumn Ap2SFCJyns;
-            private System.Data.DataColumn o4QStW0xXM;
-            private System.Data.DataColumn xAtSa0QcxC;
-            private System.Data.DataColumn YHvSW4tRuo;
+            private System.Data.DataColumn columnAffirmId;
+            private System.Data.DataColumn columnFormtypeCode;
+            private System.Data.DataColumn columnFormCode;
+            private System.Data.DataColumn columnAffirmDeptName;
+            private System.Data.DataColumn columnAffirmOpCusCode;
+            private System.Data.DataColumn columnAffirmOpName;
+            private System.Data.DataColumn columnAffirmTele;
+            private System.Data.DataColumn columnAffirmTime;
+            private System.Data.DataColumn columnEntryId;
+            private System.Data.DataColumn columnReason;
+            private System.Data.DataColumn columnNote_other;
+            private System.Data.DataColumn columnstatus;
+            private System.Data.DataColumn columnremark2;
+            private System.Data.DataColumn columnremark3;
+            private System.Data.DataColumn columnremark4;
+            private System.Data.DataColumn columnremark5;
+            private System.Data.DataColumn columnremark6;
+            private System.Data.DataColumn columnUser_Name;
 
-            private DecMod_Head_CusRowChangeEventHandler H5oSI4lbsd;
-            private DecMod_Head_CusRowChangeEventHandler Tx9SSZx6kj;
-            private DecMod_Head_CusRowChangeEventHandler KBPSdmwR4P;
-            private DecMod_Head_CusRowChangeEventHandler l46SbinqwU;
+            private DecMod_Head_CusRowChangeEventHandler DecMod_Head_CusRowChangedHandler;
+            private DecMod_Head_CusRowChangeEventHandler DecMod_Head_CusRowChangingHandler;
+            private DecMod_Head_CusRowChangeEventHandler DecMod_Head_CusRowDeletedHandler;
+            private DecMod_Head_CusRowChangeEventHandler DecMod_Head_CusRowDeletingHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DecMod_Head_CusDataTable() {
@@ -66,126 +66,126 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             internal System.Data.DataColumn AffirmIdColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.XrkS0HPCMO;
+                    return this.columnAffirmId;
                 }
             }
 
             internal System.Data.DataColumn FormtypeCodeColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.ko0SB6B6Dl;
+                    return this.columnFormtypeCode;
                 }
             }
 
             internal System.Data.DataColumn FormCodeColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.Y0RSwcBS8w;
+                    return this.columnFormCode;
                 }
             }
 
             internal System.Data.DataColumn AffirmDeptNameColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.AeMSTgIN9G;
+                    return this.columnAffirmDeptName;
                 }
             }
 
             internal System.Data.DataColumn AffirmOpCusCodeColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.zFoSehPtrZ;
+                    return this.columnAffirmOpCusCode;
                 }
             }
 
             internal System.Data.DataColumn AffirmOpNameColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.SwbSNIxH3c;
+                    return this.columnAffirmOpName;
                 }
             }
 
             internal System.Data.DataColumn AffirmTeleColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.TDRSg0glfs;
+                    return this.columnAffirmTele;
                 }
             }
 
             internal System.Data.DataColumn AffirmTimeColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.Fv1S6cH5xs;
+                    return this.columnAffirmTime;
                 }
             }
 
             internal System.Data.DataColumn EntryIdColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.GJDSQvb3kI;
+                    return this.columnEntryId;
                 }
             }
 
             internal System.Data.DataColumn ReasonColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.daoSVYLqvX;
+                    return this.columnReason;
                 }
             }
 
             internal System.Data.DataColumn Note_otherColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.MJNSxrs4y3;
+                    return this.columnNote_other;
                 }
             }
 
             internal System.Data.DataColumn statusColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.fxjSqGCcZX;
+                    return this.columnstatus;
                 }
             }
 
             internal System.Data.DataColumn remark2Column {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.uYvSEnAAaU;
+                    return this.columnremark2;
                 }
             }
 
             internal System.Data.DataColumn remark3Column {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.SyCSJeXr1y;
+                    return this.columnremark3;
                 }
             }
 
             internal System.Data.DataColumn remark4Column {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.Ap2SFCJyns;
+                    return this.columnremark4;
                 }
             }
 
             internal System.Data.DataColumn remark5Column {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.o4QStW0xXM;
+                    return this.columnremark5;
                 }
             }
 
             internal System.Data.DataColumn remark6Column {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.xAtSa0QcxC;
+                    return this.columnremark6;
                 }
             }
 
             internal System.Data.DataColumn User_NameColumn {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 get {
-                    return this.YHvSW4tRuo;
+                    return this.columnUser_Name;
                 }
             }
 
@@ -202,37 +202,37 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             public event DecMod_Head_CusRowChangeEventHandler DecMod_Head_CusRowChanged {
                 add {
-                    this.H5oSI4lbsd += value;
+                    this.DecMod_Head_CusRowChangedHandler += value;
                 }
                 remove {
-                    this.H5oSI4lbsd -= value;
+                    this.DecMod_Head_CusRowChangedHandler -= value;
                 }
             }
             
             public event DecMod_Head_CusRowChangeEventHandler DecMod_Head_CusRowChanging {
                 add {
-                    this.Tx9SSZx6kj += value;
+                    this.DecMod_Head_CusRowChangingHandler += value;
                 }
                 remove {
-                    this.Tx9SSZx6kj -= value;
+                    this.DecMod_Head_CusRowChangingHandler -= value;
                 }
             }
             
             public event DecMod_Head_CusRowChangeEventHandler DecMod_Head_CusRowDeleted {
                 add {
-                    this.KBPSdmwR4P += value;
+                    this.DecMod_Head_CusRowDeletedHandler += value;
                 }
                 remove {
-                    this.KBPSdmwR4P -= value;
+                    this.DecMod_Head_CusRowDeletedHandler -= value;
                 }
             }
             
             public event DecMod_Head_CusRowChangeEventHandler DecMod_Head_CusRowDeleting {
                 add {
-                    this.l46SbinqwU += value;
+                    this.DecMod_Head_CusRowDeletingHandler += value;
                 }
                 remove {
-                    this.l46SbinqwU -= value;
+                    this.DecMod_Head_CusRowDeletingHandler -= value;
                 }
             }
             
@@ -303,71 +303,71 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             internal void InitVars() {
                 // Lookups go by column name, so any column renamed in InitClass must be renamed
                 // here too or the field is left null and the matching row accessors fail.
-                this.XrkS0HPCMO = base.Columns["AffirmId"];
-                this.ko0SB6B6Dl = base.Columns["FormtypeCode"];
-                this.Y0RSwcBS8w = base.Columns["FormCode"];
-                this.AeMSTgIN9G = base.Columns["AffirmDeptName"];
-                this.zFoSehPtrZ = base.Columns["AffirmOpCusCode"];
-                this.SwbSNIxH3c = base.Columns["AffirmOpName"];
-                this.TDRSg0glfs = base.Columns["AffirmTele"];
-                this.Fv1S6cH5xs = base.Columns["AffirmTime"];
-                this.GJDSQvb3kI = base.Columns["EntryId"];
-                this.daoSVYLqvX = base.Columns["Reason"];
-                this.MJNSxrs4y3 = base.Columns["Note_other"];
-                this.fxjSqGCcZX = base.Columns["status"];
-                this.uYvSEnAAaU = base.Columns["remark2"];
-                this.SyCSJeXr1y = base.Columns["remark3"];
-                this.Ap2SFCJyns = base.Columns["remark4"];
-                this.o4QStW0xXM = base.Columns["remark5"];
-                this.xAtSa0QcxC = base.Columns["remark6"];
-                this.YHvSW4tRuo = base.Columns["User_Name"];
+                this.columnAffirmId = base.Columns["AffirmId"];
+                this.columnFormtypeCode = base.Columns["FormtypeCode"];
+                this.columnFormCode = base.Columns["FormCode"];
+                this.columnAffirmDeptName = base.Columns["AffirmDeptName"];
+                this.columnAffirmOpCusCode = base.Columns["AffirmOpCusCode"];
+                this.columnAffirmOpName = base.Columns["AffirmOpName"];
+                this.columnAffirmTele = base.Columns["AffirmTele"];
+                this.columnAffirmTime = base.Columns["AffirmTime"];
+                this.columnEntryId = base.Columns["EntryId"];
+                this.columnReason = base.Columns["Reason"];
+                this.columnNote_other = base.Columns["Note_other"];
+                this.columnstatus = base.Columns["status"];
+                this.columnremark2 = base.Columns["remark2"];
+                this.columnremark3 = base.Columns["remark3"];
+                this.columnremark4 = base.Columns["remark4"];
+                this.columnremark5 = base.Columns["remark5"];
+                this.columnremark6 = base.Columns["remark6"];
+                this.columnUser_Name = base.Columns["User_Name"];
             }
             
             [System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
-                this.XrkS0HPCMO = new System.Data.DataColumn("AffirmId", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.XrkS0HPCMO);
-                this.ko0SB6B6Dl = new System.Data.DataColumn("FormtypeCode", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.ko0SB6B6Dl);
-                this.Y0RSwcBS8w = new System.Data.DataColumn("FormCode", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.Y0RSwcBS8w);
-                this.AeMSTgIN9G = new System.Data.DataColumn("AffirmDeptName", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.AeMSTgIN9G);
-                this.zFoSehPtrZ = new System.Data.DataColumn("AffirmOpCusCode", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.zFoSehPtrZ);
-                this.SwbSNIxH3c = new System.Data.DataColumn("AffirmOpName", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.SwbSNIxH3c);
-                this.TDRSg0glfs = new System.Data.DataColumn("AffirmTele", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.TDRSg0glfs);
-                this.Fv1S6cH5xs = new System.Data.DataColumn("AffirmTime", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.Fv1S6cH5xs);
-                this.GJDSQvb3kI = new System.Data.DataColumn("EntryId", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.GJDSQvb3kI);
-                this.daoSVYLqvX = new System.Data.DataColumn("Reason", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.daoSVYLqvX);
-                this.MJNSxrs4y3 = new System.Data.DataColumn("Note_other", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.MJNSxrs4y3);
-                this.fxjSqGCcZX = new System.Data.DataColumn("status", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.fxjSqGCcZX);
-                this.uYvSEnAAaU = new System.Data.DataColumn("remark2", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.uYvSEnAAaU);
-                this.SyCSJeXr1y = new System.Data.DataColumn("remark3", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.SyCSJeXr1y);
-                this.Ap2SFCJyns = new System.Data.DataColumn("remark4", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.Ap2SFCJyns);
-                this.o4QStW0xXM = new System.Data.DataColumn("remark5", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.o4QStW0xXM);
-                this.xAtSa0QcxC = new System.Data.DataColumn("remark6", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.xAtSa0QcxC);
-                this.YHvSW4tRuo = new System.Data.DataColumn("User_Name", typeof(string), null, System.Data.MappingType.Element);
-                base.Columns.Add(this.YHvSW4tRuo);
+                this.columnAffirmId = new System.Data.DataColumn("AffirmId", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAffirmId);
+                this.columnFormtypeCode = new System.Data.DataColumn("FormtypeCode", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFormtypeCode);
+                this.columnFormCode = new System.Data.DataColumn("FormCode", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFormCode);
+                this.columnAffirmDeptName = new System.Data.DataColumn("AffirmDeptName", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAffirmDeptName);
+                this.columnAffirmOpCusCode = new System.Data.DataColumn("AffirmOpCusCode", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAffirmOpCusCode);
+                this.columnAffirmOpName = new System.Data.DataColumn("AffirmOpName", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAffirmOpName);
+                this.columnAffirmTele = new System.Data.DataColumn("AffirmTele", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAffirmTele);
+                this.columnAffirmTime = new System.Data.DataColumn("AffirmTime", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAffirmTime);
+                this.columnEntryId = new System.Data.DataColumn("EntryId", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEntryId);
+                this.columnReason = new System.Data.DataColumn("Reason", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReason);
+                this.columnNote_other = new System.Data.DataColumn("Note_other", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNote_other);
+                this.columnstatus = new System.Data.DataColumn("status", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstatus);
+                this.columnremark2 = new System.Data.DataColumn("remark2", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnremark2);
+                this.columnremark3 = new System.Data.DataColumn("remark3", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnremark3);
+                this.columnremark4 = new System.Data.DataColumn("remark4", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnremark4);
+                this.columnremark5 = new System.Data.DataColumn("remark5", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnremark5);
+                this.columnremark6 = new System.Data.DataColumn("remark6", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnremark6);
+                this.columnUser_Name = new System.Data.DataColumn("User_Name", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUser_Name);
                 // AffirmId is the only key: the unique constraint and the non-null rule below make
                 // adding a second row with the same AffirmId, or a row with no AffirmId, throw a
                 // ConstraintException.
                 this.Constraints.Add(new System.Data.UniqueConstraint("Constraint1", new System.Data.DataColumn[] {
-                                this.XrkS0HPCMO}, false));
-                this.XrkS0HPCMO.AllowDBNull = false;
-                this.XrkS0HPCMO.Unique = true;
+                                this.columnAffirmId}, false));
+                this.columnAffirmId.AllowDBNull = false;
+                this.columnAffirmId.Unique = true;
             }
             
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -396,8 +396,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 base.OnRowChanged(e);
                 // The typed event has no handlers until one is attached, so the null check keeps
                 // an unobserved table from throwing.
-                if ((this.H5oSI4lbsd != null)) {
-                    this.H5oSI4lbsd(this, new DecMod_Head_CusRowChangeEvent(((DecMod_Head_CusRow)(e.Row)), e.Action));
+                if ((this.DecMod_Head_CusRowChangedHandler != null)) {
+                    this.DecMod_Head_CusRowChangedHandler(this, new DecMod_Head_CusRowChangeEvent(((DecMod_Head_CusRow)(e.Row)), e.Action));
                 }
             }
             
@@ -406,8 +406,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // Raised before the change is applied; an exception thrown by a handler here stops
                 // the change.
                 base.OnRowChanging(e);
-                if ((this.Tx9SSZx6kj != null)) {
-                    this.Tx9SSZx6kj(this, new DecMod_Head_CusRowChangeEvent(((DecMod_Head_CusRow)(e.Row)), e.Action));
+                if ((this.DecMod_Head_CusRowChangingHandler != null)) {
+                    this.DecMod_Head_CusRowChangingHandler(this, new DecMod_Head_CusRowChangeEvent(((DecMod_Head_CusRow)(e.Row)), e.Action));
                 }
             }
             
@@ -416,8 +416,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // By now the row is marked deleted, so reading its current values throws; handlers
                 // should use the row only as a reference.
                 base.OnRowDeleted(e);
-                if ((this.KBPSdmwR4P != null)) {
-                    this.KBPSdmwR4P(this, new DecMod_Head_CusRowChangeEvent(((DecMod_Head_CusRow)(e.Row)), e.Action));
+                if ((this.DecMod_Head_CusRowDeletedHandler != null)) {
+                    this.DecMod_Head_CusRowDeletedHandler(this, new DecMod_Head_CusRowChangeEvent(((DecMod_Head_CusRow)(e.Row)), e.Action));
                 }
             }
             
@@ -425,8 +425,8 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 // Raised before removal, while the row's values can still be read.
                 base.OnRowDeleting(e);
-                if ((this.l46SbinqwU != null)) {
-                    this.l46SbinqwU(this, new DecMod_Head_CusRowChangeEvent(((DecMod_Head_CusRow)(e.Row)), e.Action));
+                if ((this.DecMod_Head_CusRowDeletingHandler != null)) {
+                    this.DecMod_Head_CusRowDeletingHandler(this, new DecMod_Head_CusRowChangeEvent(((DecMod_Head_CusRow)(e.Row)), e.Action));
                 }
             }
             

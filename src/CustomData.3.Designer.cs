@@ -8,31 +8,31 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 
         public partial class Container_numberDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
-            private global::System.Data.DataColumn rJ3DrxhWRj;
+            private global::System.Data.DataColumn columnpre_entry_id;
 
-            private global::System.Data.DataColumn n4nD7y5GoV;
+            private global::System.Data.DataColumn columnorder_no;
 
-            private global::System.Data.DataColumn Gq6D0yjWcZ;
+            private global::System.Data.DataColumn columncontainer_no;
 
-            private global::System.Data.DataColumn KIQDBybwSs;
+            private global::System.Data.DataColumn columncontainer_model;
 
-            private global::System.Data.DataColumn ainDwp6Bxf;
+            private global::System.Data.DataColumn columncontainer_wt;
 
-            private global::System.Data.DataColumn aYbDTnmCUn;
+            private global::System.Data.DataColumn columnContainerMdStd;
 
-            private global::System.Data.DataColumn w9SDe8HV7A;
+            private global::System.Data.DataColumn columnGoodsNo;
 
-            private global::System.Data.DataColumn LvuDNYJmjN;
+            private global::System.Data.DataColumn columnLclFlag;
 
-            private global::System.Data.DataColumn D3DDgu1PAa;
+            private global::System.Data.DataColumn columnGoodsContaWt;
 
-            private Container_numberRowChangeEventHandler lSdD6Stf3k;
+            private Container_numberRowChangeEventHandler Container_numberRowChangedHandler;
 
-            private Container_numberRowChangeEventHandler VpxDQO5N16;
+            private Container_numberRowChangeEventHandler Container_numberRowChangingHandler;
 
-            private Container_numberRowChangeEventHandler VwEDVCiVnP;
+            private Container_numberRowChangeEventHandler Container_numberRowDeletedHandler;
 
-            private Container_numberRowChangeEventHandler aufDx4baUe;
+            private Container_numberRowChangeEventHandler Container_numberRowDeletingHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Container_numberDataTable() {
@@ -59,51 +59,51 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal global::System.Data.DataColumn ujR5MnoF6d() {
-                return this.rJ3DrxhWRj;
+            internal global::System.Data.DataColumn Getpre_entry_idColumn() {
+                return this.columnpre_entry_id;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal global::System.Data.DataColumn zuR51KwjbT() {
-                return this.n4nD7y5GoV;
+            internal global::System.Data.DataColumn Getorder_noColumn() {
+                return this.columnorder_no;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal global::System.Data.DataColumn ix5DlfRDC8() {
-                return this.Gq6D0yjWcZ;
+            internal global::System.Data.DataColumn Getcontainer_noColumn() {
+                return this.columncontainer_no;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal global::System.Data.DataColumn FJtD5dsmCT() {
-                return this.KIQDBybwSs;
+            internal global::System.Data.DataColumn Getcontainer_modelColumn() {
+                return this.columncontainer_model;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal global::System.Data.DataColumn xlFDvguAJI() {
-                return this.ainDwp6Bxf;
+            internal global::System.Data.DataColumn Getcontainer_wtColumn() {
+                return this.columncontainer_wt;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal global::System.Data.DataColumn SV9D3C9Qe8() {
-                return this.aYbDTnmCUn;
+            internal global::System.Data.DataColumn GetContainerMdStdColumn() {
+                return this.columnContainerMdStd;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal global::System.Data.DataColumn ghrDCER8Bd() {
-                return this.w9SDe8HV7A;
+            internal global::System.Data.DataColumn GetGoodsNoColumn() {
+                return this.columnGoodsNo;
             }
 
             internal global::System.Data.DataColumn LclFlagColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.LvuDNYJmjN;
+                    return this.columnLclFlag;
                 }
             }
 
             internal global::System.Data.DataColumn GoodsContaWtColumn {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return this.D3DDgu1PAa;
+                    return this.columnGoodsContaWt;
                 }
             }
 
@@ -117,44 +117,44 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public event Container_numberRowChangeEventHandler Container_numberRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.lSdD6Stf3k += value;
+                    this.Container_numberRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.lSdD6Stf3k -= value;
+                    this.Container_numberRowChangedHandler -= value;
                 }
             }
 
             public event Container_numberRowChangeEventHandler Container_numberRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.VpxDQO5N16 += value;
+                    this.Container_numberRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.VpxDQO5N16 -= value;
+                    this.Container_numberRowChangingHandler -= value;
                 }
             }
 
             public event Container_numberRowChangeEventHandler Container_numberRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.VwEDVCiVnP += value;
+                    this.Container_numberRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.VwEDVCiVnP -= value;
+                    this.Container_numberRowDeletedHandler -= value;
                 }
             }
 
             public event Container_numberRowChangeEventHandler Container_numberRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aufDx4baUe += value;
+                    this.Container_numberRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aufDx4baUe -= value;
+                    this.Container_numberRowDeletingHandler -= value;
                 }
             }
 
@@ -207,43 +207,43 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal void InitVars() {
-                this.rJ3DrxhWRj = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15150)];
-                this.n4nD7y5GoV = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15178)];
-                this.Gq6D0yjWcZ = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15198)];
-                this.KIQDBybwSs = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15226)];
-                this.ainDwp6Bxf = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15260)];
-                this.aYbDTnmCUn = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15288)];
-                this.w9SDe8HV7A = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15320)];
-                this.LvuDNYJmjN = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15338)];
-                this.D3DDgu1PAa = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15356)];
+                this.columnpre_entry_id = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15150)];
+                this.columnorder_no = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15178)];
+                this.columncontainer_no = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15198)];
+                this.columncontainer_model = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15226)];
+                this.columncontainer_wt = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15260)];
+                this.columnContainerMdStd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15288)];
+                this.columnGoodsNo = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15320)];
+                this.columnLclFlag = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15338)];
+                this.columnGoodsContaWt = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15356)];
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             private void InitClass() {
-                this.rJ3DrxhWRj = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15384), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.rJ3DrxhWRj);
-                this.n4nD7y5GoV = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15412), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.n4nD7y5GoV);
-                this.Gq6D0yjWcZ = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15432), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Gq6D0yjWcZ);
-                this.KIQDBybwSs = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15460), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.KIQDBybwSs);
-                this.ainDwp6Bxf = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15494), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ainDwp6Bxf);
-                this.aYbDTnmCUn = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15522), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.aYbDTnmCUn);
-                this.w9SDe8HV7A = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15554), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.w9SDe8HV7A);
-                this.LvuDNYJmjN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15572), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.LvuDNYJmjN);
-                this.D3DDgu1PAa = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15590), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.D3DDgu1PAa);
+                this.columnpre_entry_id = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15384), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpre_entry_id);
+                this.columnorder_no = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15412), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_no);
+                this.columncontainer_no = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15432), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncontainer_no);
+                this.columncontainer_model = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15460), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncontainer_model);
+                this.columncontainer_wt = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15494), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncontainer_wt);
+                this.columnContainerMdStd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15522), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContainerMdStd);
+                this.columnGoodsNo = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15554), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsNo);
+                this.columnLclFlag = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15572), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLclFlag);
+                this.columnGoodsContaWt = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15590), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsContaWt);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15618), new global::System.Data.DataColumn[] {
-                                this.rJ3DrxhWRj,
-                                this.n4nD7y5GoV}, true));
-                this.rJ3DrxhWRj.AllowDBNull = false;
-                this.n4nD7y5GoV.AllowDBNull = false;
-                this.Gq6D0yjWcZ.AllowDBNull = false;
+                                this.columnpre_entry_id,
+                                this.columnorder_no}, true));
+                this.columnpre_entry_id.AllowDBNull = false;
+                this.columnorder_no.AllowDBNull = false;
+                this.columncontainer_no.AllowDBNull = false;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -264,32 +264,32 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.lSdD6Stf3k != null)) {
-                    this.lSdD6Stf3k(this, new Container_numberRowChangeEvent(((Container_numberRow)(e.Row)), e.Action));
+                if ((this.Container_numberRowChangedHandler != null)) {
+                    this.Container_numberRowChangedHandler(this, new Container_numberRowChangeEvent(((Container_numberRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.VpxDQO5N16 != null)) {
-                    this.VpxDQO5N16(this, new Container_numberRowChangeEvent(((Container_numberRow)(e.Row)), e.Action));
+                if ((this.Container_numberRowChangingHandler != null)) {
+                    this.Container_numberRowChangingHandler(this, new Container_numberRowChangeEvent(((Container_numberRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.VwEDVCiVnP != null)) {
-                    this.VwEDVCiVnP(this, new Container_numberRowChangeEvent(((Container_numberRow)(e.Row)), e.Action));
+                if ((this.Container_numberRowDeletedHandler != null)) {
+                    this.Container_numberRowDeletedHandler(this, new Container_numberRowChangeEvent(((Container_numberRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aufDx4baUe != null)) {
-                    this.aufDx4baUe(this, new Container_numberRowChangeEvent(((Container_numberRow)(e.Row)), e.Action));
+                if ((this.Container_numberRowDeletingHandler != null)) {
+                    this.Container_numberRowDeletingHandler(this, new Container_numberRowChangeEvent(((Container_numberRow)(e.Row)), e.Action));
                 }
             }
 
@@ -316,33 +316,33 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public string pre_entry_id {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((string)(this[this.tableContainer_number.ujR5MnoF6d()]));
+                    return ((string)(this[this.tableContainer_number.Getpre_entry_idColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableContainer_number.ujR5MnoF6d()] = value;
+                    this[this.tableContainer_number.Getpre_entry_idColumn()] = value;
                 }
             }
 
             public string order_no {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((string)(this[this.tableContainer_number.zuR51KwjbT()]));
+                    return ((string)(this[this.tableContainer_number.Getorder_noColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableContainer_number.zuR51KwjbT()] = value;
+                    this[this.tableContainer_number.Getorder_noColumn()] = value;
                 }
             }
 
             public string container_no {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((string)(this[this.tableContainer_number.ix5DlfRDC8()]));
+                    return ((string)(this[this.tableContainer_number.Getcontainer_noColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableContainer_number.ix5DlfRDC8()] = value;
+                    this[this.tableContainer_number.Getcontainer_noColumn()] = value;
                 }
             }
 
@@ -350,7 +350,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableContainer_number.FJtD5dsmCT()]));
+                        return ((string)(this[this.tableContainer_number.Getcontainer_modelColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15644), e);
@@ -358,7 +358,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableContainer_number.FJtD5dsmCT()] = value;
+                    this[this.tableContainer_number.Getcontainer_modelColumn()] = value;
                 }
             }
 
@@ -366,7 +366,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableContainer_number.xlFDvguAJI()]));
+                        return ((string)(this[this.tableContainer_number.Getcontainer_wtColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15684), e);
@@ -374,7 +374,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableContainer_number.xlFDvguAJI()] = value;
+                    this[this.tableContainer_number.Getcontainer_wtColumn()] = value;
                 }
             }
 
@@ -382,7 +382,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableContainer_number.SV9D3C9Qe8()]));
+                        return ((string)(this[this.tableContainer_number.GetContainerMdStdColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15724), e);
@@ -390,7 +390,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableContainer_number.SV9D3C9Qe8()] = value;
+                    this[this.tableContainer_number.GetContainerMdStdColumn()] = value;
                 }
             }
 
@@ -398,7 +398,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.tableContainer_number.ghrDCER8Bd()]));
+                        return ((string)(this[this.tableContainer_number.GetGoodsNoColumn()]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(15764), e);
@@ -406,7 +406,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.tableContainer_number.ghrDCER8Bd()] = value;
+                    this[this.tableContainer_number.GetGoodsNoColumn()] = value;
                 }
             }
 
@@ -444,42 +444,42 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Iscontainer_modelNull() {
-                return this.IsNull(this.tableContainer_number.FJtD5dsmCT());
+                return this.IsNull(this.tableContainer_number.Getcontainer_modelColumn());
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setcontainer_modelNull() {
-                this[this.tableContainer_number.FJtD5dsmCT()] = global::System.Convert.DBNull;
+                this[this.tableContainer_number.Getcontainer_modelColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Iscontainer_wtNull() {
-                return this.IsNull(this.tableContainer_number.xlFDvguAJI());
+                return this.IsNull(this.tableContainer_number.Getcontainer_wtColumn());
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setcontainer_wtNull() {
-                this[this.tableContainer_number.xlFDvguAJI()] = global::System.Convert.DBNull;
+                this[this.tableContainer_number.Getcontainer_wtColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsContainerMdStdNull() {
-                return this.IsNull(this.tableContainer_number.SV9D3C9Qe8());
+                return this.IsNull(this.tableContainer_number.GetContainerMdStdColumn());
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetContainerMdStdNull() {
-                this[this.tableContainer_number.SV9D3C9Qe8()] = global::System.Convert.DBNull;
+                this[this.tableContainer_number.GetContainerMdStdColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsGoodsNoNull() {
-                return this.IsNull(this.tableContainer_number.ghrDCER8Bd());
+                return this.IsNull(this.tableContainer_number.GetGoodsNoColumn());
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetGoodsNoNull() {
-                this[this.tableContainer_number.ghrDCER8Bd()] = global::System.Convert.DBNull;
+                this[this.tableContainer_number.GetGoodsNoColumn()] = global::System.Convert.DBNull;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

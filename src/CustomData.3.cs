@@ -13,119 +13,119 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         public partial class Form_ListDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable
         {
 
-            private global::System.Data.DataColumn BBF3KluESo;
+            private global::System.Data.DataColumn columnpre_entry_id;
 
-            private global::System.Data.DataColumn w7n3Yt3pSY;
+            private global::System.Data.DataColumn columng_no;
 
-            private global::System.Data.DataColumn a5A3uA0jEP;
+            private global::System.Data.DataColumn columncode_t;
 
-            private global::System.Data.DataColumn ml23o5rrEw;
+            private global::System.Data.DataColumn columncode_s;
 
-            private global::System.Data.DataColumn SMo3G9SdXV;
+            private global::System.Data.DataColumn columng_name;
 
-            private global::System.Data.DataColumn OX632GxaFq;
+            private global::System.Data.DataColumn columng_model;
 
-            private global::System.Data.DataColumn l753RWOdeg;
+            private global::System.Data.DataColumn columnqty_1;
 
-            private global::System.Data.DataColumn G3V34eyaO8;
+            private global::System.Data.DataColumn columng_unit;
 
-            private global::System.Data.DataColumn owq3hyRdC6;
+            private global::System.Data.DataColumn columndecl_price;
 
-            private global::System.Data.DataColumn In63fgV1MF;
+            private global::System.Data.DataColumn columntrade_total;
 
-            private global::System.Data.DataColumn AiZ3HEVekI;
+            private global::System.Data.DataColumn columntrade_curr;
 
-            private global::System.Data.DataColumn Xvh38gqyCe;
+            private global::System.Data.DataColumn columnqty_conv;
 
-            private global::System.Data.DataColumn fyX3cheCyI;
+            private global::System.Data.DataColumn columnunit_1;
 
-            private global::System.Data.DataColumn N0D3kiPoGC;
+            private global::System.Data.DataColumn columnver_no;
 
-            private global::System.Data.DataColumn HqH3A8TNuB;
+            private global::System.Data.DataColumn columnprdt_no;
 
-            private global::System.Data.DataColumn JwY3np5NEW;
+            private global::System.Data.DataColumn columnuse_to;
 
-            private global::System.Data.DataColumn U2C3UQsHEr;
+            private global::System.Data.DataColumn columnorigin_country;
 
-            private global::System.Data.DataColumn vYj3yLGTTw;
+            private global::System.Data.DataColumn columncontr_item;
 
-            private global::System.Data.DataColumn qx53Pr3VR2;
+            private global::System.Data.DataColumn columnqty_2;
 
-            private global::System.Data.DataColumn G6l3s7Ywtf;
+            private global::System.Data.DataColumn columnunit_2;
 
-            private global::System.Data.DataColumn SnL3M7F9jG;
+            private global::System.Data.DataColumn columnduty_mode;
 
-            private global::System.Data.DataColumn xEp3O5JQxt;
+            private global::System.Data.DataColumn columnwork_usd;
 
-            private global::System.Data.DataColumn PAE312eaCI;
+            private global::System.Data.DataColumn columncreate_date;
 
-            private global::System.Data.DataColumn NpT3zsIsH7;
+            private global::System.Data.DataColumn columnentry_group;
 
-            private global::System.Data.DataColumn xMwmlwHQV0;
+            private global::System.Data.DataColumn columnFORM_LIST_GUID;
 
-            private global::System.Data.DataColumn Ckompe7GIs;
+            private global::System.Data.DataColumn columnSUP_TYPE;
 
-            private global::System.Data.DataColumn mMAm5axClj;
+            private global::System.Data.DataColumn columnDESTINATION_COUNTRY;
 
-            private global::System.Data.DataColumn oMRmDPBYf2;
+            private global::System.Data.DataColumn columnOriginCountryStd;
 
-            private global::System.Data.DataColumn VpImvJ2Zww;
+            private global::System.Data.DataColumn columnDestinationCountryStd;
 
-            private global::System.Data.DataColumn E9fmZrsquP;
+            private global::System.Data.DataColumn columnTradeCurrStd;
 
-            private global::System.Data.DataColumn aMFm3pwdSa;
+            private global::System.Data.DataColumn columnGUnitStd;
 
-            private global::System.Data.DataColumn kSqmm8bgxe;
+            private global::System.Data.DataColumn columnFirstUnitStd;
 
-            private global::System.Data.DataColumn NFRmCLveNP;
+            private global::System.Data.DataColumn columnSecondUnitStd;
 
-            private global::System.Data.DataColumn mM7miByODb;
+            private global::System.Data.DataColumn columnCiqCode;
 
-            private global::System.Data.DataColumn JnamXUbr19;
+            private global::System.Data.DataColumn columnDeclGoodsEname;
 
-            private global::System.Data.DataColumn jYImLApMWV;
+            private global::System.Data.DataColumn columnOrigPlaceCode;
 
-            private global::System.Data.DataColumn E8rm9optR3;
+            private global::System.Data.DataColumn columnPurpose;
 
-            private global::System.Data.DataColumn EMZmjjRc49;
+            private global::System.Data.DataColumn columnProdValidDt;
 
-            private global::System.Data.DataColumn xtGmr6aUjh;
+            private global::System.Data.DataColumn columnProdQgp;
 
-            private global::System.Data.DataColumn XISm7qs5WT;
+            private global::System.Data.DataColumn columnGoodsAttr;
 
-            private global::System.Data.DataColumn xu3m0JaZpd;
+            private global::System.Data.DataColumn columnStuff;
 
-            private global::System.Data.DataColumn qeFmBRUq8W;
+            private global::System.Data.DataColumn columnUnCode;
 
-            private global::System.Data.DataColumn pHdmwHsmkv;
+            private global::System.Data.DataColumn columnDangName;
 
-            private global::System.Data.DataColumn l7LmTmAitU;
+            private global::System.Data.DataColumn columnDangPackType;
 
-            private global::System.Data.DataColumn hWpmecNQTp;
+            private global::System.Data.DataColumn columnDangPackSpec;
 
-            private global::System.Data.DataColumn XOomNX3Y2x;
+            private global::System.Data.DataColumn columnEngManEntCnm;
 
-            private global::System.Data.DataColumn IYnmgCVVYI;
+            private global::System.Data.DataColumn columnNoDangFlag;
 
-            private global::System.Data.DataColumn lHsm6JRRCU;
+            private global::System.Data.DataColumn columnDestCode;
 
-            private global::System.Data.DataColumn FuumQ1j9u2;
+            private global::System.Data.DataColumn columnGoodsSpec;
 
-            private global::System.Data.DataColumn heDmVrZoWP;
+            private global::System.Data.DataColumn columnGoodsModel;
 
-            private global::System.Data.DataColumn zCcmxOiWZT;
+            private global::System.Data.DataColumn columnGoodsBrand;
 
-            private global::System.Data.DataColumn cCJmqI1g2H;
+            private global::System.Data.DataColumn columnProduceDate;
 
-            private global::System.Data.DataColumn SAAmE4d0TN;
+            private global::System.Data.DataColumn columnProdBatchNo;
 
-            private global::System.Data.DataColumn hXNmJwjuUp;
+            private global::System.Data.DataColumn columnDistrictCode;
 
-            private global::System.Data.DataColumn dewmF9cFub;
+            private global::System.Data.DataColumn columnCiqName;
 
-            private global::System.Data.DataColumn nAgmtvLL29;
+            private global::System.Data.DataColumn columnMnufctrRegNo;
 
-            private global::System.Data.DataColumn Hmdmag9gOq;
+            private global::System.Data.DataColumn columnMnufctrRegName;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Form_ListDataTable() {
@@ -152,375 +152,375 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn HaNvHNAoXS() {
-                return this.BBF3KluESo;
+            internal global::System.Data.DataColumn Getpre_entry_idColumn() {
+                return this.columnpre_entry_id;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn qJcvcRuBdJ() {
-                return this.w7n3Yt3pSY;
+            internal global::System.Data.DataColumn Getg_noColumn() {
+                return this.columng_no;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn pf2vAanNfh() {
-                return this.a5A3uA0jEP;
+            internal global::System.Data.DataColumn Getcode_tColumn() {
+                return this.columncode_t;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn code_sColumn {
                 get {
-                    return this.ml23o5rrEw;
+                    return this.columncode_s;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn fYTvP7pNMa() {
-                return this.SMo3G9SdXV;
+            internal global::System.Data.DataColumn Getg_nameColumn() {
+                return this.columng_name;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn g_modelColumn {
                 get {
-                    return this.OX632GxaFq;
+                    return this.columng_model;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn xwwv1UaHBK() {
-                return this.l753RWOdeg;
+            internal global::System.Data.DataColumn Getqty_1Column() {
+                return this.columnqty_1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn cjZZlBq1tf() {
-                return this.G3V34eyaO8;
+            internal global::System.Data.DataColumn Getg_unitColumn() {
+                return this.columng_unit;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn fCVZ5x24Gr() {
-                return this.owq3hyRdC6;
+            internal global::System.Data.DataColumn Getdecl_priceColumn() {
+                return this.columndecl_price;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn RIfZvdELGa() {
-                return this.In63fgV1MF;
+            internal global::System.Data.DataColumn Gettrade_totalColumn() {
+                return this.columntrade_total;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn zSMZ3MS1CR() {
-                return this.AiZ3HEVekI;
+            internal global::System.Data.DataColumn Gettrade_currColumn() {
+                return this.columntrade_curr;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn tg2ZCbeibi() {
-                return this.Xvh38gqyCe;
+            internal global::System.Data.DataColumn Getqty_convColumn() {
+                return this.columnqty_conv;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn xAFZXrnSZ1() {
-                return this.fyX3cheCyI;
+            internal global::System.Data.DataColumn Getunit_1Column() {
+                return this.columnunit_1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn ver_noColumn {
                 get {
-                    return this.N0D3kiPoGC;
+                    return this.columnver_no;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn prdt_noColumn {
                 get {
-                    return this.HqH3A8TNuB;
+                    return this.columnprdt_no;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn DR3Z0ZLBn4() {
-                return this.JwY3np5NEW;
+            internal global::System.Data.DataColumn Getuse_toColumn() {
+                return this.columnuse_to;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal global::System.Data.DataColumn movZwSux54() {
-                return this.U2C3UQsHEr;
+            internal global::System.Data.DataColumn Getorigin_countryColumn() {
+                return this.columnorigin_country;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn contr_itemColumn {
                 get {
-                    return this.vYj3yLGTTw;
+                    return this.columncontr_item;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn qty_2Column {
                 get {
-                    return this.qx53Pr3VR2;
+                    return this.columnqty_2;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn unit_2Column {
                 get {
-                    return this.G6l3s7Ywtf;
+                    return this.columnunit_2;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn duty_modeColumn {
                 get {
-                    return this.SnL3M7F9jG;
+                    return this.columnduty_mode;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn work_usdColumn {
                 get {
-                    return this.xEp3O5JQxt;
+                    return this.columnwork_usd;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn create_dateColumn {
                 get {
-                    return this.PAE312eaCI;
+                    return this.columncreate_date;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn entry_groupColumn {
                 get {
-                    return this.NpT3zsIsH7;
+                    return this.columnentry_group;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn FORM_LIST_GUIDColumn {
                 get {
-                    return this.xMwmlwHQV0;
+                    return this.columnFORM_LIST_GUID;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn SUP_TYPEColumn {
                 get {
-                    return this.Ckompe7GIs;
+                    return this.columnSUP_TYPE;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DESTINATION_COUNTRYColumn {
                 get {
-                    return this.mMAm5axClj;
+                    return this.columnDESTINATION_COUNTRY;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn OriginCountryStdColumn {
                 get {
-                    return this.oMRmDPBYf2;
+                    return this.columnOriginCountryStd;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DestinationCountryStdColumn {
                 get {
-                    return this.VpImvJ2Zww;
+                    return this.columnDestinationCountryStd;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn TradeCurrStdColumn {
                 get {
-                    return this.E9fmZrsquP;
+                    return this.columnTradeCurrStd;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn GUnitStdColumn {
                 get {
-                    return this.aMFm3pwdSa;
+                    return this.columnGUnitStd;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn FirstUnitStdColumn {
                 get {
-                    return this.kSqmm8bgxe;
+                    return this.columnFirstUnitStd;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn SecondUnitStdColumn {
                 get {
-                    return this.NFRmCLveNP;
+                    return this.columnSecondUnitStd;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn CiqCodeColumn {
                 get {
-                    return this.mM7miByODb;
+                    return this.columnCiqCode;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DeclGoodsEnameColumn {
                 get {
-                    return this.JnamXUbr19;
+                    return this.columnDeclGoodsEname;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn OrigPlaceCodeColumn {
                 get {
-                    return this.jYImLApMWV;
+                    return this.columnOrigPlaceCode;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn PurposeColumn {
                 get {
-                    return this.E8rm9optR3;
+                    return this.columnPurpose;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn ProdValidDtColumn {
                 get {
-                    return this.EMZmjjRc49;
+                    return this.columnProdValidDt;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn ProdQgpColumn {
                 get {
-                    return this.xtGmr6aUjh;
+                    return this.columnProdQgp;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn GoodsAttrColumn {
                 get {
-                    return this.XISm7qs5WT;
+                    return this.columnGoodsAttr;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn StuffColumn {
                 get {
-                    return this.xu3m0JaZpd;
+                    return this.columnStuff;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn UnCodeColumn {
                 get {
-                    return this.qeFmBRUq8W;
+                    return this.columnUnCode;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DangNameColumn {
                 get {
-                    return this.pHdmwHsmkv;
+                    return this.columnDangName;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DangPackTypeColumn {
                 get {
-                    return this.l7LmTmAitU;
+                    return this.columnDangPackType;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DangPackSpecColumn {
                 get {
-                    return this.hWpmecNQTp;
+                    return this.columnDangPackSpec;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn EngManEntCnmColumn {
                 get {
-                    return this.XOomNX3Y2x;
+                    return this.columnEngManEntCnm;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn NoDangFlagColumn {
                 get {
-                    return this.IYnmgCVVYI;
+                    return this.columnNoDangFlag;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DestCodeColumn {
                 get {
-                    return this.lHsm6JRRCU;
+                    return this.columnDestCode;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn GoodsSpecColumn {
                 get {
-                    return this.FuumQ1j9u2;
+                    return this.columnGoodsSpec;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn GoodsModelColumn {
                 get {
-                    return this.heDmVrZoWP;
+                    return this.columnGoodsModel;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn GoodsBrandColumn {
                 get {
-                    return this.zCcmxOiWZT;
+                    return this.columnGoodsBrand;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn ProduceDateColumn {
                 get {
-                    return this.cCJmqI1g2H;
+                    return this.columnProduceDate;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn ProdBatchNoColumn {
                 get {
-                    return this.SAAmE4d0TN;
+                    return this.columnProdBatchNo;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn DistrictCodeColumn {
                 get {
-                    return this.hXNmJwjuUp;
+                    return this.columnDistrictCode;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn CiqNameColumn {
                 get {
-                    return this.dewmF9cFub;
+                    return this.columnCiqName;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn MnufctrRegNoColumn {
                 get {
-                    return this.nAgmtvLL29;
+                    return this.columnMnufctrRegNo;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal global::System.Data.DataColumn MnufctrRegNameColumn {
                 get {
-                    return this.Hmdmag9gOq;
+                    return this.columnMnufctrRegName;
                 }
             }
 
@@ -550,63 +550,63 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.BBF3KluESo = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19086)];
-                this.w7n3Yt3pSY = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19114)];
-                this.a5A3uA0jEP = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19126)];
-                this.ml23o5rrEw = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19142)];
-                this.SMo3G9SdXV = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19158)];
-                this.OX632GxaFq = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19174)];
-                this.l753RWOdeg = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19192)];
-                this.G3V34eyaO8 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19206)];
-                this.owq3hyRdC6 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19222)];
-                this.In63fgV1MF = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19246)];
-                this.AiZ3HEVekI = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19272)];
-                this.Xvh38gqyCe = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19296)];
-                this.fyX3cheCyI = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19316)];
-                this.N0D3kiPoGC = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19332)];
-                this.HqH3A8TNuB = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19348)];
-                this.JwY3np5NEW = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19366)];
-                this.U2C3UQsHEr = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19382)];
-                this.vYj3yLGTTw = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19414)];
-                this.qx53Pr3VR2 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19438)];
-                this.G6l3s7Ywtf = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19452)];
-                this.SnL3M7F9jG = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19468)];
-                this.xEp3O5JQxt = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19490)];
-                this.PAE312eaCI = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19510)];
-                this.NpT3zsIsH7 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19536)];
-                this.xMwmlwHQV0 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19562)];
-                this.Ckompe7GIs = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19594)];
-                this.mMAm5axClj = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19614)];
-                this.oMRmDPBYf2 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19656)];
-                this.VpImvJ2Zww = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19692)];
-                this.E9fmZrsquP = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19738)];
-                this.aMFm3pwdSa = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19766)];
-                this.kSqmm8bgxe = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19786)];
-                this.NFRmCLveNP = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19814)];
-                this.mM7miByODb = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19844)];
-                this.JnamXUbr19 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19862)];
-                this.jYImLApMWV = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19894)];
-                this.E8rm9optR3 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19924)];
-                this.EMZmjjRc49 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19942)];
-                this.xtGmr6aUjh = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19968)];
-                this.XISm7qs5WT = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19986)];
-                this.xu3m0JaZpd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20008)];
-                this.qeFmBRUq8W = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20022)];
-                this.pHdmwHsmkv = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20038)];
-                this.l7LmTmAitU = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20058)];
-                this.hWpmecNQTp = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20086)];
-                this.XOomNX3Y2x = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20114)];
-                this.IYnmgCVVYI = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20142)];
-                this.lHsm6JRRCU = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20166)];
-                this.FuumQ1j9u2 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20186)];
-                this.heDmVrZoWP = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20208)];
-                this.zCcmxOiWZT = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20232)];
-                this.cCJmqI1g2H = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20256)];
-                this.SAAmE4d0TN = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20282)];
-                this.hXNmJwjuUp = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20308)];
-                this.dewmF9cFub = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20336)];
-                this.nAgmtvLL29 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20354)];
-                this.Hmdmag9gOq = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20382)];
+                this.columnpre_entry_id = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19086)];
+                this.columng_no = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19114)];
+                this.columncode_t = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19126)];
+                this.columncode_s = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19142)];
+                this.columng_name = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19158)];
+                this.columng_model = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19174)];
+                this.columnqty_1 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19192)];
+                this.columng_unit = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19206)];
+                this.columndecl_price = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19222)];
+                this.columntrade_total = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19246)];
+                this.columntrade_curr = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19272)];
+                this.columnqty_conv = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19296)];
+                this.columnunit_1 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19316)];
+                this.columnver_no = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19332)];
+                this.columnprdt_no = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19348)];
+                this.columnuse_to = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19366)];
+                this.columnorigin_country = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19382)];
+                this.columncontr_item = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19414)];
+                this.columnqty_2 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19438)];
+                this.columnunit_2 = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19452)];
+                this.columnduty_mode = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19468)];
+                this.columnwork_usd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19490)];
+                this.columncreate_date = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19510)];
+                this.columnentry_group = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19536)];
+                this.columnFORM_LIST_GUID = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19562)];
+                this.columnSUP_TYPE = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19594)];
+                this.columnDESTINATION_COUNTRY = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19614)];
+                this.columnOriginCountryStd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19656)];
+                this.columnDestinationCountryStd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19692)];
+                this.columnTradeCurrStd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19738)];
+                this.columnGUnitStd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19766)];
+                this.columnFirstUnitStd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19786)];
+                this.columnSecondUnitStd = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19814)];
+                this.columnCiqCode = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19844)];
+                this.columnDeclGoodsEname = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19862)];
+                this.columnOrigPlaceCode = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19894)];
+                this.columnPurpose = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19924)];
+                this.columnProdValidDt = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19942)];
+                this.columnProdQgp = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19968)];
+                this.columnGoodsAttr = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19986)];
+                this.columnStuff = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20008)];
+                this.columnUnCode = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20022)];
+                this.columnDangName = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20038)];
+                this.columnDangPackType = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20058)];
+                this.columnDangPackSpec = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20086)];
+                this.columnEngManEntCnm = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20114)];
+                this.columnNoDangFlag = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20142)];
+                this.columnDestCode = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20166)];
+                this.columnGoodsSpec = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20186)];
+                this.columnGoodsModel = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20208)];
+                this.columnGoodsBrand = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20232)];
+                this.columnProduceDate = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20256)];
+                this.columnProdBatchNo = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20282)];
+                this.columnDistrictCode = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20308)];
+                this.columnCiqName = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20336)];
+                this.columnMnufctrRegNo = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20354)];
+                this.columnMnufctrRegName = base.Columns[nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20382)];
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -617,152 +617,152 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // when the DataSet is serialized to XML. The order of the Columns.Add calls sets
                 // each column's ordinal, so reordering them changes any code that reads columns by
                 // index.
-                this.BBF3KluESo = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19086), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnpre_entry_id = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19086), typeof(string), null, global::System.Data.MappingType.Element);
                 // Each column has to be added to the table before the constraint further down can
                 // refer to it. A column that belongs to no table, or to a different table, cannot
                 // be used in this table's UniqueConstraint.
-                base.Columns.Add(this.BBF3KluESo);
-                this.w7n3Yt3pSY = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19114), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.w7n3Yt3pSY);
-                this.a5A3uA0jEP = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19126), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.a5A3uA0jEP);
-                this.ml23o5rrEw = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19142), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ml23o5rrEw);
-                this.SMo3G9SdXV = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19158), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.SMo3G9SdXV);
-                this.OX632GxaFq = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19174), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.OX632GxaFq);
-                this.l753RWOdeg = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19192), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.l753RWOdeg);
-                this.G3V34eyaO8 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19206), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.G3V34eyaO8);
-                this.owq3hyRdC6 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19222), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.owq3hyRdC6);
-                this.In63fgV1MF = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19246), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.In63fgV1MF);
-                this.AiZ3HEVekI = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19272), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.AiZ3HEVekI);
-                this.Xvh38gqyCe = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19296), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Xvh38gqyCe);
-                this.fyX3cheCyI = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19316), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.fyX3cheCyI);
-                this.N0D3kiPoGC = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19332), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.N0D3kiPoGC);
-                this.HqH3A8TNuB = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19348), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.HqH3A8TNuB);
-                this.JwY3np5NEW = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19366), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.JwY3np5NEW);
-                this.U2C3UQsHEr = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19382), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.U2C3UQsHEr);
-                this.vYj3yLGTTw = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19414), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vYj3yLGTTw);
-                this.qx53Pr3VR2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19438), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.qx53Pr3VR2);
-                this.G6l3s7Ywtf = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19452), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.G6l3s7Ywtf);
-                this.SnL3M7F9jG = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19468), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.SnL3M7F9jG);
-                this.xEp3O5JQxt = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19490), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.xEp3O5JQxt);
-                this.PAE312eaCI = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19510), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.PAE312eaCI);
-                this.NpT3zsIsH7 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19536), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.NpT3zsIsH7);
-                this.xMwmlwHQV0 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19562), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.xMwmlwHQV0);
-                this.Ckompe7GIs = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19594), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Ckompe7GIs);
-                this.mMAm5axClj = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19614), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.mMAm5axClj);
-                this.oMRmDPBYf2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19656), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.oMRmDPBYf2);
-                this.VpImvJ2Zww = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19692), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.VpImvJ2Zww);
-                this.E9fmZrsquP = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19738), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.E9fmZrsquP);
-                this.aMFm3pwdSa = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19766), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.aMFm3pwdSa);
-                this.kSqmm8bgxe = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19786), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.kSqmm8bgxe);
-                this.NFRmCLveNP = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19814), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.NFRmCLveNP);
-                this.mM7miByODb = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19844), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.mM7miByODb);
-                this.JnamXUbr19 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19862), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.JnamXUbr19);
-                this.jYImLApMWV = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19894), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.jYImLApMWV);
-                this.E8rm9optR3 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19924), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.E8rm9optR3);
-                this.EMZmjjRc49 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19942), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.EMZmjjRc49);
-                this.xtGmr6aUjh = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19968), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.xtGmr6aUjh);
-                this.XISm7qs5WT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19986), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.XISm7qs5WT);
-                this.xu3m0JaZpd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20008), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.xu3m0JaZpd);
-                this.qeFmBRUq8W = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20022), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.qeFmBRUq8W);
-                this.pHdmwHsmkv = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20038), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.pHdmwHsmkv);
-                this.l7LmTmAitU = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20058), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.l7LmTmAitU);
-                this.hWpmecNQTp = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20086), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.hWpmecNQTp);
-                this.XOomNX3Y2x = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20114), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.XOomNX3Y2x);
-                this.IYnmgCVVYI = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20142), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.IYnmgCVVYI);
-                this.lHsm6JRRCU = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20166), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.lHsm6JRRCU);
-                this.FuumQ1j9u2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20186), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.FuumQ1j9u2);
-                this.heDmVrZoWP = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20208), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.heDmVrZoWP);
-                this.zCcmxOiWZT = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20232), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.zCcmxOiWZT);
-                this.cCJmqI1g2H = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20256), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.cCJmqI1g2H);
-                this.SAAmE4d0TN = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20282), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.SAAmE4d0TN);
-                this.hXNmJwjuUp = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20308), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.hXNmJwjuUp);
-                this.dewmF9cFub = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20336), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.dewmF9cFub);
-                this.nAgmtvLL29 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20354), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.nAgmtvLL29);
-                this.Hmdmag9gOq = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20382), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.Hmdmag9gOq);
+                base.Columns.Add(this.columnpre_entry_id);
+                this.columng_no = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19114), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columng_no);
+                this.columncode_t = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19126), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncode_t);
+                this.columncode_s = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19142), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncode_s);
+                this.columng_name = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19158), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columng_name);
+                this.columng_model = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19174), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columng_model);
+                this.columnqty_1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19192), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnqty_1);
+                this.columng_unit = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19206), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columng_unit);
+                this.columndecl_price = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19222), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndecl_price);
+                this.columntrade_total = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19246), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntrade_total);
+                this.columntrade_curr = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19272), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntrade_curr);
+                this.columnqty_conv = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19296), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnqty_conv);
+                this.columnunit_1 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19316), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnunit_1);
+                this.columnver_no = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19332), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnver_no);
+                this.columnprdt_no = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19348), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprdt_no);
+                this.columnuse_to = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19366), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnuse_to);
+                this.columnorigin_country = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19382), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorigin_country);
+                this.columncontr_item = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19414), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncontr_item);
+                this.columnqty_2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19438), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnqty_2);
+                this.columnunit_2 = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19452), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnunit_2);
+                this.columnduty_mode = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19468), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnduty_mode);
+                this.columnwork_usd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19490), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwork_usd);
+                this.columncreate_date = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19510), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncreate_date);
+                this.columnentry_group = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19536), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnentry_group);
+                this.columnFORM_LIST_GUID = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19562), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORM_LIST_GUID);
+                this.columnSUP_TYPE = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19594), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSUP_TYPE);
+                this.columnDESTINATION_COUNTRY = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19614), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESTINATION_COUNTRY);
+                this.columnOriginCountryStd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19656), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriginCountryStd);
+                this.columnDestinationCountryStd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19692), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDestinationCountryStd);
+                this.columnTradeCurrStd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19738), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeCurrStd);
+                this.columnGUnitStd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19766), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGUnitStd);
+                this.columnFirstUnitStd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19786), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstUnitStd);
+                this.columnSecondUnitStd = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19814), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondUnitStd);
+                this.columnCiqCode = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19844), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCiqCode);
+                this.columnDeclGoodsEname = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19862), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeclGoodsEname);
+                this.columnOrigPlaceCode = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19894), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrigPlaceCode);
+                this.columnPurpose = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19924), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurpose);
+                this.columnProdValidDt = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19942), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProdValidDt);
+                this.columnProdQgp = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19968), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProdQgp);
+                this.columnGoodsAttr = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(19986), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsAttr);
+                this.columnStuff = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20008), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStuff);
+                this.columnUnCode = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20022), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnCode);
+                this.columnDangName = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20038), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDangName);
+                this.columnDangPackType = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20058), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDangPackType);
+                this.columnDangPackSpec = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20086), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDangPackSpec);
+                this.columnEngManEntCnm = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20114), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEngManEntCnm);
+                this.columnNoDangFlag = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20142), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoDangFlag);
+                this.columnDestCode = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20166), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDestCode);
+                this.columnGoodsSpec = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20186), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsSpec);
+                this.columnGoodsModel = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20208), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsModel);
+                this.columnGoodsBrand = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20232), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsBrand);
+                this.columnProduceDate = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20256), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProduceDate);
+                this.columnProdBatchNo = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20282), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProdBatchNo);
+                this.columnDistrictCode = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20308), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDistrictCode);
+                this.columnCiqName = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20336), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCiqName);
+                this.columnMnufctrRegNo = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20354), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMnufctrRegNo);
+                this.columnMnufctrRegName = new global::System.Data.DataColumn(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20382), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMnufctrRegName);
                 // The final argument true makes this unique constraint the table's primary key. As
                 // a result, no two rows may hold the same pair of values in the first two columns.
                 // Adding or editing a row that repeats an existing pair throws
                 // ConstraintException. Because the key has two columns, Rows.Find needs both
                 // values, in this column order.
                 this.Constraints.Add(new global::System.Data.UniqueConstraint(nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(20414), new global::System.Data.DataColumn[] {
-                                this.BBF3KluESo,
-                                this.w7n3Yt3pSY}, true));
+                                this.columnpre_entry_id,
+                                this.columng_no}, true));
                 // A primary key already forbids nulls in its columns, so these first two lines
                 // repeat that rule. The lines after them add the same rule to eleven more columns.
                 // A row that leaves any of these thirteen columns null is rejected with
                 // NoNullAllowedException when it is added to the table, not when the row is
                 // created.
-                this.BBF3KluESo.AllowDBNull = false;
-                this.w7n3Yt3pSY.AllowDBNull = false;
+                this.columnpre_entry_id.AllowDBNull = false;
+                this.columng_no.AllowDBNull = false;
                 // Columns that are not listed here keep AllowDBNull true, so they may hold DBNull.
                 // The typed getters for those columns throw on such values, so callers should
                 // check for DBNull before reading them.
-                this.a5A3uA0jEP.AllowDBNull = false;
-                this.SMo3G9SdXV.AllowDBNull = false;
-                this.l753RWOdeg.AllowDBNull = false;
-                this.G3V34eyaO8.AllowDBNull = false;
-                this.owq3hyRdC6.AllowDBNull = false;
-                this.In63fgV1MF.AllowDBNull = false;
-                this.AiZ3HEVekI.AllowDBNull = false;
-                this.Xvh38gqyCe.AllowDBNull = false;
-                this.fyX3cheCyI.AllowDBNull = false;
-                this.U2C3UQsHEr.AllowDBNull = false;
-                this.PAE312eaCI.AllowDBNull = false;
+                this.columncode_t.AllowDBNull = false;
+                this.columng_name.AllowDBNull = false;
+                this.columnqty_1.AllowDBNull = false;
+                this.columng_unit.AllowDBNull = false;
+                this.columndecl_price.AllowDBNull = false;
+                this.columntrade_total.AllowDBNull = false;
+                this.columntrade_curr.AllowDBNull = false;
+                this.columnqty_conv.AllowDBNull = false;
+                this.columnunit_1.AllowDBNull = false;
+                this.columnorigin_country.AllowDBNull = false;
+                this.columncreate_date.AllowDBNull = false;
             }
             
             /// <summary>
@@ -887,7 +887,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// The owning table is cached once as its typed class. Each accessor can then reach its
             /// column without casting Table on every call.
             /// </summary>
-            private Form_ListDataTable atLmbA6UfU;
+            private Form_ListDataTable tableForm_List;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal Form_ListRow(global::System.Data.DataRowBuilder rb) : 
@@ -895,7 +895,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             {
                 // The cast cannot fail here, because only Form_ListDataTable.NewRowFromBuilder
                 // calls this constructor.
-                this.atLmbA6UfU = ((Form_ListDataTable)(this.Table));
+                this.tableForm_List = ((Form_ListDataTable)(this.Table));
             }
 
             public string pre_entry_id
@@ -906,14 +906,14 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // This is a plain cast with no try/catch. If the cell holds DBNull,
                     // InvalidCastException reaches the caller directly instead of
                     // StrongTypingException.
-                    return ((string)(this[this.atLmbA6UfU.HaNvHNAoXS()]));
+                    return ((string)(this[this.tableForm_List.Getpre_entry_idColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
                     // Assigning null stores DBNull. For a column declared non-null, this throws
                     // once the row is in the table.
-                    this[this.atLmbA6UfU.HaNvHNAoXS()] = value;
+                    this[this.tableForm_List.Getpre_entry_idColumn()] = value;
                 }
             }
             
@@ -922,12 +922,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.qJcvcRuBdJ()]));
+                    return ((string)(this[this.tableForm_List.Getg_noColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.qJcvcRuBdJ()] = value;
+                    this[this.tableForm_List.Getg_noColumn()] = value;
                 }
             }
             
@@ -936,12 +936,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.pf2vAanNfh()]));
+                    return ((string)(this[this.tableForm_List.Getcode_tColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.pf2vAanNfh()] = value;
+                    this[this.tableForm_List.Getcode_tColumn()] = value;
                 }
             }
             
@@ -956,7 +956,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // DBNull before reading.
                     try
                     {
-                        return ((string)(this[this.atLmbA6UfU.code_sColumn]));
+                        return ((string)(this[this.tableForm_List.code_sColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -966,7 +966,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.code_sColumn] = value;
+                    this[this.tableForm_List.code_sColumn] = value;
                 }
             }
             
@@ -975,12 +975,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.fYTvP7pNMa()]));
+                    return ((string)(this[this.tableForm_List.Getg_nameColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.fYTvP7pNMa()] = value;
+                    this[this.tableForm_List.Getg_nameColumn()] = value;
                 }
             }
             
@@ -993,7 +993,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // surfaces as StrongTypingException.
                     try
                     {
-                        return ((string)(this[this.atLmbA6UfU.g_modelColumn]));
+                        return ((string)(this[this.tableForm_List.g_modelColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -1003,7 +1003,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.g_modelColumn] = value;
+                    this[this.tableForm_List.g_modelColumn] = value;
                 }
             }
             
@@ -1014,12 +1014,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 {
                     // This getter has no wrapping. A DBNull cell throws a bare
                     // InvalidCastException, unlike the accessors that catch it.
-                    return ((string)(this[this.atLmbA6UfU.xwwv1UaHBK()]));
+                    return ((string)(this[this.tableForm_List.Getqty_1Column()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.xwwv1UaHBK()] = value;
+                    this[this.tableForm_List.Getqty_1Column()] = value;
                 }
             }
             
@@ -1028,12 +1028,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.cjZZlBq1tf()]));
+                    return ((string)(this[this.tableForm_List.Getg_unitColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.cjZZlBq1tf()] = value;
+                    this[this.tableForm_List.Getg_unitColumn()] = value;
                 }
             }
             
@@ -1042,12 +1042,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.fCVZ5x24Gr()]));
+                    return ((string)(this[this.tableForm_List.Getdecl_priceColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.fCVZ5x24Gr()] = value;
+                    this[this.tableForm_List.Getdecl_priceColumn()] = value;
                 }
             }
             
@@ -1056,12 +1056,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.RIfZvdELGa()]));
+                    return ((string)(this[this.tableForm_List.Gettrade_totalColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.RIfZvdELGa()] = value;
+                    this[this.tableForm_List.Gettrade_totalColumn()] = value;
                 }
             }
             
@@ -1070,12 +1070,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.zSMZ3MS1CR()]));
+                    return ((string)(this[this.tableForm_List.Gettrade_currColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.zSMZ3MS1CR()] = value;
+                    this[this.tableForm_List.Gettrade_currColumn()] = value;
                 }
             }
             
@@ -1084,12 +1084,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.tg2ZCbeibi()]));
+                    return ((string)(this[this.tableForm_List.Getqty_convColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.tg2ZCbeibi()] = value;
+                    this[this.tableForm_List.Getqty_convColumn()] = value;
                 }
             }
             
@@ -1098,12 +1098,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get
                 {
-                    return ((string)(this[this.atLmbA6UfU.xAFZXrnSZ1()]));
+                    return ((string)(this[this.tableForm_List.Getunit_1Column()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.xAFZXrnSZ1()] = value;
+                    this[this.tableForm_List.Getunit_1Column()] = value;
                 }
             }
             
@@ -1116,7 +1116,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // rather than InvalidCastException.
                     try
                     {
-                        return ((string)(this[this.atLmbA6UfU.ver_noColumn]));
+                        return ((string)(this[this.tableForm_List.ver_noColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -1126,7 +1126,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.ver_noColumn] = value;
+                    this[this.tableForm_List.ver_noColumn] = value;
                 }
             }
             
@@ -1139,7 +1139,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // the original exception as the inner one.
                     try
                     {
-                        return ((string)(this[this.atLmbA6UfU.prdt_noColumn]));
+                        return ((string)(this[this.tableForm_List.prdt_noColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -1149,7 +1149,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.prdt_noColumn] = value;
+                    this[this.tableForm_List.prdt_noColumn] = value;
                 }
             }
             
@@ -1162,7 +1162,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     // what the cell holds, not on whether the row has been added to the table.
                     try
                     {
-                        return ((string)(this[this.atLmbA6UfU.DR3Z0ZLBn4()]));
+                        return ((string)(this[this.tableForm_List.Getuse_toColumn()]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -1172,7 +1172,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.DR3Z0ZLBn4()] = value;
+                    this[this.tableForm_List.Getuse_toColumn()] = value;
                 }
             }
             
@@ -1183,12 +1183,12 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 {
                     // This getter also has no try/catch, so a DBNull value surfaces as
                     // InvalidCastException.
-                    return ((string)(this[this.atLmbA6UfU.movZwSux54()]));
+                    return ((string)(this[this.tableForm_List.Getorigin_countryColumn()]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set
                 {
-                    this[this.atLmbA6UfU.movZwSux54()] = value;
+                    this[this.tableForm_List.Getorigin_countryColumn()] = value;
                 }
             }
         }

@@ -9,7 +9,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			
 			/// <summary>
 			/// Every column on this row is read as a string through the column objects held by
-			/// atLmbA6UfU. The row does no parsing or validation of its own; values come back
+			/// tableForm_List. The row does no parsing or validation of its own; values come back
 			/// exactly as stored.
 			/// </summary>
 			public string contr_item {
@@ -21,7 +21,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 						// A DBNull cell cannot be cast to string, so reading an empty column
 						// throws rather than returning null or "". Test the cell with IsNull on
 						// the same column before reading when it may be empty.
-						return ((string)(this[this.atLmbA6UfU.contr_itemColumn]));
+						return ((string)(this[this.tableForm_List.contr_itemColumn]));
 					}
 						catch (InvalidCastException e) {
 						// The cast failure is wrapped with the original as the inner exception, so
@@ -35,7 +35,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 					// Writes go through the DataRow indexer. Column constraints such as ReadOnly
 					// or AllowDBNull still apply and may throw here. Change events fire, and an
 					// Unchanged row becomes Modified.
-					this[this.atLmbA6UfU.contr_itemColumn] = value;
+					this[this.tableForm_List.contr_itemColumn] = value;
 				}
 			}
 			
@@ -47,7 +47,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.qty_2Column]));
+						return ((string)(this[this.tableForm_List.qty_2Column]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -55,7 +55,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.qty_2Column] = value;
+					this[this.tableForm_List.qty_2Column] = value;
 				}
 			}
 			
@@ -63,7 +63,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.unit_2Column]));
+						return ((string)(this[this.tableForm_List.unit_2Column]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -71,7 +71,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.unit_2Column] = value;
+					this[this.tableForm_List.unit_2Column] = value;
 				}
 			}
 			
@@ -79,7 +79,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.duty_modeColumn]));
+						return ((string)(this[this.tableForm_List.duty_modeColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -87,7 +87,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.duty_modeColumn] = value;
+					this[this.tableForm_List.duty_modeColumn] = value;
 				}
 			}
 			
@@ -99,7 +99,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.work_usdColumn]));
+						return ((string)(this[this.tableForm_List.work_usdColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -107,7 +107,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.work_usdColumn] = value;
+					this[this.tableForm_List.work_usdColumn] = value;
 				}
 			}
 			
@@ -122,11 +122,11 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 					// reaches the caller as a bare InvalidCastException, not a
 					// StrongTypingException. Callers that catch only StrongTypingException will
 					// not catch a failure on this column.
-					return ((string)(this[this.atLmbA6UfU.create_dateColumn]));
+					return ((string)(this[this.tableForm_List.create_dateColumn]));
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.create_dateColumn] = value;
+					this[this.tableForm_List.create_dateColumn] = value;
 				}
 			}
 			
@@ -134,7 +134,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.entry_groupColumn]));
+						return ((string)(this[this.tableForm_List.entry_groupColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -142,7 +142,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.entry_groupColumn] = value;
+					this[this.tableForm_List.entry_groupColumn] = value;
 				}
 			}
 			
@@ -150,7 +150,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.FORM_LIST_GUIDColumn]));
+						return ((string)(this[this.tableForm_List.FORM_LIST_GUIDColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -158,7 +158,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.FORM_LIST_GUIDColumn] = value;
+					this[this.tableForm_List.FORM_LIST_GUIDColumn] = value;
 				}
 			}
 			
@@ -170,7 +170,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.SUP_TYPEColumn]));
+						return ((string)(this[this.tableForm_List.SUP_TYPEColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -178,7 +178,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.SUP_TYPEColumn] = value;
+					this[this.tableForm_List.SUP_TYPEColumn] = value;
 				}
 			}
 			
@@ -186,7 +186,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.DESTINATION_COUNTRYColumn]));
+						return ((string)(this[this.tableForm_List.DESTINATION_COUNTRYColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -194,7 +194,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.DESTINATION_COUNTRYColumn] = value;
+					this[this.tableForm_List.DESTINATION_COUNTRYColumn] = value;
 				}
 			}
 			
@@ -206,7 +206,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.OriginCountryStdColumn]));
+						return ((string)(this[this.tableForm_List.OriginCountryStdColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -214,7 +214,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.OriginCountryStdColumn] = value;
+					this[this.tableForm_List.OriginCountryStdColumn] = value;
 				}
 			}
 			
@@ -222,7 +222,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.DestinationCountryStdColumn]));
+						return ((string)(this[this.tableForm_List.DestinationCountryStdColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -230,7 +230,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.DestinationCountryStdColumn] = value;
+					this[this.tableForm_List.DestinationCountryStdColumn] = value;
 				}
 			}
 			
@@ -238,7 +238,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.TradeCurrStdColumn]));
+						return ((string)(this[this.tableForm_List.TradeCurrStdColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -246,7 +246,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.TradeCurrStdColumn] = value;
+					this[this.tableForm_List.TradeCurrStdColumn] = value;
 				}
 			}
 			
@@ -254,7 +254,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.GUnitStdColumn]));
+						return ((string)(this[this.tableForm_List.GUnitStdColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -262,7 +262,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.GUnitStdColumn] = value;
+					this[this.tableForm_List.GUnitStdColumn] = value;
 				}
 			}
 			
@@ -270,7 +270,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.FirstUnitStdColumn]));
+						return ((string)(this[this.tableForm_List.FirstUnitStdColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -278,7 +278,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.FirstUnitStdColumn] = value;
+					this[this.tableForm_List.FirstUnitStdColumn] = value;
 				}
 			}
 			
@@ -286,7 +286,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.SecondUnitStdColumn]));
+						return ((string)(this[this.tableForm_List.SecondUnitStdColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -294,7 +294,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.SecondUnitStdColumn] = value;
+					this[this.tableForm_List.SecondUnitStdColumn] = value;
 				}
 			}
 			
@@ -302,7 +302,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.CiqCodeColumn]));
+						return ((string)(this[this.tableForm_List.CiqCodeColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -310,7 +310,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.CiqCodeColumn] = value;
+					this[this.tableForm_List.CiqCodeColumn] = value;
 				}
 			}
 			
@@ -318,7 +318,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.DeclGoodsEnameColumn]));
+						return ((string)(this[this.tableForm_List.DeclGoodsEnameColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -326,7 +326,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.DeclGoodsEnameColumn] = value;
+					this[this.tableForm_List.DeclGoodsEnameColumn] = value;
 				}
 			}
 			
@@ -334,7 +334,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.OrigPlaceCodeColumn]));
+						return ((string)(this[this.tableForm_List.OrigPlaceCodeColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -342,7 +342,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.OrigPlaceCodeColumn] = value;
+					this[this.tableForm_List.OrigPlaceCodeColumn] = value;
 				}
 			}
 			
@@ -350,7 +350,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.PurposeColumn]));
+						return ((string)(this[this.tableForm_List.PurposeColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -358,7 +358,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.PurposeColumn] = value;
+					this[this.tableForm_List.PurposeColumn] = value;
 				}
 			}
 			
@@ -370,7 +370,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.ProdValidDtColumn]));
+						return ((string)(this[this.tableForm_List.ProdValidDtColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -378,7 +378,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.ProdValidDtColumn] = value;
+					this[this.tableForm_List.ProdValidDtColumn] = value;
 				}
 			}
 			
@@ -386,7 +386,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.ProdQgpColumn]));
+						return ((string)(this[this.tableForm_List.ProdQgpColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -394,7 +394,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.ProdQgpColumn] = value;
+					this[this.tableForm_List.ProdQgpColumn] = value;
 				}
 			}
 			
@@ -402,7 +402,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.GoodsAttrColumn]));
+						return ((string)(this[this.tableForm_List.GoodsAttrColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -410,7 +410,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.GoodsAttrColumn] = value;
+					this[this.tableForm_List.GoodsAttrColumn] = value;
 				}
 			}
 			
@@ -418,7 +418,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.StuffColumn]));
+						return ((string)(this[this.tableForm_List.StuffColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -426,7 +426,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.StuffColumn] = value;
+					this[this.tableForm_List.StuffColumn] = value;
 				}
 			}
 			
@@ -434,7 +434,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.UnCodeColumn]));
+						return ((string)(this[this.tableForm_List.UnCodeColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -442,7 +442,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.UnCodeColumn] = value;
+					this[this.tableForm_List.UnCodeColumn] = value;
 				}
 			}
 			
@@ -450,7 +450,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.DangNameColumn]));
+						return ((string)(this[this.tableForm_List.DangNameColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -458,7 +458,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.DangNameColumn] = value;
+					this[this.tableForm_List.DangNameColumn] = value;
 				}
 			}
 			
@@ -466,7 +466,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.DangPackTypeColumn]));
+						return ((string)(this[this.tableForm_List.DangPackTypeColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -474,7 +474,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.DangPackTypeColumn] = value;
+					this[this.tableForm_List.DangPackTypeColumn] = value;
 				}
 			}
 			
@@ -482,7 +482,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.DangPackSpecColumn]));
+						return ((string)(this[this.tableForm_List.DangPackSpecColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -490,7 +490,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.DangPackSpecColumn] = value;
+					this[this.tableForm_List.DangPackSpecColumn] = value;
 				}
 			}
 			
@@ -498,7 +498,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.EngManEntCnmColumn]));
+						return ((string)(this[this.tableForm_List.EngManEntCnmColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -506,7 +506,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.EngManEntCnmColumn] = value;
+					this[this.tableForm_List.EngManEntCnmColumn] = value;
 				}
 			}
 			
@@ -518,7 +518,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.NoDangFlagColumn]));
+						return ((string)(this[this.tableForm_List.NoDangFlagColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -526,7 +526,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.NoDangFlagColumn] = value;
+					this[this.tableForm_List.NoDangFlagColumn] = value;
 				}
 			}
 			
@@ -534,7 +534,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.DestCodeColumn]));
+						return ((string)(this[this.tableForm_List.DestCodeColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -542,7 +542,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.DestCodeColumn] = value;
+					this[this.tableForm_List.DestCodeColumn] = value;
 				}
 			}
 			
@@ -550,7 +550,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.GoodsSpecColumn]));
+						return ((string)(this[this.tableForm_List.GoodsSpecColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -558,7 +558,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.GoodsSpecColumn] = value;
+					this[this.tableForm_List.GoodsSpecColumn] = value;
 				}
 			}
 			
@@ -566,7 +566,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.GoodsModelColumn]));
+						return ((string)(this[this.tableForm_List.GoodsModelColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -574,7 +574,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.GoodsModelColumn] = value;
+					this[this.tableForm_List.GoodsModelColumn] = value;
 				}
 			}
 			
@@ -582,7 +582,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.GoodsBrandColumn]));
+						return ((string)(this[this.tableForm_List.GoodsBrandColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -590,7 +590,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.GoodsBrandColumn] = value;
+					this[this.tableForm_List.GoodsBrandColumn] = value;
 				}
 			}
 			
@@ -598,7 +598,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.ProduceDateColumn]));
+						return ((string)(this[this.tableForm_List.ProduceDateColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -606,7 +606,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.ProduceDateColumn] = value;
+					this[this.tableForm_List.ProduceDateColumn] = value;
 				}
 			}
 			
@@ -614,7 +614,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.ProdBatchNoColumn]));
+						return ((string)(this[this.tableForm_List.ProdBatchNoColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -622,7 +622,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.ProdBatchNoColumn] = value;
+					this[this.tableForm_List.ProdBatchNoColumn] = value;
 				}
 			}
 			
@@ -630,7 +630,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.DistrictCodeColumn]));
+						return ((string)(this[this.tableForm_List.DistrictCodeColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -638,7 +638,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.DistrictCodeColumn] = value;
+					this[this.tableForm_List.DistrictCodeColumn] = value;
 				}
 			}
 			
@@ -646,7 +646,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.CiqNameColumn]));
+						return ((string)(this[this.tableForm_List.CiqNameColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -654,7 +654,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.CiqNameColumn] = value;
+					this[this.tableForm_List.CiqNameColumn] = value;
 				}
 			}
 			
@@ -666,7 +666,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.MnufctrRegNoColumn]));
+						return ((string)(this[this.tableForm_List.MnufctrRegNoColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -674,7 +674,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.MnufctrRegNoColumn] = value;
+					this[this.tableForm_List.MnufctrRegNoColumn] = value;
 				}
 			}
 			
@@ -682,7 +682,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get {
 					try {
-						return ((string)(this[this.atLmbA6UfU.MnufctrRegNameColumn]));
+						return ((string)(this[this.tableForm_List.MnufctrRegNameColumn]));
 					}
 						catch (InvalidCastException e) {
 						throw new StrongTypingException("数据类型转换异常", e);
@@ -690,7 +690,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				set {
-					this[this.atLmbA6UfU.MnufctrRegNameColumn] = value;
+					this[this.tableForm_List.MnufctrRegNameColumn] = value;
 				}
 			}
 			
@@ -700,7 +700,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool Iscode_sNull() {
-				return this.IsNull(this.atLmbA6UfU.code_sColumn);
+				return this.IsNull(this.tableForm_List.code_sColumn);
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -708,7 +708,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 				// Convert.DBNull is the same value as DBNull.Value. Storing it marks the cell as
 				// missing, which is distinct from storing "". After this call Iscode_sNull returns
 				// true.
-				this[this.atLmbA6UfU.code_sColumn] = System.Convert.DBNull;
+				this[this.tableForm_List.code_sColumn] = System.Convert.DBNull;
 			}
 			
 			/// <summary>
@@ -717,26 +717,26 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool Isg_modelNull() {
-				return this.IsNull(this.atLmbA6UfU.g_modelColumn);
+				return this.IsNull(this.tableForm_List.g_modelColumn);
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void Setg_modelNull() {
 				// This clears g_model to DBNull. It does not remove the column or change other
 				// cells in the row.
-				this[this.atLmbA6UfU.g_modelColumn] = System.Convert.DBNull;
+				this[this.tableForm_List.g_modelColumn] = System.Convert.DBNull;
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool Isver_noNull() {
 				// This tests ver_no for DBNull. The check reads the cell only and never throws for
 				// an empty value, unlike a typed string getter.
-				return this.IsNull(this.atLmbA6UfU.ver_noColumn);
+				return this.IsNull(this.tableForm_List.ver_noColumn);
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public void Setver_noNull() {
-				this[this.atLmbA6UfU.ver_noColumn] = System.Convert.DBNull;
+				this[this.tableForm_List.ver_noColumn] = System.Convert.DBNull;
 			}
 			
 			/// <summary>
@@ -745,7 +745,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool Isprdt_noNull() {
-				return this.IsNull(this.atLmbA6UfU.prdt_noColumn);
+				return this.IsNull(this.tableForm_List.prdt_noColumn);
 			}
 		}
 	}

@@ -4,19 +4,19 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
         public partial class Form_HeadRow : global::System.Data.DataRow
         {
             #region 类成员和属性
-            private Form_HeadDataTable nYL0ET0juA;
+            private Form_HeadDataTable tableForm_Head;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Form_HeadRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.nYL0ET0juA = ((Form_HeadDataTable)(this.Table));
+                this.tableForm_Head = ((Form_HeadDataTable)(this.Table));
             }
 
             public string ie_flag {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.ie_flagColumn]));
+                        return ((string)(this[this.tableForm_Head.ie_flagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“ie_flag”的值。", e);
@@ -24,18 +24,18 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.ie_flagColumn] = value;
+                    this[this.tableForm_Head.ie_flagColumn] = value;
                 }
             }
 
             public string pre_entry_id {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
-                    return ((string)(this[this.nYL0ET0juA.pre_entry_idColumn]));
+                    return ((string)(this[this.tableForm_Head.pre_entry_idColumn]));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.pre_entry_idColumn] = value;
+                    this[this.tableForm_Head.pre_entry_idColumn] = value;
                 }
             }
 
@@ -43,7 +43,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.customs_idColumn]));
+                        return ((string)(this[this.tableForm_Head.customs_idColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“customs_id”的值。", e);
@@ -51,7 +51,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.customs_idColumn] = value;
+                    this[this.tableForm_Head.customs_idColumn] = value;
                 }
             }
 
@@ -59,7 +59,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.manual_noColumn]));
+                        return ((string)(this[this.tableForm_Head.manual_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“manual_no”的值。", e);
@@ -67,7 +67,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.manual_noColumn] = value;
+                    this[this.tableForm_Head.manual_noColumn] = value;
                 }
             }
 
@@ -75,7 +75,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.contr_noColumn]));
+                        return ((string)(this[this.tableForm_Head.contr_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“contr_no”的值。", e);
@@ -83,7 +83,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.contr_noColumn] = value;
+                    this[this.tableForm_Head.contr_noColumn] = value;
                 }
             }
 
@@ -91,7 +91,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.i_e_dateColumn]));
+                        return ((string)(this[this.tableForm_Head.i_e_dateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“i_e_date”的值。", e);
@@ -99,7 +99,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.i_e_dateColumn] = value;
+                    this[this.tableForm_Head.i_e_dateColumn] = value;
                 }
             }
 
@@ -107,7 +107,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.d_dateColumn]));
+                        return ((string)(this[this.tableForm_Head.d_dateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“d_date”的值。", e);
@@ -115,7 +115,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.d_dateColumn] = value;
+                    this[this.tableForm_Head.d_dateColumn] = value;
                 }
             }
 
@@ -123,7 +123,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.trade_coColumn]));
+                        return ((string)(this[this.tableForm_Head.trade_coColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“trade_co”的值。", e);
@@ -131,7 +131,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.trade_coColumn] = value;
+                    this[this.tableForm_Head.trade_coColumn] = value;
                 }
             }
 
@@ -139,7 +139,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.trade_nameColumn]));
+                        return ((string)(this[this.tableForm_Head.trade_nameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“trade_name”的值。", e);
@@ -147,7 +147,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.trade_nameColumn] = value;
+                    this[this.tableForm_Head.trade_nameColumn] = value;
                 }
             }
 
@@ -155,7 +155,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.owner_codeColumn]));
+                        return ((string)(this[this.tableForm_Head.owner_codeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“owner_code”的值。", e);
@@ -163,7 +163,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.owner_codeColumn] = value;
+                    this[this.tableForm_Head.owner_codeColumn] = value;
                 }
             }
 
@@ -171,7 +171,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.owner_nameColumn]));
+                        return ((string)(this[this.tableForm_Head.owner_nameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“owner_name”的值。", e);
@@ -179,7 +179,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.owner_nameColumn] = value;
+                    this[this.tableForm_Head.owner_nameColumn] = value;
                 }
             }
 
@@ -187,7 +187,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.agent_codeColumn]));
+                        return ((string)(this[this.tableForm_Head.agent_codeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“agent_code”的值。", e);
@@ -195,7 +195,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.agent_codeColumn] = value;
+                    this[this.tableForm_Head.agent_codeColumn] = value;
                 }
             }
 
@@ -203,7 +203,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.agent_nameColumn]));
+                        return ((string)(this[this.tableForm_Head.agent_nameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“agent_name”的值。", e);
@@ -211,7 +211,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.agent_nameColumn] = value;
+                    this[this.tableForm_Head.agent_nameColumn] = value;
                 }
             }
 
@@ -219,7 +219,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.traf_modeColumn]));
+                        return ((string)(this[this.tableForm_Head.traf_modeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“traf_mode”的值。", e);
@@ -227,7 +227,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.traf_modeColumn] = value;
+                    this[this.tableForm_Head.traf_modeColumn] = value;
                 }
             }
 
@@ -235,7 +235,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.traf_nameColumn]));
+                        return ((string)(this[this.tableForm_Head.traf_nameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“traf_name”的值。", e);
@@ -243,7 +243,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.traf_nameColumn] = value;
+                    this[this.tableForm_Head.traf_nameColumn] = value;
                 }
             }
 
@@ -251,7 +251,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.voyage_noColumn]));
+                        return ((string)(this[this.tableForm_Head.voyage_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“voyage_no”的值。", e);
@@ -259,7 +259,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.voyage_noColumn] = value;
+                    this[this.tableForm_Head.voyage_noColumn] = value;
                 }
             }
 
@@ -267,7 +267,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.bill_noColumn]));
+                        return ((string)(this[this.tableForm_Head.bill_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“bill_no”的值。", e);
@@ -275,7 +275,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.bill_noColumn] = value;
+                    this[this.tableForm_Head.bill_noColumn] = value;
                 }
             }
 
@@ -283,7 +283,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.trade_modeColumn]));
+                        return ((string)(this[this.tableForm_Head.trade_modeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“trade_mode”的值。", e);
@@ -291,7 +291,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.trade_modeColumn] = value;
+                    this[this.tableForm_Head.trade_modeColumn] = value;
                 }
             }
 
@@ -299,7 +299,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.cut_modeColumn]));
+                        return ((string)(this[this.tableForm_Head.cut_modeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“cut_mode”的值。", e);
@@ -307,7 +307,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.cut_modeColumn] = value;
+                    this[this.tableForm_Head.cut_modeColumn] = value;
                 }
             }
 
@@ -315,7 +315,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.in_ratioColumn]));
+                        return ((string)(this[this.tableForm_Head.in_ratioColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“in_ratio”的值。", e);
@@ -323,7 +323,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.in_ratioColumn] = value;
+                    this[this.tableForm_Head.in_ratioColumn] = value;
                 }
             }
 
@@ -331,7 +331,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.pay_wayColumn]));
+                        return ((string)(this[this.tableForm_Head.pay_wayColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“pay_way”的值。", e);
@@ -339,7 +339,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.pay_wayColumn] = value;
+                    this[this.tableForm_Head.pay_wayColumn] = value;
                 }
             }
 
@@ -347,7 +347,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.lisence_noColumn]));
+                        return ((string)(this[this.tableForm_Head.lisence_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“lisence_no”的值。", e);
@@ -355,7 +355,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.lisence_noColumn] = value;
+                    this[this.tableForm_Head.lisence_noColumn] = value;
                 }
             }
 
@@ -363,7 +363,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.trade_countryColumn]));
+                        return ((string)(this[this.tableForm_Head.trade_countryColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“trade_country”的值。", e);
@@ -371,7 +371,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.trade_countryColumn] = value;
+                    this[this.tableForm_Head.trade_countryColumn] = value;
                 }
             }
 
@@ -379,7 +379,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.distinate_portColumn]));
+                        return ((string)(this[this.tableForm_Head.distinate_portColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“distinate_port”的值。", e);
@@ -387,7 +387,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.distinate_portColumn] = value;
+                    this[this.tableForm_Head.distinate_portColumn] = value;
                 }
             }
 
@@ -395,7 +395,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.district_codeColumn]));
+                        return ((string)(this[this.tableForm_Head.district_codeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“district_code”的值。", e);
@@ -403,7 +403,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.district_codeColumn] = value;
+                    this[this.tableForm_Head.district_codeColumn] = value;
                 }
             }
 
@@ -411,7 +411,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.appr_noColumn]));
+                        return ((string)(this[this.tableForm_Head.appr_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“appr_no”的值。", e);
@@ -419,7 +419,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.appr_noColumn] = value;
+                    this[this.tableForm_Head.appr_noColumn] = value;
                 }
             }
 
@@ -427,7 +427,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.trans_modeColumn]));
+                        return ((string)(this[this.tableForm_Head.trans_modeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“trans_mode”的值。", e);
@@ -435,7 +435,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.trans_modeColumn] = value;
+                    this[this.tableForm_Head.trans_modeColumn] = value;
                 }
             }
 
@@ -443,7 +443,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.fee_markColumn]));
+                        return ((string)(this[this.tableForm_Head.fee_markColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“fee_mark”的值。", e);
@@ -451,7 +451,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.fee_markColumn] = value;
+                    this[this.tableForm_Head.fee_markColumn] = value;
                 }
             }
 
@@ -459,7 +459,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.fee_rateColumn]));
+                        return ((string)(this[this.tableForm_Head.fee_rateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“fee_rate”的值。", e);
@@ -467,7 +467,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.fee_rateColumn] = value;
+                    this[this.tableForm_Head.fee_rateColumn] = value;
                 }
             }
 
@@ -475,7 +475,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.fee_currColumn]));
+                        return ((string)(this[this.tableForm_Head.fee_currColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“fee_curr”的值。", e);
@@ -483,7 +483,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.fee_currColumn] = value;
+                    this[this.tableForm_Head.fee_currColumn] = value;
                 }
             }
 
@@ -491,7 +491,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.insur_markColumn]));
+                        return ((string)(this[this.tableForm_Head.insur_markColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“insur_mark”的值。", e);
@@ -499,7 +499,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.insur_markColumn] = value;
+                    this[this.tableForm_Head.insur_markColumn] = value;
                 }
             }
 
@@ -507,7 +507,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.insur_rateColumn]));
+                        return ((string)(this[this.tableForm_Head.insur_rateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“insur_rate”的值。", e);
@@ -515,7 +515,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.insur_rateColumn] = value;
+                    this[this.tableForm_Head.insur_rateColumn] = value;
                 }
             }
 
@@ -523,7 +523,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.insur_currColumn]));
+                        return ((string)(this[this.tableForm_Head.insur_currColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“insur_curr”的值。", e);
@@ -531,7 +531,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.insur_currColumn] = value;
+                    this[this.tableForm_Head.insur_currColumn] = value;
                 }
             }
 
@@ -539,7 +539,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.other_markColumn]));
+                        return ((string)(this[this.tableForm_Head.other_markColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“other_mark”的值。", e);
@@ -547,7 +547,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.other_markColumn] = value;
+                    this[this.tableForm_Head.other_markColumn] = value;
                 }
             }
 
@@ -555,7 +555,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.other_rateColumn]));
+                        return ((string)(this[this.tableForm_Head.other_rateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“other_rate”的值。", e);
@@ -563,7 +563,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.other_rateColumn] = value;
+                    this[this.tableForm_Head.other_rateColumn] = value;
                 }
             }
 
@@ -571,7 +571,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.other_currColumn]));
+                        return ((string)(this[this.tableForm_Head.other_currColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“other_curr”的值。", e);
@@ -579,7 +579,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.other_currColumn] = value;
+                    this[this.tableForm_Head.other_currColumn] = value;
                 }
             }
 
@@ -587,7 +587,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.pack_noColumn]));
+                        return ((string)(this[this.tableForm_Head.pack_noColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“pack_no”的值。", e);
@@ -595,7 +595,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.pack_noColumn] = value;
+                    this[this.tableForm_Head.pack_noColumn] = value;
                 }
             }
 
@@ -603,7 +603,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.wrap_typeColumn]));
+                        return ((string)(this[this.tableForm_Head.wrap_typeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“wrap_type”的值。", e);
@@ -611,7 +611,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.wrap_typeColumn] = value;
+                    this[this.tableForm_Head.wrap_typeColumn] = value;
                 }
             }
 
@@ -619,7 +619,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.gross_wtColumn]));
+                        return ((string)(this[this.tableForm_Head.gross_wtColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“gross_wt”的值。", e);
@@ -627,7 +627,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.gross_wtColumn] = value;
+                    this[this.tableForm_Head.gross_wtColumn] = value;
                 }
             }
 
@@ -635,7 +635,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.net_wtColumn]));
+                        return ((string)(this[this.tableForm_Head.net_wtColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“net_wt”的值。", e);
@@ -643,7 +643,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.net_wtColumn] = value;
+                    this[this.tableForm_Head.net_wtColumn] = value;
                 }
             }
 
@@ -651,7 +651,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.ex_sourceColumn]));
+                        return ((string)(this[this.tableForm_Head.ex_sourceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“ex_source”的值。", e);
@@ -659,7 +659,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.ex_sourceColumn] = value;
+                    this[this.tableForm_Head.ex_sourceColumn] = value;
                 }
             }
 
@@ -667,7 +667,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.type_erColumn]));
+                        return ((string)(this[this.tableForm_Head.type_erColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“type_er”的值。", e);
@@ -675,7 +675,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.type_erColumn] = value;
+                    this[this.tableForm_Head.type_erColumn] = value;
                 }
             }
 
@@ -683,7 +683,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.entry_groupColumn]));
+                        return ((string)(this[this.tableForm_Head.entry_groupColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“entry_group”的值。", e);
@@ -691,7 +691,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.entry_groupColumn] = value;
+                    this[this.tableForm_Head.entry_groupColumn] = value;
                 }
             }
 
@@ -699,7 +699,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.is_statusColumn]));
+                        return ((string)(this[this.tableForm_Head.is_statusColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“is_status”的值。", e);
@@ -707,7 +707,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.is_statusColumn] = value;
+                    this[this.tableForm_Head.is_statusColumn] = value;
                 }
             }
 
@@ -715,7 +715,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.usernameColumn]));
+                        return ((string)(this[this.tableForm_Head.usernameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“username”的值。", e);
@@ -723,7 +723,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.usernameColumn] = value;
+                    this[this.tableForm_Head.usernameColumn] = value;
                 }
             }
 
@@ -731,7 +731,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.create_dateColumn]));
+                        return ((string)(this[this.tableForm_Head.create_dateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“create_date”的值。", e);
@@ -739,7 +739,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.create_dateColumn] = value;
+                    this[this.tableForm_Head.create_dateColumn] = value;
                 }
             }
 
@@ -747,7 +747,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.del_flagColumn]));
+                        return ((string)(this[this.tableForm_Head.del_flagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“del_flag”的值。", e);
@@ -755,7 +755,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.del_flagColumn] = value;
+                    this[this.tableForm_Head.del_flagColumn] = value;
                 }
             }
 
@@ -771,7 +771,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // A DBNull in this column makes the string cast throw
                         // InvalidCastException, so an empty cell surfaces as the
                         // StrongTypingException below rather than as null or "".
-                        return ((string)(this[this.nYL0ET0juA.MarkNoColumn]));
+                        return ((string)(this[this.tableForm_Head.MarkNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The original cast exception is kept as the inner exception, so the
@@ -784,7 +784,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 set {
                     // The setter stores the value with no trimming, length check or format check;
                     // any constraint comes only from the column definition on the table.
-                    this[this.nYL0ET0juA.MarkNoColumn] = value;
+                    this[this.tableForm_Head.MarkNoColumn] = value;
                 }
             }
 
@@ -798,7 +798,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                         // Like the other string properties in this row, the getter has no null
                         // fallback; a row loaded without a value here throws on read instead of
                         // returning an empty code.
-                        return ((string)(this[this.nYL0ET0juA.DespPortCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.DespPortCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // Wraps the cast failure so every column reports the same exception type;
@@ -808,7 +808,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.DespPortCodeColumn] = value;
+                    this[this.tableForm_Head.DespPortCodeColumn] = value;
                 }
             }
 
@@ -820,7 +820,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset code throws; there is no default code.
-                        return ((string)(this[this.nYL0ET0juA.EntyPortCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.EntyPortCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“EntyPortCode”的值。", e);
@@ -828,7 +828,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.EntyPortCodeColumn] = value;
+                    this[this.tableForm_Head.EntyPortCodeColumn] = value;
                 }
             }
 
@@ -840,7 +840,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset value throws StrongTypingException.
-                        return ((string)(this[this.nYL0ET0juA.GoodsPlaceColumn]));
+                        return ((string)(this[this.tableForm_Head.GoodsPlaceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“GoodsPlace”的值。", e);
@@ -848,7 +848,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.GoodsPlaceColumn] = value;
+                    this[this.tableForm_Head.GoodsPlaceColumn] = value;
                 }
             }
 
@@ -861,7 +861,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // The value is returned exactly as stored; no normalisation is applied on
                         // read.
-                        return ((string)(this[this.nYL0ET0juA.BLNoColumn]));
+                        return ((string)(this[this.tableForm_Head.BLNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“BLNo”的值。", e);
@@ -869,7 +869,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.BLNoColumn] = value;
+                    this[this.tableForm_Head.BLNoColumn] = value;
                 }
             }
 
@@ -881,7 +881,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset code throws StrongTypingException.
-                        return ((string)(this[this.nYL0ET0juA.InspOrgCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.InspOrgCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“InspOrgCode”的值。", e);
@@ -889,7 +889,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.InspOrgCodeColumn] = value;
+                    this[this.tableForm_Head.InspOrgCodeColumn] = value;
                 }
             }
 
@@ -900,7 +900,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.SpecDeclFlagColumn]));
+                        return ((string)(this[this.tableForm_Head.SpecDeclFlagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“SpecDeclFlag”的值。", e);
@@ -908,7 +908,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.SpecDeclFlagColumn] = value;
+                    this[this.tableForm_Head.SpecDeclFlagColumn] = value;
                 }
             }
 
@@ -919,7 +919,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.PurpOrgCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.PurpOrgCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“PurpOrgCode”的值。", e);
@@ -927,7 +927,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.PurpOrgCodeColumn] = value;
+                    this[this.tableForm_Head.PurpOrgCodeColumn] = value;
                 }
             }
 
@@ -940,7 +940,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                     try {
                         // The date is held as a string; no parsing or format check is done here,
                         // so any text the column accepts comes back unchanged.
-                        return ((string)(this[this.nYL0ET0juA.DespDateColumn]));
+                        return ((string)(this[this.tableForm_Head.DespDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“DespDate”的值。", e);
@@ -948,7 +948,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.DespDateColumn] = value;
+                    this[this.tableForm_Head.DespDateColumn] = value;
                 }
             }
 
@@ -960,7 +960,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Also held as a string and returned without date parsing or validation.
-                        return ((string)(this[this.nYL0ET0juA.CmplDschrgDtColumn]));
+                        return ((string)(this[this.tableForm_Head.CmplDschrgDtColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“CmplDschrgDt”的值。", e);
@@ -968,7 +968,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.CmplDschrgDtColumn] = value;
+                    this[this.tableForm_Head.CmplDschrgDtColumn] = value;
                 }
             }
 
@@ -980,7 +980,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset value throws StrongTypingException.
-                        return ((string)(this[this.nYL0ET0juA.CorrelationReasonFlagColumn]));
+                        return ((string)(this[this.tableForm_Head.CorrelationReasonFlagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“CorrelationReasonFlag”的值。", e);
@@ -988,7 +988,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.CorrelationReasonFlagColumn] = value;
+                    this[this.tableForm_Head.CorrelationReasonFlagColumn] = value;
                 }
             }
 
@@ -999,7 +999,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.VsaOrgCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.VsaOrgCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“VsaOrgCode”的值。", e);
@@ -1007,7 +1007,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.VsaOrgCodeColumn] = value;
+                    this[this.tableForm_Head.VsaOrgCodeColumn] = value;
                 }
             }
 
@@ -1018,7 +1018,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OrigBoxFlagColumn]));
+                        return ((string)(this[this.tableForm_Head.OrigBoxFlagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OrigBoxFlag”的值。", e);
@@ -1026,7 +1026,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OrigBoxFlagColumn] = value;
+                    this[this.tableForm_Head.OrigBoxFlagColumn] = value;
                 }
             }
 
@@ -1038,7 +1038,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // Reading an unset value throws StrongTypingException.
-                        return ((string)(this[this.nYL0ET0juA.DeclareNameColumn]));
+                        return ((string)(this[this.tableForm_Head.DeclareNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“DeclareName”的值。", e);
@@ -1046,7 +1046,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.DeclareNameColumn] = value;
+                    this[this.tableForm_Head.DeclareNameColumn] = value;
                 }
             }
 
@@ -1058,7 +1058,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // The flag is a string, not a bool; callers compare its text themselves.
-                        return ((string)(this[this.nYL0ET0juA.NoOtherPackColumn]));
+                        return ((string)(this[this.tableForm_Head.NoOtherPackColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“NoOtherPack”的值。", e);
@@ -1066,7 +1066,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.NoOtherPackColumn] = value;
+                    this[this.tableForm_Head.NoOtherPackColumn] = value;
                 }
             }
 
@@ -1077,7 +1077,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OrgCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.OrgCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OrgCode”的值。", e);
@@ -1085,7 +1085,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OrgCodeColumn] = value;
+                    this[this.tableForm_Head.OrgCodeColumn] = value;
                 }
             }
 
@@ -1096,7 +1096,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OverseasConsignorCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.OverseasConsignorCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsignorCode”的值。", e);
@@ -1104,7 +1104,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OverseasConsignorCodeColumn] = value;
+                    this[this.tableForm_Head.OverseasConsignorCodeColumn] = value;
                 }
             }
 
@@ -1115,7 +1115,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OverseasConsignorCnameColumn]));
+                        return ((string)(this[this.tableForm_Head.OverseasConsignorCnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsignorCname”的值。", e);
@@ -1123,7 +1123,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OverseasConsignorCnameColumn] = value;
+                    this[this.tableForm_Head.OverseasConsignorCnameColumn] = value;
                 }
             }
 
@@ -1134,7 +1134,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OverseasConsignorEnameColumn]));
+                        return ((string)(this[this.tableForm_Head.OverseasConsignorEnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsignorEname”的值。", e);
@@ -1142,7 +1142,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OverseasConsignorEnameColumn] = value;
+                    this[this.tableForm_Head.OverseasConsignorEnameColumn] = value;
                 }
             }
 
@@ -1153,7 +1153,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OverseasConsignorAddrColumn]));
+                        return ((string)(this[this.tableForm_Head.OverseasConsignorAddrColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsignorAddr”的值。", e);
@@ -1161,7 +1161,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OverseasConsignorAddrColumn] = value;
+                    this[this.tableForm_Head.OverseasConsignorAddrColumn] = value;
                 }
             }
 
@@ -1172,7 +1172,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OverseasConsigneeCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.OverseasConsigneeCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsigneeCode”的值。", e);
@@ -1180,7 +1180,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OverseasConsigneeCodeColumn] = value;
+                    this[this.tableForm_Head.OverseasConsigneeCodeColumn] = value;
                 }
             }
 
@@ -1191,7 +1191,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OverseasConsigneeEnameColumn]));
+                        return ((string)(this[this.tableForm_Head.OverseasConsigneeEnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OverseasConsigneeEname”的值。", e);
@@ -1199,7 +1199,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OverseasConsigneeEnameColumn] = value;
+                    this[this.tableForm_Head.OverseasConsigneeEnameColumn] = value;
                 }
             }
 
@@ -1210,7 +1210,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.DomesticConsigneeEnameColumn]));
+                        return ((string)(this[this.tableForm_Head.DomesticConsigneeEnameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“DomesticConsigneeEname”的值。", e);
@@ -1218,7 +1218,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.DomesticConsigneeEnameColumn] = value;
+                    this[this.tableForm_Head.DomesticConsigneeEnameColumn] = value;
                 }
             }
 
@@ -1229,7 +1229,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.CorrelationNoColumn]));
+                        return ((string)(this[this.tableForm_Head.CorrelationNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“CorrelationNo”的值。", e);
@@ -1237,7 +1237,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.CorrelationNoColumn] = value;
+                    this[this.tableForm_Head.CorrelationNoColumn] = value;
                 }
             }
 
@@ -1249,7 +1249,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // The currency is stored as a string code and returned without validation.
-                        return ((string)(this[this.nYL0ET0juA.FeeCurrStdColumn]));
+                        return ((string)(this[this.tableForm_Head.FeeCurrStdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“FeeCurrStd”的值。", e);
@@ -1257,7 +1257,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.FeeCurrStdColumn] = value;
+                    this[this.tableForm_Head.FeeCurrStdColumn] = value;
                 }
             }
 
@@ -1269,7 +1269,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // The currency is stored as a string code and returned without validation.
-                        return ((string)(this[this.nYL0ET0juA.InsurCurrStdColumn]));
+                        return ((string)(this[this.tableForm_Head.InsurCurrStdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“InsurCurrStd”的值。", e);
@@ -1277,7 +1277,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.InsurCurrStdColumn] = value;
+                    this[this.tableForm_Head.InsurCurrStdColumn] = value;
                 }
             }
 
@@ -1289,7 +1289,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 get {
                     try {
                         // The currency is stored as a string code and returned without validation.
-                        return ((string)(this[this.nYL0ET0juA.OtherCurrStdColumn]));
+                        return ((string)(this[this.tableForm_Head.OtherCurrStdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OtherCurrStd”的值。", e);
@@ -1297,7 +1297,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OtherCurrStdColumn] = value;
+                    this[this.tableForm_Head.OtherCurrStdColumn] = value;
                 }
             }
 
@@ -1308,7 +1308,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.TradeCiqCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.TradeCiqCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“TradeCiqCode”的值。", e);
@@ -1316,7 +1316,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.TradeCiqCodeColumn] = value;
+                    this[this.tableForm_Head.TradeCiqCodeColumn] = value;
                 }
             }
 
@@ -1327,7 +1327,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.OwnerCiqCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.OwnerCiqCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“OwnerCiqCode”的值。", e);
@@ -1335,7 +1335,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.OwnerCiqCodeColumn] = value;
+                    this[this.tableForm_Head.OwnerCiqCodeColumn] = value;
                 }
             }
 
@@ -1346,7 +1346,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 get {
                     try {
-                        return ((string)(this[this.nYL0ET0juA.DeclCiqCodeColumn]));
+                        return ((string)(this[this.tableForm_Head.DeclCiqCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("无法读取列“DeclCiqCode”的值。", e);
@@ -1354,7 +1354,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 set {
-                    this[this.nYL0ET0juA.DeclCiqCodeColumn] = value;
+                    this[this.tableForm_Head.DeclCiqCodeColumn] = value;
                 }
             }
             #endregion 类成员和属性
@@ -1368,7 +1368,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Ismanual_noNull() {
                 // IsNull tests for DBNull in the column; call it before reading the matching typed
                 // property so an empty cell does not end in a StrongTypingException.
-                return this.IsNull(this.nYL0ET0juA.manual_noColumn) ;
+                return this.IsNull(this.tableForm_Head.manual_noColumn) ;
             }
 
             /// <summary>
@@ -1379,7 +1379,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setmanual_noNull() {
                 // Clearing writes Convert.DBNull rather than null or "", so a later IsNull check
                 // on this column returns true and the typed read throws until a real value is set.
-                this[this.nYL0ET0juA.manual_noColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.manual_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1390,7 +1390,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Iscontr_noNull() {
                 // Returns true only for DBNull; an empty string stored in the column counts as not
                 // null.
-                return this.IsNull(this.nYL0ET0juA.contr_noColumn) ;
+                return this.IsNull(this.tableForm_Head.contr_noColumn) ;
             }
 
             /// <summary>
@@ -1401,7 +1401,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setcontr_noNull() {
                 // Same clearing rule as the other Set...Null methods: the column holds DBNull
                 // afterwards, not an empty value.
-                this[this.nYL0ET0juA.contr_noColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.contr_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1412,7 +1412,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isi_e_dateNull() {
                 // Lets callers branch on an absent date before reading it, since reading a DBNull
                 // through the typed accessor throws.
-                return this.IsNull(this.nYL0ET0juA.i_e_dateColumn) ;
+                return this.IsNull(this.tableForm_Head.i_e_dateColumn) ;
             }
 
             /// <summary>
@@ -1423,7 +1423,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Seti_e_dateNull() {
                 // Clearing the date writes DBNull; code that formats this field must check
                 // Isi_e_dateNull first.
-                this[this.nYL0ET0juA.i_e_dateColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.i_e_dateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1433,7 +1433,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isd_dateNull() {
                 // True only when the column holds DBNull.
-                return this.IsNull(this.nYL0ET0juA.d_dateColumn) ;
+                return this.IsNull(this.tableForm_Head.d_dateColumn) ;
             }
 
             /// <summary>
@@ -1443,7 +1443,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setd_dateNull() {
                 // After this call Isd_dateNull returns true until the column is assigned again.
-                this[this.nYL0ET0juA.d_dateColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.d_dateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1454,7 +1454,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isvoyage_noNull() {
                 // Check this before reading the column through its typed accessor, which cannot
                 // return DBNull.
-                return this.IsNull(this.nYL0ET0juA.voyage_noColumn) ;
+                return this.IsNull(this.tableForm_Head.voyage_noColumn) ;
             }
 
             /// <summary>
@@ -1465,7 +1465,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setvoyage_noNull() {
                 // Writes DBNull, the table's marker for a missing value, rather than an empty
                 // string.
-                this[this.nYL0ET0juA.voyage_noColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.voyage_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1476,7 +1476,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isin_ratioNull() {
                 // Distinguishes a missing ratio from one that is present; a present value of zero
                 // still returns false here.
-                return this.IsNull(this.nYL0ET0juA.in_ratioColumn) ;
+                return this.IsNull(this.tableForm_Head.in_ratioColumn) ;
             }
 
             /// <summary>
@@ -1487,7 +1487,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setin_ratioNull() {
                 // Clearing leaves the ratio as DBNull, so a stored zero and a cleared value stay
                 // distinguishable.
-                this[this.nYL0ET0juA.in_ratioColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.in_ratioColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1497,7 +1497,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Ispay_wayNull() {
                 // True only for DBNull; any stored code, even an empty one, returns false.
-                return this.IsNull(this.nYL0ET0juA.pay_wayColumn) ;
+                return this.IsNull(this.tableForm_Head.pay_wayColumn) ;
             }
 
             /// <summary>
@@ -1507,7 +1507,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setpay_wayNull() {
                 // After clearing, Ispay_wayNull returns true.
-                this[this.nYL0ET0juA.pay_wayColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.pay_wayColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1518,7 +1518,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Islisence_noNull() {
                 // Check this before reading the column through its typed accessor, which throws on
                 // DBNull.
-                return this.IsNull(this.nYL0ET0juA.lisence_noColumn) ;
+                return this.IsNull(this.tableForm_Head.lisence_noColumn) ;
             }
 
             /// <summary>
@@ -1528,7 +1528,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setlisence_noNull() {
                 // Writes DBNull so the column reads as absent to IsNull checks.
-                this[this.nYL0ET0juA.lisence_noColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.lisence_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1538,7 +1538,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isappr_noNull() {
                 // Returns whether the column holds DBNull.
-                return this.IsNull(this.nYL0ET0juA.appr_noColumn) ;
+                return this.IsNull(this.tableForm_Head.appr_noColumn) ;
             }
 
             /// <summary>
@@ -1548,7 +1548,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setappr_noNull() {
                 // Clearing writes DBNull; a later typed read throws until a value is assigned.
-                this[this.nYL0ET0juA.appr_noColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.appr_noColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1559,7 +1559,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isfee_markNull() {
                 // Check the mark and the matching rate and currency columns separately; each may
                 // be null on its own.
-                return this.IsNull(this.nYL0ET0juA.fee_markColumn) ;
+                return this.IsNull(this.tableForm_Head.fee_markColumn) ;
             }
 
             /// <summary>
@@ -1570,7 +1570,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setfee_markNull() {
                 // Clears only this column; fee_rate and fee_curr keep their values unless they are
                 // cleared too.
-                this[this.nYL0ET0juA.fee_markColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.fee_markColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1580,7 +1580,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isfee_rateNull() {
                 // A rate of zero is a stored value and returns false; only DBNull returns true.
-                return this.IsNull(this.nYL0ET0juA.fee_rateColumn) ;
+                return this.IsNull(this.tableForm_Head.fee_rateColumn) ;
             }
 
             /// <summary>
@@ -1590,7 +1590,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setfee_rateNull() {
                 // Writes DBNull so an absent rate can be told apart from a zero rate.
-                this[this.nYL0ET0juA.fee_rateColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.fee_rateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1600,7 +1600,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isfee_currNull() {
                 // True only when the column holds DBNull.
-                return this.IsNull(this.nYL0ET0juA.fee_currColumn) ;
+                return this.IsNull(this.tableForm_Head.fee_currColumn) ;
             }
 
             /// <summary>
@@ -1610,7 +1610,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setfee_currNull() {
                 // Clearing the currency leaves the fee mark and rate columns unchanged.
-                this[this.nYL0ET0juA.fee_currColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.fee_currColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1621,7 +1621,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isinsur_markNull() {
                 // Check the mark and the matching rate and currency columns separately; each may
                 // be null on its own.
-                return this.IsNull(this.nYL0ET0juA.insur_markColumn) ;
+                return this.IsNull(this.tableForm_Head.insur_markColumn) ;
             }
 
             /// <summary>
@@ -1632,7 +1632,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setinsur_markNull() {
                 // Clears only this column; insur_rate and insur_curr keep their values unless they
                 // are cleared too.
-                this[this.nYL0ET0juA.insur_markColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.insur_markColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1642,7 +1642,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isinsur_rateNull() {
                 // A rate of zero is a stored value and returns false; only DBNull returns true.
-                return this.IsNull(this.nYL0ET0juA.insur_rateColumn) ;
+                return this.IsNull(this.tableForm_Head.insur_rateColumn) ;
             }
 
             /// <summary>
@@ -1652,7 +1652,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setinsur_rateNull() {
                 // Writes DBNull so an absent rate can be told apart from a zero rate.
-                this[this.nYL0ET0juA.insur_rateColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.insur_rateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1662,7 +1662,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isinsur_currNull() {
                 // True only when the column holds DBNull.
-                return this.IsNull(this.nYL0ET0juA.insur_currColumn) ;
+                return this.IsNull(this.tableForm_Head.insur_currColumn) ;
             }
 
             /// <summary>
@@ -1672,7 +1672,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setinsur_currNull() {
                 // Clearing the currency leaves the insurance mark and rate columns unchanged.
-                this[this.nYL0ET0juA.insur_currColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.insur_currColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1683,7 +1683,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool Isother_markNull() {
                 // Check the mark and the matching rate and currency columns separately; each may
                 // be null on its own.
-                return this.IsNull(this.nYL0ET0juA.other_markColumn) ;
+                return this.IsNull(this.tableForm_Head.other_markColumn) ;
             }
 
             /// <summary>
@@ -1694,7 +1694,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public void Setother_markNull() {
                 // Clears only this column; other_rate and other_curr keep their values unless they
                 // are cleared too.
-                this[this.nYL0ET0juA.other_markColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.other_markColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1704,7 +1704,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isother_rateNull() {
                 // A rate of zero is a stored value and returns false; only DBNull returns true.
-                return this.IsNull(this.nYL0ET0juA.other_rateColumn) ;
+                return this.IsNull(this.tableForm_Head.other_rateColumn) ;
             }
 
             /// <summary>
@@ -1714,7 +1714,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void Setother_rateNull() {
                 // Writes DBNull so an absent rate can be told apart from a zero rate.
-                this[this.nYL0ET0juA.other_rateColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.other_rateColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -1724,7 +1724,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool Isother_currNull() {
                 // True only when the column holds DBNull.
-                return this.IsNull(this.nYL0ET0juA.other_currColumn) ;
+                return this.IsNull(this.tableForm_Head.other_currColumn) ;
             }
             #endregion 成员方法
         }

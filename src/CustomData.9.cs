@@ -18,7 +18,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
                 // is assigned. Assigning through the indexer raises the table's column and row
                 // change events. If the row is Unchanged, it becomes Modified. If the column
                 // disallows DBNull, ADO.NET throws NoNullAllowedException here.
-                this[this.nYL0ET0juA.OrgCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OrgCodeColumn] = global::System.Convert.DBNull;
             }
         
             /// <summary>
@@ -29,7 +29,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             public bool IsOverseasConsignorCodeNull() {
                 // DataRow.IsNull reads the current row version. On a row already marked Deleted,
                 // ADO.NET throws DeletedRowInaccessibleException instead of returning a result.
-                return this.IsNull(this.nYL0ET0juA.OverseasConsignorCodeColumn);
+                return this.IsNull(this.tableForm_Head.OverseasConsignorCodeColumn);
             }
             
             /// <summary>
@@ -38,7 +38,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOverseasConsignorCodeNull() {
-                this[this.nYL0ET0juA.OverseasConsignorCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OverseasConsignorCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -47,7 +47,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOverseasConsignorCnameNull() {
-                return this.IsNull(this.nYL0ET0juA.OverseasConsignorCnameColumn);
+                return this.IsNull(this.tableForm_Head.OverseasConsignorCnameColumn);
             }
             
             /// <summary>
@@ -55,7 +55,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOverseasConsignorCnameNull() {
-                this[this.nYL0ET0juA.OverseasConsignorCnameColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OverseasConsignorCnameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -64,7 +64,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOverseasConsignorEnameNull() {
-                return this.IsNull(this.nYL0ET0juA.OverseasConsignorEnameColumn);
+                return this.IsNull(this.tableForm_Head.OverseasConsignorEnameColumn);
             }
             
             /// <summary>
@@ -72,7 +72,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOverseasConsignorEnameNull() {
-                this[this.nYL0ET0juA.OverseasConsignorEnameColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OverseasConsignorEnameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -80,7 +80,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOverseasConsignorAddrNull() {
-                return this.IsNull(this.nYL0ET0juA.OverseasConsignorAddrColumn);
+                return this.IsNull(this.tableForm_Head.OverseasConsignorAddrColumn);
             }
             
             /// <summary>
@@ -88,7 +88,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOverseasConsignorAddrNull() {
-                this[this.nYL0ET0juA.OverseasConsignorAddrColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OverseasConsignorAddrColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -97,7 +97,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOverseasConsigneeCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.OverseasConsigneeCodeColumn);
+                return this.IsNull(this.tableForm_Head.OverseasConsigneeCodeColumn);
             }
             
             /// <summary>
@@ -105,7 +105,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOverseasConsigneeCodeNull() {
-                this[this.nYL0ET0juA.OverseasConsigneeCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OverseasConsigneeCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -113,7 +113,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOverseasConsigneeEnameNull() {
-                return this.IsNull(this.nYL0ET0juA.OverseasConsigneeEnameColumn);
+                return this.IsNull(this.tableForm_Head.OverseasConsigneeEnameColumn);
             }
             
             /// <summary>
@@ -121,7 +121,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOverseasConsigneeEnameNull() {
-                this[this.nYL0ET0juA.OverseasConsigneeEnameColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OverseasConsigneeEnameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -129,7 +129,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDomesticConsigneeEnameNull() {
-                return this.IsNull(this.nYL0ET0juA.DomesticConsigneeEnameColumn);
+                return this.IsNull(this.tableForm_Head.DomesticConsigneeEnameColumn);
             }
             
             /// <summary>
@@ -137,7 +137,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDomesticConsigneeEnameNull() {
-                this[this.nYL0ET0juA.DomesticConsigneeEnameColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.DomesticConsigneeEnameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -146,7 +146,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsCorrelationNoNull() {
-                return this.IsNull(this.nYL0ET0juA.CorrelationNoColumn);
+                return this.IsNull(this.tableForm_Head.CorrelationNoColumn);
             }
             
             /// <summary>
@@ -154,7 +154,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetCorrelationNoNull() {
-                this[this.nYL0ET0juA.CorrelationNoColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.CorrelationNoColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -163,7 +163,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsFeeCurrStdNull() {
-                return this.IsNull(this.nYL0ET0juA.FeeCurrStdColumn);
+                return this.IsNull(this.tableForm_Head.FeeCurrStdColumn);
             }
             
             /// <summary>
@@ -172,7 +172,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetFeeCurrStdNull() {
-                this[this.nYL0ET0juA.FeeCurrStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.FeeCurrStdColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -180,7 +180,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsInsurCurrStdNull() {
-                return this.IsNull(this.nYL0ET0juA.InsurCurrStdColumn);
+                return this.IsNull(this.tableForm_Head.InsurCurrStdColumn);
             }
             
             /// <summary>
@@ -188,7 +188,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetInsurCurrStdNull() {
-                this[this.nYL0ET0juA.InsurCurrStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.InsurCurrStdColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -196,7 +196,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOtherCurrStdNull() {
-                return this.IsNull(this.nYL0ET0juA.OtherCurrStdColumn);
+                return this.IsNull(this.tableForm_Head.OtherCurrStdColumn);
             }
             
             /// <summary>
@@ -204,7 +204,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOtherCurrStdNull() {
-                this[this.nYL0ET0juA.OtherCurrStdColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OtherCurrStdColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -213,7 +213,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsTradeCiqCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.TradeCiqCodeColumn);
+                return this.IsNull(this.tableForm_Head.TradeCiqCodeColumn);
             }
             
             /// <summary>
@@ -221,7 +221,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetTradeCiqCodeNull() {
-                this[this.nYL0ET0juA.TradeCiqCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.TradeCiqCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -229,7 +229,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsOwnerCiqCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.OwnerCiqCodeColumn);
+                return this.IsNull(this.tableForm_Head.OwnerCiqCodeColumn);
             }
             
             /// <summary>
@@ -237,7 +237,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetOwnerCiqCodeNull() {
-                this[this.nYL0ET0juA.OwnerCiqCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.OwnerCiqCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -245,7 +245,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public bool IsDeclCiqCodeNull() {
-                return this.IsNull(this.nYL0ET0juA.DeclCiqCodeColumn);
+                return this.IsNull(this.tableForm_Head.DeclCiqCodeColumn);
             }
             
             /// <summary>
@@ -253,7 +253,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter {
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public void SetDeclCiqCodeNull() {
-                this[this.nYL0ET0juA.DeclCiqCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableForm_Head.DeclCiqCodeColumn] = global::System.Convert.DBNull;
             }
         }
 

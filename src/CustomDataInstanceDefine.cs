@@ -950,13 +950,13 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             /// are meant to fire before an edit or removal takes effect, and Changed and Deleted
             /// after it.
             /// </summary>
-            private Agent_ResultRowChangeEventHandler UqwGYxtUKL;
+            private Agent_ResultRowChangeEventHandler Agent_ResultRowChangingHandler;
 
-            private Agent_ResultRowChangeEventHandler qZAGKchNG3;
+            private Agent_ResultRowChangeEventHandler Agent_ResultRowChangedHandler;
 
-            private Agent_ResultRowChangeEventHandler pviGo9Mhrc;
+            private Agent_ResultRowChangeEventHandler Agent_ResultRowDeletingHandler;
 
-            private Agent_ResultRowChangeEventHandler opQGueQD4O;
+            private Agent_ResultRowChangeEventHandler Agent_ResultRowDeletedHandler;
 
             /// <summary>
             /// Browsable(false) keeps this count out of the property grid in designers.
