@@ -847,7 +847,7 @@ namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
             // null string throws here, because IndexOf is called on it.
             if (text.IndexOf(StringTable.Get(6014)) < 0)
             {
-                text = IKjKtPEmmpRCPtKYiO.FSycua6p59gLQqNvEw.GetDefaultConnectionString();
+                text = DatabaseProtection.GetDefaultConnectionString();
             }
 
             return text;

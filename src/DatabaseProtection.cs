@@ -7,9 +7,9 @@ using Microsoft.Win32;
 using System.Reflection;
 using System.IO;
 
-namespace IKjKtPEmmpRCPtKYiO
+namespace com.obvolor.CALVORIX.BRIREVO.Adapter.CusdeciDataAdapter
 {
-    class FSycua6p59gLQqNvEw
+    class DatabaseProtection
     {
         static readonly string RegistryKeyName = nf6Qw5wYFnJBF2hvbq.nUVgVV2NZT3ZDL7jH6.LVsfJN5KMh(85802);
 
